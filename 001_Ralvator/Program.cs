@@ -1,0 +1,1 @@
+namespace Ralvator { static class Program { static void Main() { } } }
