@@ -23,6 +23,7 @@ using Xpand.Persistent.Base;
 using DevExpress.ExpressApp.Model;
 using Xpand.Persistent.Base.ModelAdapter;
 using Xpand.ExpressApp.Win.ListEditors.GridListEditors.AdvBandedView.Model;
+using Xpand.ExpressApp.ModelAdaptor.AdvBandedGridView.Module.BOModel.Controllers;
 
 
 	/// <summary>

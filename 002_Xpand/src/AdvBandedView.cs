@@ -15,6 +15,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTab;
 using Xpand.Persistent.Base.ModelAdapter;
+using Xpand.ExpressApp.ModelAdaptor.AdvBandedGridView.Module.BOModel.Controllers;
 
 /// <summary>
 /// Model node that holds the banded grid settings for one list view. Scalar settings are nullable:

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Validation;
+using lit.Module.BusinessObjects;
 
 /// <summary>
 /// Model node for the NatId format rule's message templates. Only MessageTemplateNatIdFormatError

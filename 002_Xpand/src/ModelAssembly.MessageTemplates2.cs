@@ -2,6 +2,7 @@ using System.ComponentModel;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Validation;
+using lit.Module.BusinessObjects;
 
 /// <summary>
 /// Model node for the TIN database rule's message templates.

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Validation;
+using lit.Module.BusinessObjects;
 
 /// <summary>
 /// Message templates for navigation-permission rules. {0} is filled with the denied navigation

@@ -20,6 +20,7 @@ using DevExpress.ExpressApp.Win.ListEditors;
 using DevExpress.ExpressApp.Win.SystemModule;
 using DevExpress.ExpressApp.Win.Templates;
 using Xpand.Persistent.Base.ModelAdapter;
+using Xpand.ExpressApp.ModelAdaptor.AdvBandedGridView.Module.BOModel.Controllers;
 
 public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IModelModelAdaptorAdvBandedGridViewAdvBandedGridView,IModelNodeEnabled  {
 		/// <summary>

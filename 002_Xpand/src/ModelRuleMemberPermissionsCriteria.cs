@@ -5,6 +5,7 @@ using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Security;
 using DevExpress.ExpressApp.Validation;
 using DevExpress.Persistent.Validation;
+using lit.Module.BusinessObjects;
 
 /// <summary>
 /// Model node for a member-permission criteria rule. Its layout matches the navigation rule but

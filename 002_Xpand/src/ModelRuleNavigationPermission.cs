@@ -5,6 +5,7 @@ using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Security;
 using DevExpress.ExpressApp.Validation;
 using DevExpress.Persistent.Validation;
+using lit.Module.BusinessObjects;
 
 /// <summary>
 /// Model node for a navigation-permission validation rule. Every property is stored in the node's

@@ -4,6 +4,7 @@ using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Validation;
 using DevExpress.Persistent.Validation;
+using lit.Module.BusinessObjects;
 
 /// <summary>
 /// Model node for an object-permissions criteria rule. Every property is stored through

@@ -4,6 +4,7 @@ using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Model.NodeGenerators;
 using DevExpress.ExpressApp.Utils;
 using DevExpress.Persistent.Validation;
+using lit.Module.BusinessObjects;
 
 /// <summary>
 /// Lists the default message template node for each validation rule kind; every member is

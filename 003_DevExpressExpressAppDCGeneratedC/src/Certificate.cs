@@ -32,7 +32,7 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
         protected virtual void InvokeBeforeChangeLogic(string propertyName, object newValue) {
         }
         void IPropertyChangeNotificationReceiver.PropertyChanged(string propertyName, object oldValue, object newValue) {
-            ((PersistentBase)this).OnChanged(propertyName, oldValue, newValue);
+            this.OnChanged(propertyName, oldValue, newValue);
         }
         protected override void OnChanged(string propertyName, object oldValue, object newValue) {
             base.OnChanged(propertyName, oldValue, newValue);

@@ -39,11 +39,11 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
         protected virtual void InvokeBeforeChangeLogic(string propertyName, object newValue) {
         }
         /// <summary>
-        /// The explicit cast routes interface notifications into the same OnChanged path that the
+        /// This routes interface notifications into the same OnChanged path that the
         /// property setters use, so both sources get the same handling.
         /// </summary>
         void IPropertyChangeNotificationReceiver.PropertyChanged(string propertyName, object oldValue, object newValue) {
-            ((PersistentBase)this).OnChanged(propertyName, oldValue, newValue);
+            this.OnChanged(propertyName, oldValue, newValue);
         }
         protected override void OnChanged(string propertyName, object oldValue, object newValue) {
             base.OnChanged(propertyName, oldValue, newValue);

@@ -11,6 +11,8 @@ using DevExpress.ExpressApp.Validation;
 using DevExpress.ExpressApp.Win.Core.ModelEditor;
 using DevExpress.ExpressApp;
 using lit.Module.Settings;
+using lit.Module.Controllers;
+using WinModule.Controllers;
 namespace ModelAssembly
 {
 	/// <summary>

@@ -11,6 +11,7 @@ using System.ComponentModel;
 using System.Drawing.Design;
 using System.Linq;
 using DevExpress.ExpressApp.Win.Core.ModelEditor;
+using lit.Module.BusinessObjects;
 
 
 namespace ModelAssembly {

@@ -2,6 +2,8 @@ using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Model.NodeGenerators;
 using DevExpress.ExpressApp.Validation;
 using DevExpress.Persistent.Validation;
+using lit.Module.BusinessObjects;
+using lit.Module.Controllers;
 
 
 namespace ModelAssembly {
@@ -42,6 +44,7 @@ namespace ModelAssembly {
             // Source of the defaults used by ModelRuleStringLengthComparison; removing or renaming
             // this entry breaks those default lookups.
             nodeInfo.AddChildInfo("RuleStringLengthComparison", typeof(ModelMessageTemplateRuleStringLengthComparison), typeof(IModelValidationDefaultErrorMessageTemplatesExtender), true);
+            nodeInfo.AddChildInfo("RuleNavigationPermission", typeof(ModelMessageTemplateRuleNavigationPermission), typeof(IModelValidationDefaultErrorMessageTemplatesExtender), true);
         }
         public ModelValidationDefaultErrorMessageTemplates(ModelNodeInfo nodeInfo, string nodeId)
             : base(nodeInfo, nodeId) {
@@ -135,6 +138,14 @@ namespace ModelAssembly {
         public IModelMessageTemplateRuleStringLengthComparison RuleStringLengthComparison
         {
             get { return (IModelMessageTemplateRuleStringLengthComparison)this["RuleStringLengthComparison"]; }
+        }
+
+        /// <summary>
+        /// Read by ModelRuleNavigationPermission to compute its default message templates.
+        /// </summary>
+        public IModelMessageTemplateRuleNavigationPermission RuleNavigationPermission
+        {
+            get { return (IModelMessageTemplateRuleNavigationPermission)this["RuleNavigationPermission"]; }
         }
         #endregion
 

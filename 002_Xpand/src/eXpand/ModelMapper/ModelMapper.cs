@@ -1,3 +1,4 @@
+using lit.Module.BusinessObjects;
 namespace eXpand.ModelMapper {
     using DevExpress.ExpressApp;
     using DevExpress.ExpressApp.Model;

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Validation;
+using lit.Module.BusinessObjects;
 
 namespace DXApplication7.Module.BusinessObjects {
 

@@ -43,6 +43,7 @@ namespace lit.Module.BusinessObjects
         IModelMessageTemplateRuleNatIdFormat RuleNatIdFormat { get; }
         IModelMessageTemplateRuleExistsInTinDatabase RuleExistsInTinDatabase { get; }
         IModelMessageTemplateRuleStringLengthComparison RuleStringLengthComparison { get; }
+        IModelMessageTemplateRuleNavigationPermission RuleNavigationPermission { get; }
     }
     #endregion Interfaces
 

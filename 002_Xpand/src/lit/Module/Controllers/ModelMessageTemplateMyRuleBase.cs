@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Validation;
+using lit.Module.BusinessObjects;
 
 namespace lit.Module.Controllers {
     /// <summary>

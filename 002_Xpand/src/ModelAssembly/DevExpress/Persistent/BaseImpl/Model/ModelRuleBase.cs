@@ -2,7 +2,7 @@ using DevExpress.ExpressApp.Model.Core;
 using DevExpress.ExpressApp.Validation;
 using DevExpress.Persistent.Base;
 
-namespace ModelAssembly.DevExpress.Persistent.BaseImpl.Model
+namespace DevExpress.Persistent.BaseImpl.Model
 {
     /// <summary>
     /// Concrete model node backing the IModelRuleBase interface.

@@ -2,6 +2,7 @@ using System;
 using DevExpress.Data;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
+using Xpand.ExpressApp.ModelAdaptor.AdvBandedGridView.Module.BOModel.Controllers;
 namespace Xpand.ExpressApp.ModelAdaptor.Win.BOModel {
     /// <summary>
     /// Model node holding the layout, sorting, grouping, filtering and appearance settings of one

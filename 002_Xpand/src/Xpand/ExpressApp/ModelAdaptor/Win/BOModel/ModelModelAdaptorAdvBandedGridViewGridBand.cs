@@ -1,5 +1,6 @@
 using System;
 using DevExpress.XtraGrid.Columns;
+using Xpand.ExpressApp.ModelAdaptor.AdvBandedGridView.Module.BOModel.Controllers;
 namespace Xpand.ExpressApp.ModelAdaptor.Win.BOModel {
     /// <summary>
     /// Model node holding the settings of one band, the header group above banded columns. Values

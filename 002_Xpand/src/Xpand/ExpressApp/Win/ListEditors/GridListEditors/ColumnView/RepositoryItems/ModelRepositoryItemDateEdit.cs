@@ -139,7 +139,6 @@ namespace Xpand.ExpressApp.Win.ListEditors.GridListEditors.ColumnView.Repository
         [Description("Gets or sets an edit mask.")]
         new string EditMask { get; set; }
 
-        [Category("Behavior")]
         [Description("Gets the appearance settings used to paint the editor's popup window.")]
         [CategoryAttribute("Appearance")]
         new IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject AppearanceDropDown { get; }

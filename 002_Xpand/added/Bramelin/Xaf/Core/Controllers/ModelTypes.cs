@@ -1,0 +1,3 @@
+namespace Bramelin.Xaf.Core.Controllers {
+    public interface IModelClassListViewPreviewColumn2 : global::DevExpress.ExpressApp.Model.IModelNode { }
+}

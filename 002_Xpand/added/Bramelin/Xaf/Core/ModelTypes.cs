@@ -1,0 +1,3 @@
+namespace Bramelin.Xaf.Core {
+    public interface IModelColumnExtender : global::DevExpress.ExpressApp.Model.IModelNode { }
+}

@@ -1,0 +1,3 @@
+namespace ModelAssembly {
+    public interface IModelRuleValidIdNumber : global::DevExpress.ExpressApp.Validation.IModelRuleBase { }
+}

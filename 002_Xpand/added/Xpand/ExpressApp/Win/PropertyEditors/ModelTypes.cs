@@ -1,0 +1,3 @@
+namespace Xpand.ExpressApp.Win.PropertyEditors {
+    public enum SearchModeType { Default }
+}

@@ -1,0 +1,3 @@
+namespace Xpand.ExpressApp.Win.SystemModule.ToolTip {
+    public interface IModelToolTipController : global::DevExpress.ExpressApp.Model.IModelNode { }
+}

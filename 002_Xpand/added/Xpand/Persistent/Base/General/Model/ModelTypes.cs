@@ -1,0 +1,35 @@
+namespace Xpand.Persistent.Base.General.Model {
+    public interface IModelApplicationModule : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelApplicationReadonlyParameters : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelApplicationViews : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMemberDataStoreForeignKeyCreated : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMergedDifference : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMergedDifferenceStrategies : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMergedDifferenceStrategy : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMergedDifferenceStrategyExcludedNodePath : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMergedDifferenceStrategyExcludedNodePaths : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMergedDifferenceStrategyIncludedNodePath : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMergedDifferenceStrategyIncludedNodePaths : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMergedDifferenceStrategyNodePath : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMergedDifferences : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMergedViewValueInfos : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelModule : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelModules : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelNodePath : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelReadOnlyParameter : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelReadOnlyParameters : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelViewValueInfos : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelDashboardViewFilter : global::Xpand.Persistent.Base.General.Model.IModelNodePath { }
+    public interface IModelDetailViewWizardPage : global::Xpand.Persistent.Base.General.Model.IModelNodePath { }
+    public interface IModelKpiDashboardViewItem : global::DevExpress.ExpressApp.Model.IModelViewItem { }
+    public interface IModelMemberModelMember : global::DevExpress.ExpressApp.Model.IModelMember { }
+    public interface IModelMemberModelMemberAdditionalMember : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMemberModelMemberCommon : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelMemberModelMembers : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public interface IModelModeNodeAttributes : global::Xpand.Persistent.Base.General.Model.IModelNodePath { }
+    public interface IModelModelNodeAttribute : global::Xpand.Persistent.Base.General.Model.IModelNodePath { }
+    public interface IModelModifyModelNodePath : global::Xpand.Persistent.Base.General.Model.IModelNodePath { }
+    public interface IModelModifyModelNodePaths : global::Xpand.Persistent.Base.General.Model.IModelNodePath { }
+    public interface IModelRegistrationEnabled : global::DevExpress.ExpressApp.Model.IModelNode { }
+    public class StringToModelTypeConverter : System.ComponentModel.TypeConverter { }
+}

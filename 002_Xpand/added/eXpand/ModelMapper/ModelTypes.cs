@@ -1,0 +1,3 @@
+namespace eXpand.ModelMapper {
+    public interface IModelIsValidKpiCriteriaCodeRule : global::DevExpress.ExpressApp.Validation.IModelRuleBase { }
+}

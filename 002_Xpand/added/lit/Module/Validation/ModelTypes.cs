@@ -1,0 +1,4 @@
+namespace lit.Module.Validation {
+    public interface IRuleStringLengthComparisonProperties { }
+    public enum StringLengthComparisonMode { Default }
+}

@@ -1,0 +1,8 @@
+namespace Bramelin.Hrm.Module.BusinessObjects.Training {
+    public enum CertificationStatus {
+        InProgress,
+        Awarded,
+        Expired,
+        Revoked
+    }
+}

@@ -1,0 +1,4 @@
+// Stand-in for the DevExpress.* framework (no registry serves it): plain replacement written from the project's callers.
+namespace DevExpress.ExpressApp.Layout {
+    public enum XafSizeConstraintsType { Default }
+}

@@ -1,0 +1,98 @@
+// Stand-in for the DevExpress.* framework (no registry serves it): plain replacement written from the project's callers.
+using System;
+using System.Linq;
+using DevExpress.Data.Filtering;
+
+namespace DevExpress.ExpressApp {
+    /// <summary>The logged-on user of the running application.</summary>
+    public static class SecuritySystem {
+        public static Security.ISecurityStrategyBase Instance { get; private set; }
+        public static void SetInstance(Security.ISecurityStrategyBase instance) { Instance = instance; }
+        public static object CurrentUser { get { return Instance == null ? null : Instance.User; } }
+        public static object CurrentUserId { get { return Instance == null ? null : Instance.UserId; } }
+        public static string CurrentUserName { get { return Instance == null ? null : Instance.UserName; } }
+    }
+}
+
+namespace DevExpress.ExpressApp.Security {
+    public interface ISecurityStrategyBase {
+        object User { get; }
+        object UserId { get; }
+        string UserName { get; }
+        object LogonParameters { get; }
+        bool IsAuthenticated { get; }
+        void Logon(IObjectSpace objectSpace);
+        void Logoff();
+    }
+
+    public class AuthenticationException : Exception {
+        public AuthenticationException(string userName, string message) : base(message) { UserName = userName; }
+        public string UserName { get; private set; }
+    }
+
+    public class AuthenticationStandardLogonParameters {
+        public string UserName { get; set; }
+        public string Password { get; set; }
+    }
+
+    public abstract class AuthenticationBase {
+        public Type UserType { get; set; }
+        public abstract object LogonParameters { get; }
+        public abstract object Authenticate(IObjectSpace objectSpace);
+    }
+
+    /// <summary>User name and password checked against the active users of the user type.</summary>
+    public class AuthenticationStandard : AuthenticationBase {
+        private readonly object logonParameters;
+        public AuthenticationStandard() : this(null, typeof(AuthenticationStandardLogonParameters)) { }
+        public AuthenticationStandard(Type userType, Type logonParametersType) {
+            UserType = userType;
+            logonParameters = Activator.CreateInstance(logonParametersType ?? typeof(AuthenticationStandardLogonParameters));
+        }
+        public override object LogonParameters { get { return logonParameters; } }
+        public override object Authenticate(IObjectSpace objectSpace) {
+            AuthenticationStandardLogonParameters p = (AuthenticationStandardLogonParameters)logonParameters;
+            string name = (p.UserName ?? "").Trim();
+            if (name.Length == 0) throw new AuthenticationException(name, "请输入用户名。");
+            object user = objectSpace.FindObject(UserType, new BinaryOperator("UserName", name));
+            Strategy.SecuritySystemUser su = user as Strategy.SecuritySystemUser;
+            if (su == null || !su.IsActive || !su.ComparePassword(p.Password ?? ""))
+                throw new AuthenticationException(name, "用户名或密码不正确。");
+            return user;
+        }
+    }
+
+    /// <summary>Users and roles kept as persistent objects (the user type and the role type given).</summary>
+    public class SecurityStrategyComplex : ISecurityStrategyBase {
+        public SecurityStrategyComplex(Type userType, Type roleType, AuthenticationBase authentication) {
+            UserType = userType; RoleType = roleType; Authentication = authentication;
+            if (authentication.UserType == null) authentication.UserType = userType;
+        }
+        public Type UserType { get; private set; }
+        public Type RoleType { get; private set; }
+        public AuthenticationBase Authentication { get; private set; }
+        public object User { get; private set; }
+        public object UserId { get; private set; }
+        public string UserName { get { Strategy.SecuritySystemUser u = User as Strategy.SecuritySystemUser; return u == null ? null : u.UserName; } }
+        public object LogonParameters { get { return Authentication.LogonParameters; } }
+        public bool IsAuthenticated { get { return User != null; } }
+        public IObjectSpace LogonObjectSpace { get; private set; }
+
+        public void Logon(IObjectSpace objectSpace) {
+            object user = Authentication.Authenticate(objectSpace);
+            LogonObjectSpace = objectSpace;
+            User = user;
+            UserId = objectSpace.GetKeyValue(user);
+            SecuritySystem.SetInstance(this);
+        }
+        public void Logoff() { User = null; UserId = null; }
+        public bool IsAdministrator {
+            get {
+                Strategy.SecuritySystemUser u = User as Strategy.SecuritySystemUser;
+                return u != null && u.Roles.Any(r => r.IsAdministrative);
+            }
+        }
+    }
+
+    public sealed class SecurityModule : ModuleBase { }
+}

@@ -1,0 +1,234 @@
+// Stand-in for the DevExpress.* framework (no registry serves it): plain replacement written from the project's callers.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.ExpressApp.Editors;
+using DevExpress.ExpressApp.Model;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.ExpressApp.Win.Editors {
+    public abstract class WinPropertyEditor : PropertyEditor {
+        protected WinPropertyEditor(Type objectType, IModelMemberViewItem model) : base(objectType, model) { }
+    }
+
+    /// <summary>An editor over a BaseEdit control whose settings come from a repository item.</summary>
+    public abstract class DXPropertyEditor : WinPropertyEditor {
+        protected DXPropertyEditor(Type objectType, IModelMemberViewItem model) : base(objectType, model) { }
+        protected virtual RepositoryItem CreateRepositoryItem() { return null; }
+        protected virtual void SetupRepositoryItem(RepositoryItem item) { }
+        protected override void OnControlCreated() {
+            BaseEdit edit = Control as BaseEdit;
+            if (edit != null) {
+                RepositoryItem item = CreateRepositoryItem();
+                if (item != null) { SetupRepositoryItem(item); edit.PropertiesCore.Assign(item); }
+                edit.EditValueChanged += (s, e) => OnControlValueChanged();
+                edit.Enabled = AllowEdit && !IsReadOnlyMember;
+            }
+            base.OnControlCreated();
+        }
+        protected override void ReadValueCore() {
+            BaseEdit edit = Control as BaseEdit;
+            if (edit != null) edit.EditValue = PropertyValue;
+        }
+        protected override object GetControlValueCore() {
+            BaseEdit edit = Control as BaseEdit;
+            return edit == null ? PropertyValue : edit.EditValue;
+        }
+    }
+
+    public class StringPropertyEditor : DXPropertyEditor {
+        public StringPropertyEditor(Type objectType, IModelMemberViewItem model) : base(objectType, model) { }
+        protected override object CreateControlCore() { return new TextEdit(); }
+        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
+    }
+
+    /// <summary>
+    /// The plain editor for any other member: a check box, a date picker, a list of values or of
+    /// the referenced type's objects, a number box, a picture, or a grid for a collection.
+    /// </summary>
+    public class DefaultPropertyEditor : WinPropertyEditor {
+        private class Choice {
+            public object Value;
+            public override string ToString() { return Value == null ? "" : MemberHelper.DisplayText(Value); }
+        }
+        private Type type;
+        public DefaultPropertyEditor(Type objectType, IModelMemberViewItem model) : base(objectType, model) { }
+
+        private Type Underlying { get { return Nullable.GetUnderlyingType(MemberType) ?? MemberType; } }
+        private bool IsNumeric(Type t) { return t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(decimal) || t == typeof(double) || t == typeof(float) || t == typeof(byte); }
+        private bool IsReference(Type t) { return typeof(DevExpress.Xpo.PersistentBase).IsAssignableFrom(t) || (t.IsInterface && DevExpress.Xpo.Metadata.PersistentTypes.ConcreteTypes(t).Any()); }
+
+        protected override object CreateControlCore() {
+            type = Underlying;
+            bool readOnly = !AllowEdit || IsReadOnlyMember;
+            if (type == null) return new TextBox { ReadOnly = true };
+            if (MemberHelper.IsCollection(type)) return new CollectionEditorControl(this);
+            if (readOnly && !typeof(Image).IsAssignableFrom(type)) return new TextBox { ReadOnly = true };
+            if (type == typeof(bool)) { CheckBox c = new CheckBox { AutoSize = true }; c.CheckedChanged += (s, e) => OnControlValueChanged(); return c; }
+            if (type == typeof(DateTime)) {
+                DateTimePicker d = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm", ShowCheckBox = true, Width = 180 };
+                d.ValueChanged += (s, e) => OnControlValueChanged();
+                return d;
+            }
+            if (type.IsEnum || IsReference(type)) {
+                ComboBox c = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 260 };
+                c.SelectedIndexChanged += (s, e) => OnControlValueChanged();
+                return c;
+            }
+            if (IsNumeric(type)) { TextBox t = new TextBox { Width = 160 }; t.TextChanged += (s, e) => OnControlValueChanged(); return t; }
+            if (typeof(Image).IsAssignableFrom(type)) return new ImageEditorControl(this, readOnly);
+            return new TextBox { ReadOnly = true };
+        }
+
+        protected override void ReadValueCore() {
+            object value = PropertyValue;
+            Control c = (Control)Control;
+            if (c is CollectionEditorControl) { ((CollectionEditorControl)c).Fill(); return; }
+            if (c is ImageEditorControl) { ((ImageEditorControl)c).Picture.Image = value as Image; return; }
+            if (c is CheckBox) { ((CheckBox)c).Checked = value is bool && (bool)value; return; }
+            if (c is DateTimePicker) {
+                DateTimePicker d = (DateTimePicker)c;
+                bool has = value is DateTime && (DateTime)value > d.MinDate && (DateTime)value < d.MaxDate;
+                if (has) d.Value = (DateTime)value;
+                d.Checked = has;
+                return;
+            }
+            if (c is ComboBox) {
+                ComboBox box = (ComboBox)c;
+                box.Items.Clear();
+                IEnumerable values = type.IsEnum ? (IEnumerable)Enum.GetValues(type) : (IEnumerable)View.ObjectSpace.GetObjects(type);
+                if (!type.IsEnum) box.Items.Add(new Choice());
+                foreach (object v in values) box.Items.Add(new Choice { Value = v });
+                box.SelectedItem = box.Items.Cast<Choice>().FirstOrDefault(i => Equals(i.Value, value));
+                return;
+            }
+            if (c is TextBox) {
+                TextBox t = (TextBox)c;
+                string text = MemberHelper.DisplayText(value);
+                if (t.Text != text) t.Text = text;
+            }
+        }
+
+        protected override object GetControlValueCore() {
+            Control c = (Control)Control;
+            if (c is CheckBox) return ((CheckBox)c).Checked;
+            if (c is DateTimePicker) {
+                DateTimePicker d = (DateTimePicker)c;
+                if (d.Checked) return d.Value;
+                return MemberType == typeof(DateTime) ? (object)DateTime.MinValue : null;
+            }
+            if (c is ComboBox) { Choice choice = ((ComboBox)c).SelectedItem as Choice; return choice == null ? PropertyValue : choice.Value; }
+            if (c is TextBox && IsNumeric(type)) {
+                string text = ((TextBox)c).Text.Trim();
+                decimal number;
+                if (text.Length == 0) number = 0;
+                else if (!decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out number) && !decimal.TryParse(text, NumberStyles.Any, CultureInfo.InvariantCulture, out number)) return PropertyValue;
+                try { return Convert.ChangeType(number, type, CultureInfo.InvariantCulture); } catch (OverflowException) { return PropertyValue; }
+            }
+            return PropertyValue;
+        }
+    }
+
+    /// <summary>A picture with a button that loads one from a file.</summary>
+    public class ImageEditorControl : Panel {
+        public ImageEditorControl(PropertyEditor editor, bool readOnly) {
+            Height = 110;
+            Picture = new PictureBox { Dock = DockStyle.Fill, SizeMode = PictureBoxSizeMode.Zoom, BorderStyle = BorderStyle.FixedSingle };
+            Controls.Add(Picture);
+            if (!readOnly) {
+                Button load = new Button { Text = "选择图片...", Dock = DockStyle.Right, Width = 90 };
+                load.Click += (s, e) => {
+                    using (OpenFileDialog dialog = new OpenFileDialog { Filter = "Images|*.png;*.jpg;*.jpeg;*.bmp;*.gif|*.*|*.*" }) {
+                        if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                        editor.PropertyValue = Image.FromFile(dialog.FileName);
+                        editor.ReadValue();
+                    }
+                };
+                Controls.Add(load);
+            }
+        }
+        public PictureBox Picture { get; private set; }
+    }
+
+    /// <summary>The objects of a collection property: a grid, with new / open / delete of a row in the view's object space.</summary>
+    public class CollectionEditorControl : Panel {
+        private readonly PropertyEditor editor;
+        private readonly DataGridView grid;
+        private readonly List<string> columns;
+        public CollectionEditorControl(PropertyEditor editor) {
+            this.editor = editor;
+            Height = 170;
+            Type element = MemberHelper.ElementType(editor.MemberType);
+            columns = MemberHelper.VisibleProperties(element).Where(p => !MemberHelper.IsCollection(p.PropertyType) && !(p.PropertyType.IsClass && p.PropertyType != typeof(string) && p.PropertyType.IsAssignableFrom(editor.ObjectType))).Select(p => p.Name).Take(8).ToList();
+            grid = new DataGridView {
+                Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
+            };
+            foreach (string c in columns) grid.Columns.Add(c, c);
+            grid.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) OpenRow(grid.Rows[e.RowIndex].Tag); };
+            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Right, Width = 80, FlowDirection = FlowDirection.TopDown };
+            Button add = new Button { Text = "新建", Width = 72 }, open = new Button { Text = "打开", Width = 72 }, delete = new Button { Text = "删除", Width = 72 };
+            add.Click += (s, e) => AddRow();
+            open.Click += (s, e) => { if (grid.CurrentRow != null) OpenRow(grid.CurrentRow.Tag); };
+            delete.Click += (s, e) => DeleteRow();
+            buttons.Controls.AddRange(new Control[] { add, open, delete });
+            Controls.Add(grid);
+            Controls.Add(buttons);
+            Enabled = editor.AllowEdit;
+        }
+
+        public void Fill() {
+            grid.Rows.Clear();
+            IEnumerable items = editor.PropertyValue as IEnumerable;
+            if (items == null) return;
+            foreach (object o in items) {
+                if (editor.View != null && editor.View.ObjectSpace.IsDeletedObject(o)) continue;
+                int i = grid.Rows.Add(columns.Select(c => (object)MemberHelper.DisplayText(MemberHelper.GetValue(o, c))).ToArray());
+                grid.Rows[i].Tag = o;
+            }
+        }
+
+        private void AddRow() {
+            IObjectSpace os = editor.View.ObjectSpace;
+            Type element = MemberHelper.ElementType(editor.MemberType);
+            object item = os.CreateObject(element);
+            IList list = editor.PropertyValue as IList;
+            if (list != null) list.Add(item);
+            Fill();
+            OpenRow(item);
+        }
+
+        private void DeleteRow() {
+            if (grid.CurrentRow == null) return;
+            object item = grid.CurrentRow.Tag;
+            editor.View.ObjectSpace.Delete(item);
+            Fill();
+        }
+
+        /// <summary>Edits a row in a dialog over the same object space (saved with the master object).</summary>
+        private void OpenRow(object item) {
+            if (item == null) return;
+            XafApplication app = editor.View.Application;
+            DetailView view = app.CreateDetailView(editor.View.ObjectSpace, app.FindDetailViewId(item.GetType()), false, item);
+            view.CreateControls();
+            using (Form form = new Form { Text = view.Caption, Width = 620, Height = 480, StartPosition = FormStartPosition.CenterParent }) {
+                Button ok = new Button { Text = "确定", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
+                Control content = (Control)view.Control;
+                content.Dock = DockStyle.Fill;
+                form.Controls.Add(content);
+                form.Controls.Add(ok);
+                form.AcceptButton = ok;
+                form.ShowDialog(FindForm());
+                form.Controls.Remove(content);
+            }
+            view.Dispose();
+            Fill();
+        }
+    }
+}
