@@ -177,6 +177,8 @@ public class ModelNodeGroupTests
         Assert.True(column.IsPassword);
         Assert.Equal(100, column.MaxLength);
         Assert.Same(ListViewOf(application), column.ParentView);
+        // The columns list orders by Index, which the unbound column calculates: enumerating must not recurse.
+        Assert.Contains(column, ListViewOf(application).Columns.Cast<ModelNode>());
         ModelDetailView detailView = DetailViewOf(application);
         ModelLayoutItem item = (ModelLayoutItem)((ModelLayoutGroup)Only(detailView.Layout))["Number"];
         Assert.Equal(TextAlignModeItem.UseParentOptions, item.TextAlignMode);

@@ -35,7 +35,7 @@ namespace ModelExample
             {
                 // A node class without registrations: its values are its properties that are not child nodes.
                 names.AddRange(node.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                    .Where(p => p.DeclaringType != typeof(ModelNode) && p.GetIndexParameters().Length == 0)
+                    .Where(p => p.DeclaringType.Assembly != typeof(ModelNode).Assembly && p.GetIndexParameters().Length == 0)
                     .Where(p => p.PropertyType == typeof(string) || !typeof(IEnumerable).IsAssignableFrom(p.PropertyType) && !typeof(DevExpress.ExpressApp.Model.IModelNode).IsAssignableFrom(p.PropertyType))
                     .Select(p => p.Name).Distinct());
             }

@@ -269,16 +269,13 @@ namespace DevExpress.ExpressApp.Model.DomainLogics {
 		public static ImageEditorMode Get_ImageEditorMode(IModelNode node) {
 			return ImageEditorMode.PictureEdit;
 		}
-		/// <summary>The column's position among the columns of its list view.</summary>
+		/// <summary>
+		/// A column stands where the member it shows stands in its class. (The list orders its items by
+		/// Index, so the column's own position cannot be its default.)
+		/// </summary>
 		public static int? Get_Index(IModelNode node) {
-			IModelColumns columns = node.Parent as IModelColumns;
-			if(columns == null) return null;
-			int index = 0;
-			foreach(IModelColumn column in columns) {
-				if(ReferenceEquals(column, node)) return index;
-				index++;
-			}
-			return null;
+			IModelMember member = ModelMemberViewItemDomainLogic.Get_ModelMember(node);
+			return member == null ? null : member.Index;
 		}
 	}
 

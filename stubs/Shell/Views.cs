@@ -233,7 +233,7 @@ namespace DevExpress.ExpressApp {
         }
         private static bool IsHidden(PropertyInfo p) {
             BrowsableAttribute b = (BrowsableAttribute)Attribute.GetCustomAttribute(p, typeof(BrowsableAttribute));
-            return b != null && !b.Browsable;
+            return (b != null && !b.Browsable) || DevExpress.ExpressApp.DC.DomainComponentMembers.IsPlumbing(p);
         }
         public static bool IsCollection(Type type) {
             return type != null && type != typeof(string) && type != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(type);

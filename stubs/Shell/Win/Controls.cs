@@ -45,7 +45,7 @@ namespace DevExpress.ExpressApp.Win.Controls {
         }
 
         private void SyncFromGrid() {
-            if (filling) return;
+            if (filling || Disposing || IsDisposed || FindForm() == null) return;
             object current = CurrentRow == null ? null : CurrentRow.Tag;
             HashSet<int> rows = new HashSet<int>(SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex));
             foreach (DataGridViewRow r in Rows) if (r.Selected) rows.Add(r.Index);

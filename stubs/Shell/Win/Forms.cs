@@ -157,6 +157,11 @@ namespace DevExpress.ExpressApp.Win.Templates {
             FormClosing += OnClosingForm;
             FormClosed += (s, e) => { window.Template = null; if (!popup) window.Close(); };
         }
+        /// <summary>Takes the view's control out of the form, so closing the form leaves the view as it was.</summary>
+        public void DetachView() {
+            Control c = window.View == null ? null : window.View.Control as Control;
+            if (c != null && c.Parent != null) c.Parent.Controls.Remove(c);
+        }
         private void UpdateText() { Text = window.View == null ? window.Application.Title : window.View.Caption; }
 
         private void OnClosingForm(object sender, FormClosingEventArgs e) {
@@ -212,8 +217,14 @@ namespace DevExpress.ExpressApp.Win {
         public MainForm MainForm { get; private set; }
         public override void ShowMainWindow(Window window) { MainForm = new MainForm(window); }
         private Form Owner { get { return Form.ActiveForm ?? MainForm; } }
+        private int opened;
         protected override void ShowWindow(Window window, ShowViewSource source) {
             ViewForm form = new ViewForm(window, false, null, null);
+            if (MainForm != null) {
+                int step = 28 * (opened++ % 8);
+                form.StartPosition = FormStartPosition.Manual;
+                form.Location = new System.Drawing.Point(MainForm.Left + 150 + step, MainForm.Top + 70 + step);
+            }
             form.Show(MainForm);
         }
         protected override void ShowModalWindow(Window window) {
@@ -221,8 +232,11 @@ namespace DevExpress.ExpressApp.Win {
             window.Close();
         }
         public override bool ShowPopupWindow(Window window, string acceptCaption, string cancelCaption) {
-            using (ViewForm form = new ViewForm(window, true, acceptCaption == "OK" ? "确定" : acceptCaption, cancelCaption == "Cancel" ? "取消" : cancelCaption))
-                return form.ShowDialog(Owner) == DialogResult.OK;
+            using (ViewForm form = new ViewForm(window, true, acceptCaption == "OK" ? "确定" : acceptCaption, cancelCaption == "Cancel" ? "取消" : cancelCaption)) {
+                bool ok = form.ShowDialog(Owner) == DialogResult.OK;
+                form.DetachView();
+                return ok;
+            }
         }
         public override void ShowMessage(string text, string caption) { MessageBox.Show(text, caption); }
     }

@@ -1,31 +1,172 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using MiniExcelLibs;
+using Ralvator.Stage.Module.BusinessObjects.Info;
 
 namespace Ralvator.Module.Win.Editors
 {
     /// <summary>
-    /// Import dialog: shows the import template's name under the given caption for the list view
-    /// the rows go into.
+    /// Excel import dialog: the user saves the empty template (an .xlsx named after the template
+    /// with the header row of the columns read), fills one equipment per row, chooses the filled
+    /// workbook and imports it: a Material for each filled row in the list view's object space.
     /// </summary>
     public class xfrm_DaoruDialogFromExcel : XtraForm
     {
+        /// <summary>The header texts of the template's columns and the Material members they fill.</summary>
+        private static readonly string[][] Columns =
+        {
+            new[] { "编号", "Code" },
+            new[] { "名称", "Name" },
+            new[] { "规格", "Spec" },
+            new[] { "单位", "Unit" },
+        };
+
         /// <summary>The list whose object space receives the imported objects.</summary>
         public DevExpress.ExpressApp.ListView listView;
+
+        private readonly TextEdit fileEdit;
 
         public xfrm_DaoruDialogFromExcel(string templateName, string caption)
         {
             TemplateName = templateName;
             Text = caption;
             StartPosition = FormStartPosition.CenterParent;
-            ClientSize = new Size(420, 120);
-            Controls.Add(new LabelControl { Text = templateName, Location = new Point(16, 16) });
-            SimpleButton close = new SimpleButton { Text = "关闭", DialogResult = DialogResult.Cancel, Location = new Point(320, 80) };
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MaximizeBox = false;
+            MinimizeBox = false;
+            ClientSize = new Size(560, 190);
+
+            Controls.Add(new LabelControl
+            {
+                Text = string.Format("1. 保存模板“{0}.xlsx”，从第二行起每行填写一台设备（列：{1}）。", templateName, string.Join("、", Columns.Select(c => c[0]))),
+                Location = new Point(16, 16)
+            });
+            SimpleButton saveTemplate = new SimpleButton { Text = "保存模板...", Location = new Point(16, 44), Size = new Size(110, 28) };
+            saveTemplate.Click += saveTemplate_Click;
+            Controls.Add(saveTemplate);
+
+            Controls.Add(new LabelControl { Text = "2. 选择填好的Excel文件（.xlsx），然后点击“导入”。", Location = new Point(16, 88) });
+            fileEdit = new TextEdit { Location = new Point(16, 114), Size = new Size(410, 24) };
+            Controls.Add(fileEdit);
+            SimpleButton browse = new SimpleButton { Text = "选择文件...", Location = new Point(434, 112), Size = new Size(110, 28) };
+            browse.Click += browse_Click;
+            Controls.Add(browse);
+
+            SimpleButton import = new SimpleButton { Text = "导入", Location = new Point(338, 150), Size = new Size(100, 28) };
+            import.Click += import_Click;
+            Controls.Add(import);
+            SimpleButton close = new SimpleButton { Text = "关闭", DialogResult = DialogResult.Cancel, Location = new Point(444, 150), Size = new Size(100, 28) };
             Controls.Add(close);
+            AcceptButton = import;
             CancelButton = close;
         }
 
         public string TemplateName { get; private set; }
+
+        /// <summary>The workbook chosen for import.</summary>
+        private string FileName
+        {
+            get { return Convert.ToString(fileEdit.EditValue).Trim(); }
+            set { fileEdit.EditValue = value; }
+        }
+
+        /// <summary>Writes the empty template: one sheet named after it with the header row only.</summary>
+        public void SaveTemplate(string path)
+        {
+            Dictionary<string, object> header = Columns.ToDictionary(c => c[0], c => (object)c[0]);
+            MiniExcel.SaveAs(path, new[] { header }, false, TemplateName, ExcelType.XLSX, null, true);
+        }
+
+        /// <summary>
+        /// Reads the first sheet of a workbook in the template's layout (header row, then one
+        /// equipment per row; empty rows are skipped), creates a Material for each row in the list
+        /// view's object space, commits and refreshes the list. Returns the number imported.
+        /// </summary>
+        public int ImportFile(string path)
+        {
+            ICollection<string> headers = MiniExcel.GetColumns(path, true, null, ExcelType.XLSX, "A1", null) ?? new string[0];
+            string[] missing = Columns.Select(c => c[0]).Where(h => !headers.Contains(h)).ToArray();
+            if (missing.Length > 0)
+            {
+                throw new InvalidOperationException(string.Format("所选文件不是“{0}”的格式：缺少列 {1}。", TemplateName, string.Join("、", missing)));
+            }
+            List<string[]> rows = new List<string[]>();
+            foreach (IDictionary<string, object> row in MiniExcel.Query(path, true, null, ExcelType.XLSX, "A1", null))
+            {
+                string[] values = Columns.Select(c => CellText(row[c[0]])).ToArray();
+                if (values.Any(v => v != null))
+                {
+                    rows.Add(values);
+                }
+            }
+            foreach (string[] values in rows)
+            {
+                Material material = listView.ObjectSpace.CreateObject<Material>();
+                material.Code = values[0];
+                material.Name = values[1];
+                material.Spec = values[2];
+                material.Unit = values[3];
+            }
+            listView.ObjectSpace.CommitChanges();
+            listView.Refresh();
+            return rows.Count;
+        }
+
+        private static string CellText(object value)
+        {
+            string text = Convert.ToString(value, CultureInfo.InvariantCulture);
+            return string.IsNullOrWhiteSpace(text) ? null : text.Trim();
+        }
+
+        private void saveTemplate_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Excel 工作簿 (*.xlsx)|*.xlsx", FileName = TemplateName + ".xlsx" })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                SaveTemplate(dialog.FileName);
+                XtraMessageBox.Show(string.Format("模板已保存到 {0}。", dialog.FileName), Text);
+            }
+        }
+
+        private void browse_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog { Filter = "Excel 工作簿 (*.xlsx)|*.xlsx" })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    FileName = dialog.FileName;
+                }
+            }
+        }
+
+        private void import_Click(object sender, EventArgs e)
+        {
+            if (FileName.Length == 0)
+            {
+                XtraMessageBox.Show("请先选择要导入的Excel文件。", Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            int count;
+            try
+            {
+                count = ImportFile(FileName);
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            XtraMessageBox.Show(string.Format("成功导入 {0} 条设备数据。", count), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            DialogResult = DialogResult.OK;
+            Close();
+        }
     }
 }
