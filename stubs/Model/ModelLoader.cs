@@ -111,6 +111,7 @@ namespace DevExpress.ExpressApp.Model.NodeGenerators {
 					if(result.Any(p => p.Name == property.Name)) continue;
 					BrowsableAttribute browsable = (BrowsableAttribute)Attribute.GetCustomAttribute(property, typeof(BrowsableAttribute));
 					if(browsable != null && !browsable.Browsable) continue;
+					if(DevExpress.ExpressApp.DC.DomainComponentMembers.IsPlumbing(property)) continue;
 					result.Add(property);
 				}
 			}

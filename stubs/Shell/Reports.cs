@@ -44,10 +44,12 @@ namespace DevExpress.XtraReports.UI {
         public PrintingSystem PrintingSystem { get; private set; }
 
         protected virtual IEnumerable GetRows() { return DataSource as IEnumerable ?? new object[0]; }
+        protected virtual void WriteHeader(StringBuilder text) { }
 
         public string CreateDocument() {
             StringBuilder text = new StringBuilder();
             text.AppendLine(DisplayName ?? Name);
+            WriteHeader(text);
             text.AppendLine(new string('=', 40));
             foreach (object row in GetRows()) {
                 if (string.IsNullOrEmpty(Layout)) {
@@ -98,6 +100,13 @@ namespace DevExpress.ExpressApp.Reports {
         public object ParametersObject { get; set; }
         public bool IsParametrized { get { return ParametersObjectType != null; } }
 
+        /// <summary>The values the user gave in the parameters window, one line each, under the title.</summary>
+        protected override void WriteHeader(StringBuilder text) {
+            if (ParametersObject == null) return;
+            foreach (PropertyInfo p in DevExpress.ExpressApp.MemberHelper.VisibleProperties(ParametersObject.GetType()))
+                text.AppendLine(p.Name + ": " + DevExpress.ExpressApp.MemberHelper.DisplayText(p.GetValue(ParametersObject, null)));
+        }
+
         public void SetFilteringObject(LocalizedCriteriaWrapper filter) { FilterString = filter == null ? null : filter.CriteriaString; }
 
         protected override IEnumerable GetRows() {
@@ -111,6 +120,11 @@ namespace DevExpress.ExpressApp.Reports {
             ParametersObject = typeof(DevExpress.Xpo.PersistentBase).IsAssignableFrom(ParametersObjectType) ? os.CreateObject(ParametersObjectType) : Activator.CreateInstance(ParametersObjectType);
             return application.CreateDetailView(os, application.FindDetailViewId(ParametersObjectType), true, ParametersObject);
         }
+    }
+
+    /// <summary>A plain parameters object a stored report can ask for: a title printed under the report's name.</summary>
+    public class ReportTitleParameters {
+        public string Title { get; set; }
     }
 
     public class ReportServiceController : ViewController {
@@ -152,30 +166,31 @@ namespace DevExpress.Persistent.BaseImpl {
     using DevExpress.Xpo;
 
     /// <summary>
-    /// A stored report: its name (member "Name"), the full name of the class it lists, whether it
-    /// prints from that class's views (in place), and its layout text ({Member.Path} per row).
+    /// A stored report: its name (stored under "Name"), the full name of the class it lists, whether it prints
+    /// from that class's views (in place), the class of the plain object it asks parameters with (none: no
+    /// parameters) and its layout text (one line per row, {Member.Path} replaced by the row's value; empty:
+    /// every member of the row).
     /// </summary>
     public class ReportData : BaseObject {
-        string name, dataTypeName, content;
+        string reportName, dataTypeName, parametersObjectTypeName, content;
         bool isInplaceReport;
         public ReportData(Session session) : base(session) { }
-        public string Name { get { return name; } set { SetPropertyValue("Name", ref name, value); } }
-        [NonPersistent]
-        public string ReportName { get { return Name; } set { Name = value; } }
+        [Persistent("Name")]
+        public string ReportName { get { return reportName; } set { SetPropertyValue("ReportName", ref reportName, value); } }
         public string DataTypeName { get { return dataTypeName; } set { SetPropertyValue("DataTypeName", ref dataTypeName, value); } }
         public bool IsInplaceReport { get { return isInplaceReport; } set { SetPropertyValue("IsInplaceReport", ref isInplaceReport, value); } }
+        public string ParametersObjectTypeName { get { return parametersObjectTypeName; } set { SetPropertyValue("ParametersObjectTypeName", ref parametersObjectTypeName, value); } }
         [Size(SizeAttribute.Unlimited)]
         public string Content { get { return content; } set { SetPropertyValue("Content", ref content, value); } }
         [NonPersistent, Browsable(false)]
-        public Type DataType {
-            get {
-                if (string.IsNullOrEmpty(DataTypeName)) return null;
-                return AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(DataTypeName, false)).FirstOrDefault(t => t != null);
-            }
+        public Type DataType { get { return FindType(DataTypeName); } }
+        static Type FindType(string fullName) {
+            if (string.IsNullOrEmpty(fullName)) return null;
+            return AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(fullName.Trim(), false)).FirstOrDefault(t => t != null);
         }
         /// <summary>The report over the data type's objects in the given object space.</summary>
         public virtual XafReport LoadXtraReport(IObjectSpace objectSpace) {
-            return new XafReport { ReportName = ReportName, Name = ReportName, DataType = DataType, ObjectSpace = objectSpace, Layout = Content };
+            return new XafReport { ReportName = ReportName, Name = ReportName, DataType = DataType, ObjectSpace = objectSpace, Layout = Content, ParametersObjectType = FindType(ParametersObjectTypeName) };
         }
     }
 }

@@ -160,10 +160,18 @@ namespace DevExpress.ExpressApp {
         public DetailView(IObjectSpace objectSpace, object obj, bool isRoot) : base(objectSpace, obj == null ? null : obj.GetType(), isRoot) {
             currentObject = obj;
             Items = new List<ViewItem>();
+            if (objectSpace != null) objectSpace.ObjectChanged += ObjectSpace_ObjectChanged;
         }
         public DetailView(IObjectSpace objectSpace, Type objectType, object obj, bool isRoot) : base(objectSpace, objectType, isRoot) {
             currentObject = obj;
             Items = new List<ViewItem>();
+            if (objectSpace != null) objectSpace.ObjectChanged += ObjectSpace_ObjectChanged;
+        }
+        /// <summary>A property of the current object set in code: its editors show the new value (an editor writing it is left alone).</summary>
+        private void ObjectSpace_ObjectChanged(object sender, ObjectChangedEventArgs e) {
+            if (e.Object == null || !ReferenceEquals(e.Object, currentObject) || string.IsNullOrEmpty(e.PropertyName)) return;
+            foreach (PropertyEditor editor in Items.OfType<PropertyEditor>().ToList())
+                if (editor.PropertyName == e.PropertyName && !editor.IsWriting) editor.Refresh();
         }
         public List<ViewItem> Items { get; private set; }
         public override object CurrentObject {
@@ -181,7 +189,7 @@ namespace DevExpress.ExpressApp {
         public IEnumerable<T> GetItems<T>() { return Items.OfType<T>(); }
         protected override object CreateControlsCore() { return new DetailViewPanel(this); }
         public override void Refresh() { foreach (ViewItem item in Items) item.Refresh(); }
-        public override void Dispose() { foreach (ViewItem item in Items) item.Dispose(); base.Dispose(); }
+        public override void Dispose() { if (ObjectSpace != null) ObjectSpace.ObjectChanged -= ObjectSpace_ObjectChanged; foreach (ViewItem item in Items) item.Dispose(); base.Dispose(); }
     }
 
     /// <summary>Reads and writes property paths ("A.B") by reflection; shows objects as text.</summary>
@@ -314,6 +322,7 @@ namespace DevExpress.ExpressApp.Editors {
     /// <summary>A view item that shows and edits one property of the current object.</summary>
     public abstract class PropertyEditor : ViewItem {
         private bool reading;
+        private bool writing;
         protected PropertyEditor(Type objectType, IModelMemberViewItem model)
             : base(objectType, model == null ? null : (model.Id ?? model.PropertyName)) {
             Model = model;
@@ -341,8 +350,10 @@ namespace DevExpress.ExpressApp.Editors {
             if (reading || CurrentObject == null || IsReadOnlyMember) return;
             object value = GetControlValueCore();
             if (Equals(value, PropertyValue)) return;
-            PropertyValue = value;
+            writing = true;
+            try { PropertyValue = value; } finally { writing = false; }
         }
+        public bool IsWriting { get { return writing; } }
         protected virtual void ReadValueCore() { }
         protected virtual object GetControlValueCore() { return PropertyValue; }
         protected void OnControlValueChanged() { WriteValue(); }

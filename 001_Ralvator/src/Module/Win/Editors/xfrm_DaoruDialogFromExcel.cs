@@ -35,32 +35,32 @@ namespace Ralvator.Module.Win.Editors
         {
             TemplateName = templateName;
             Text = caption;
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;
-            ClientSize = new Size(560, 190);
+            ClientSize = new Size(560, 206);
 
             Controls.Add(new LabelControl
             {
-                Text = string.Format("1. 保存模板“{0}.xlsx”，从第二行起每行填写一台设备（列：{1}）。", templateName, string.Join("、", Columns.Select(c => c[0]))),
-                Location = new Point(16, 16)
+                Text = string.Format("1. 保存模板“{0}.xlsx”，\n    按列 {1} 从第二行起每行填写一台设备。", templateName, string.Join("、", Columns.Select(c => c[0]))),
+                Location = new Point(16, 12)
             });
-            SimpleButton saveTemplate = new SimpleButton { Text = "保存模板...", Location = new Point(16, 44), Size = new Size(110, 28) };
+            SimpleButton saveTemplate = new SimpleButton { Text = "保存模板...", Location = new Point(16, 58), Size = new Size(110, 28) };
             saveTemplate.Click += saveTemplate_Click;
             Controls.Add(saveTemplate);
 
-            Controls.Add(new LabelControl { Text = "2. 选择填好的Excel文件（.xlsx），然后点击“导入”。", Location = new Point(16, 88) });
-            fileEdit = new TextEdit { Location = new Point(16, 114), Size = new Size(410, 24) };
+            Controls.Add(new LabelControl { Text = "2. 选择填好的Excel文件（.xlsx），然后点击“导入”。", Location = new Point(16, 100) });
+            fileEdit = new TextEdit { Location = new Point(16, 126), Size = new Size(410, 24) };
             Controls.Add(fileEdit);
-            SimpleButton browse = new SimpleButton { Text = "选择文件...", Location = new Point(434, 112), Size = new Size(110, 28) };
+            SimpleButton browse = new SimpleButton { Text = "选择文件...", Location = new Point(434, 124), Size = new Size(110, 28) };
             browse.Click += browse_Click;
             Controls.Add(browse);
 
-            SimpleButton import = new SimpleButton { Text = "导入", Location = new Point(338, 150), Size = new Size(100, 28) };
+            SimpleButton import = new SimpleButton { Text = "导入", Location = new Point(338, 166), Size = new Size(100, 28) };
             import.Click += import_Click;
             Controls.Add(import);
-            SimpleButton close = new SimpleButton { Text = "关闭", DialogResult = DialogResult.Cancel, Location = new Point(444, 150), Size = new Size(100, 28) };
+            SimpleButton close = new SimpleButton { Text = "关闭", DialogResult = DialogResult.Cancel, Location = new Point(444, 166), Size = new Size(100, 28) };
             Controls.Add(close);
             AcceptButton = import;
             CancelButton = close;
@@ -89,16 +89,29 @@ namespace Ralvator.Module.Win.Editors
         /// </summary>
         public int ImportFile(string path)
         {
-            ICollection<string> headers = MiniExcel.GetColumns(path, true, null, ExcelType.XLSX, "A1", null) ?? new string[0];
-            string[] missing = Columns.Select(c => c[0]).Where(h => !headers.Contains(h)).ToArray();
+            List<IDictionary<string, object>> sheet = ((IEnumerable<object>)MiniExcel.Query(path, false, null, ExcelType.XLSX, "A1", null)).Cast<IDictionary<string, object>>().ToList();
+            // The header row names the columns: header text -> the column's key (A, B, ...).
+            Dictionary<string, string> columnOf = new Dictionary<string, string>();
+            if (sheet.Count > 0)
+            {
+                foreach (KeyValuePair<string, object> cell in sheet[0])
+                {
+                    string header = CellText(cell.Value);
+                    if (header != null && !columnOf.ContainsKey(header))
+                    {
+                        columnOf.Add(header, cell.Key);
+                    }
+                }
+            }
+            string[] missing = Columns.Select(c => c[0]).Where(h => !columnOf.ContainsKey(h)).ToArray();
             if (missing.Length > 0)
             {
                 throw new InvalidOperationException(string.Format("所选文件不是“{0}”的格式：缺少列 {1}。", TemplateName, string.Join("、", missing)));
             }
             List<string[]> rows = new List<string[]>();
-            foreach (IDictionary<string, object> row in MiniExcel.Query(path, true, null, ExcelType.XLSX, "A1", null))
+            foreach (IDictionary<string, object> row in sheet.Skip(1))
             {
-                string[] values = Columns.Select(c => CellText(row[c[0]])).ToArray();
+                string[] values = Columns.Select(c => CellText(row[columnOf[c[0]]])).ToArray();
                 if (values.Any(v => v != null))
                 {
                     rows.Add(values);

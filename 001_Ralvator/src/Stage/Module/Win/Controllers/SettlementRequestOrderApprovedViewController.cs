@@ -95,7 +95,7 @@ namespace Ralvator.Stage.Module.Win.Controllers {
         }
 
         /// <summary>
-        /// Approving records the current user and time and enables director approval. Withdrawing
+        /// Approving records the current user and time and enables director approval for a director. Withdrawing
         /// resets the date to DateTime.MinValue, clears the approver and disables director
         /// approval. Either way the change is committed at once.
         /// </summary>
@@ -117,14 +117,14 @@ namespace Ralvator.Stage.Module.Win.Controllers {
                 CaiWuFuheSimpleActionSettlementRequest.Caption = "撤销财务复核";
                 CaiWuFuheSimpleActionSettlementRequest.ImageName = "UnApproved";
                 XtraMessageBox.Show("财务复核通过！");
-                CaiWuZongJianFuheSimpleActionSettlementRequest.Enabled.SetItemValue("ObjectTypeSettlementRequestOrder", true);
+                SetApproveActionsState();
             }
         }
 
         /// <summary>
         /// This mirrors the finance toggle. While the director's approval stands, the finance
         /// action is disabled so the finance step can't be withdrawn underneath it. Withdrawing the
-        /// director's approval re-enables it.
+        /// director's approval re-enables it for a finance user.
         /// </summary>
         private void CaiWuZongJianFuheSimpleActionSettlementOrder_Execute(object sender, SimpleActionExecuteEventArgs e) {
             SettlementRequestOrder order = View.CurrentObject as SettlementRequestOrder;
@@ -134,7 +134,7 @@ namespace Ralvator.Stage.Module.Win.Controllers {
                 ObjectSpace.CommitChanges();
                 CaiWuZongJianFuheSimpleActionSettlementRequest.Caption = "总监复核";
                 CaiWuZongJianFuheSimpleActionSettlementRequest.ImageName = "Approved";
-                CaiWuFuheSimpleActionSettlementRequest.Enabled.SetItemValue("ObjectTypeSettlementRequestOrder", true);
+                SetApproveActionsState();
                 XtraMessageBox.Show("已撤销总监复核！");
             } else {
                 order.ZongJianApprovedDate = DateTime.Now;
