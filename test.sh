@@ -9,10 +9,11 @@ export MONO_IOMAP=all
 run=(mono "$runner" "${tag:-tests/bin/Release}/Ralvator.Tests.dll" -noshadow -parallel none)
 [ -n "${DISPLAY:-}" ] || run=(xvfb-run -a "${run[@]}")
 set +e
-"${run[@]}" | tee test-output.log
+log="${BUILD_TAG:+/tmp/build-$BUILD_TAG/}test-output.log"
+"${run[@]}" | tee "$log"
 rc=${PIPESTATUS[0]}
 set -e
-line=$(grep -E 'Total: [0-9]+' test-output.log | tail -1)
+line=$(grep -aE 'Total: [0-9]+' "$log" | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$line")
 failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$line")
 errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$line")
