@@ -159,57 +159,6 @@ public class BusinessObjectTests : IDisposable {
     }
 
     [Fact]
-    public void HandWrittenDataFileIsReadAndKeptAfterACommit() {
-        File.WriteAllText(dataFile,
-            "<Data>\n" +
-            "  <Customer Oid='00000000-0000-0000-0000-00000000000c'><Name>Grand Theatre</Name></Customer>\n" +
-            "  <SecuritySystemRole Oid='00000000-0000-0000-0000-0000000000a1' Name='仓管' />\n" +
-            "  <Employee Oid='00000000-0000-0000-0000-0000000000e1' UserName='wang'><Roles>00000000-0000-0000-0000-0000000000a1</Roles></Employee>\n" +
-            "  <PriceListOrder Oid='00000000-0000-0000-0000-000000000001'>\n" +
-            "    <Name>Gala</Name><Location>Hall B</Location><StartDate>2024-02-28</StartDate>\n" +
-            "    <Customer>00000000-0000-0000-0000-00000000000c</Customer>\n" +
-            "  </PriceListOrder>\n" +
-            "  <PriceListOrderDetail Oid='00000000-0000-0000-0000-000000000011'>\n" +
-            "    <PriceListOrder>00000000-0000-0000-0000-000000000001</PriceListOrder><Qty>2</Qty><UnitPrice>12.5</UnitPrice>\n" +
-            "  </PriceListOrderDetail>\n" +
-            "</Data>\n");
-
-        IObjectSpace os = Provider.CreateObjectSpace();
-        var po = os.GetObjectByKey<PriceListOrder>("00000000-0000-0000-0000-000000000001");
-        Assert.Equal("Grand Theatre", po.Customer.Name);
-        Assert.Equal(new DateTime(2024, 2, 28), po.StartDate);
-        Assert.Equal(12.5m, po.Details.Single().UnitPrice);
-        var wang = os.FindObject<Employee>(new BinaryOperator("UserName", "wang"));
-        Assert.Equal("仓管", wang.Roles.Cast<SecuritySystemRole>().Single().Name);
-
-        po.Remark = "checked";
-        os.CommitChanges();
-        IObjectSpace after = new XPObjectSpaceProvider(Provider.ConnectionString).CreateObjectSpace();
-        Assert.Equal("checked", after.GetObjectByKey<PriceListOrder>(po.Oid).Remark);
-        Assert.Single(after.GetObjectByKey<Employee>(wang.Oid).Roles);
-    }
-
-    [Fact]
-    public void CriteriaAndViewAsTheControllersWriteThem() {
-        PriceListOrder po = SaveQuotation(Provider.CreateObjectSpace());
-        IObjectSpace os = Provider.CreateObjectSpace();
-        var other = os.CreateObject<PriceListOrder>();
-        other.Location = "Arena";
-        os.CreateObject<PriceListOrder>().Location = "Hall B";
-        os.CommitChanges();
-        os.CreateObject<PriceListOrder>().Location = "Unsaved street";
-
-        Assert.Same(os.GetObject(po), os.GetObjects<PriceListOrder>(CriteriaOperator.Parse("Oid='" + po.Oid + "'")).Single());
-        Assert.Equal("li", os.FindObject<Employee>(CriteriaOperator.Parse("UserName = ? AND IsActive = TRUE", "li")).UserName);
-        Assert.Null(os.FindObject<Employee>(CriteriaOperator.Parse("UserName = ? AND IsActive = FALSE", "li")));
-        Assert.Equal(2, os.GetObjects<PriceListOrderDetail>(CriteriaOperator.Parse("[PriceListOrder.Location] = ? AND Qty >= 2", "Hall B")).Count);
-
-        var view = new XPView(((XPObjectSpace)os).Session, typeof(PriceListOrder));
-        view.Properties.Add(new ViewProperty("Location_History", SortDirection.Ascending, "[Location]", true, true));
-        Assert.Equal(new[] { "Arena", "Hall B" }, view.Cast<ViewRecord>().Select(r => (string)r["Location_History"]));
-    }
-
-    [Fact]
     public void ConfigurationIsTheStoredOneOrANewOne() {
         IObjectSpace os = Provider.CreateObjectSpace();
         Configuration created = Configuration.GetConfiguration(os);

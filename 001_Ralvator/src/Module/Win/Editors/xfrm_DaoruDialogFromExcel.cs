@@ -111,7 +111,7 @@ namespace Ralvator.Module.Win.Editors
             List<string[]> rows = new List<string[]>();
             foreach (IDictionary<string, object> row in sheet.Skip(1))
             {
-                string[] values = Columns.Select(c => CellText(row[columnOf[c[0]]])).ToArray();
+                string[] values = Columns.Select(c => { object value; row.TryGetValue(columnOf[c[0]], out value); return CellText(value); }).ToArray();
                 if (values.Any(v => v != null))
                 {
                     rows.Add(values);
