@@ -22,9 +22,6 @@ namespace DevExpress.ExpressApp.Model.Core {
 		public static void ApplyFile(ModelNode root, string path) {
 			Apply(root, XDocument.Load(path).Root);
 		}
-		public static void ApplyXml(ModelNode root, string xml) {
-			Apply(root, XDocument.Parse(xml).Root);
-		}
 		public static void Apply(ModelNode node, XElement element) {
 			bool isListItem = node.ParentNode is IModelListNode;
 			foreach(XAttribute attribute in element.Attributes()) {

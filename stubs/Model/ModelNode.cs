@@ -82,7 +82,8 @@ namespace DevExpress.ExpressApp.Model.Core {
 			if(values.TryGetValue(name, out raw)) {
 				return (T)ModelValueConverter.Convert(raw, typeof(T), this, name);
 			}
-			return (T)ModelValueConverter.Convert(GetDefaultValue(name), typeof(T), this, name);
+			string source;
+			return (T)ModelValueConverter.Convert(GetDefaultValue(name, out source), typeof(T), this, name);
 		}
 		public void SetValue<T>(string name, T value) {
 			if(value == null) {
@@ -96,36 +97,33 @@ namespace DevExpress.ExpressApp.Model.Core {
 		public bool HasValue(string name) {
 			return values.ContainsKey(name);
 		}
-		public void ClearValue(string name) {
-			values.Remove(name);
-		}
-		/// <summary>The keys set on this node.</summary>
-		public IEnumerable<string> SetValueNames {
-			get { return values.Keys; }
-		}
-		/// <summary>What an unset key reads as: the registered default, the class's calculator, the [DefaultValue].</summary>
-		public object GetDefaultValue(string name) {
+		/// <summary>
+		/// What an unset key reads as: the registered default, the class's calculator, the [DefaultValue];
+		/// source tells which ("default", "calculated" or "none").
+		/// </summary>
+		object GetDefaultValue(string name, out string source) {
 			ModelDefaultValueInfo defaultInfo = NodeInfo.GetDefaultValueInfo(name);
 			if(defaultInfo != null) {
 				object result = defaultInfo.Calculate(this);
+				source = defaultInfo.IsCalculated ? "calculated" : "default";
 				if(result != null) return result;
 			}
 			MethodInfo calculator = NodeInfo.GetCalculator(name);
 			if(calculator != null) {
 				object result = calculator.IsStatic ? calculator.Invoke(null, new object[] { this }) : calculator.Invoke(this, null);
+				source = "calculated";
 				if(result != null) return result;
 			}
 			DefaultValueAttribute attribute = NodeInfo.GetDefaultValueAttribute(name);
+			source = attribute != null ? "default" : "none";
 			return attribute != null ? attribute.Value : null;
 		}
 		/// <summary>Where the value of a key comes from: "set", "default", "calculated" or "none".</summary>
 		public string GetValueSource(string name) {
 			if(values.ContainsKey(name)) return "set";
-			ModelDefaultValueInfo defaultInfo = NodeInfo.GetDefaultValueInfo(name);
-			if(defaultInfo != null && defaultInfo.Calculate(this) != null) return defaultInfo.IsCalculated ? "calculated" : "default";
-			MethodInfo calculator = NodeInfo.GetCalculator(name);
-			if(calculator != null && (calculator.IsStatic ? calculator.Invoke(null, new object[] { this }) : calculator.Invoke(this, null)) != null) return "calculated";
-			return NodeInfo.GetDefaultValueAttribute(name) != null ? "default" : "none";
+			string source;
+			GetDefaultValue(name, out source);
+			return source;
 		}
 
 		public ModelNode this[string name] {
@@ -139,12 +137,8 @@ namespace DevExpress.ExpressApp.Model.Core {
 		public ModelNode GetNode(string name) {
 			ModelNode child;
 			if(children.TryGetValue(name, out child)) return child;
-			Type nodeType = null;
-			ModelChildInfo childInfo = NodeInfo.GetChildInfo(name);
-			if(childInfo != null) {
-				nodeType = childInfo.NodeType;
-			}
-			else {
+			Type nodeType = NodeInfo.GetChildType(name);
+			if(nodeType == null) {
 				PropertyInfo property = NodeInfo.FindProperty(name);
 				if(property != null && property.PropertyType.IsInterface && typeof(IModelNode).IsAssignableFrom(property.PropertyType) && !IsValueKey(name)) {
 					nodeType = ModelNodeInfo.FindNodeClass(property.PropertyType);
@@ -181,7 +175,6 @@ namespace DevExpress.ExpressApp.Model.Core {
 		ModelNode FindItem(string id);
 		ModelNode AddNode(Type nodeClass, string id);
 		ModelNode AddNodeForElement(string elementName, string id);
-		Type ItemType { get; }
 		bool Remove(ModelNode node);
 	}
 
@@ -200,9 +193,6 @@ namespace DevExpress.ExpressApp.Model.Core {
 		}
 		public IEnumerable<ModelNode> Nodes {
 			get { return Ordered(); }
-		}
-		public Type ItemType {
-			get { return typeof(T); }
 		}
 		public new T this[string id] {
 			get { return (T)(object)FindItem(id); }

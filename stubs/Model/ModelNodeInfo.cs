@@ -9,21 +9,15 @@ using System.Reflection;
 
 namespace DevExpress.ExpressApp.Model.Core {
 	public sealed class ModelValueInfo {
-		internal ModelValueInfo(string name, Type valueType, bool isLocalizable, bool isReadOnly, string persistentPath, string typeConverterName) {
+		internal ModelValueInfo(string name, Type valueType, string persistentPath) {
 			Name = name;
 			ValueType = valueType;
-			IsLocalizable = isLocalizable;
-			IsReadOnly = isReadOnly;
 			PersistentPath = persistentPath;
-			TypeConverterName = typeConverterName;
 		}
 		public string Name { get; }
 		public Type ValueType { get; }
-		public bool IsLocalizable { get; }
-		public bool IsReadOnly { get; }
 		/// <summary>Where a reference value's choices come from ("this.Configurations", "Skins"...).</summary>
 		public string PersistentPath { get; }
-		public string TypeConverterName { get; }
 	}
 
 	public sealed class ModelDefaultValueInfo {
@@ -49,17 +43,6 @@ namespace DevExpress.ExpressApp.Model.Core {
 		}
 	}
 
-	public sealed class ModelChildInfo {
-		internal ModelChildInfo(string name, Type nodeType, Type declaringInterface) {
-			Name = name;
-			NodeType = nodeType;
-			DeclaringInterface = declaringInterface;
-		}
-		public string Name { get; }
-		public Type NodeType { get; }
-		public Type DeclaringInterface { get; }
-	}
-
 	/// <summary>
 	/// What a node class registers in its static InitializeNodeInfo: values (type, flags, path,
 	/// converter), defaults, children and list item classes. One per node class, built on first use.
@@ -72,8 +55,7 @@ namespace DevExpress.ExpressApp.Model.Core {
 		readonly Dictionary<string, ModelValueInfo> valueInfos = new Dictionary<string, ModelValueInfo>();
 		readonly List<string> valueOrder = new List<string>();
 		readonly Dictionary<string, ModelDefaultValueInfo> defaults = new Dictionary<string, ModelDefaultValueInfo>();
-		readonly Dictionary<string, ModelChildInfo> childInfos = new Dictionary<string, ModelChildInfo>();
-		readonly List<ModelChildInfo> childOrder = new List<ModelChildInfo>();
+		readonly Dictionary<string, Type> childTypes = new Dictionary<string, Type>();
 		readonly List<KeyValuePair<string, Type>> listItems = new List<KeyValuePair<string, Type>>();
 		readonly Dictionary<string, MethodInfo> calculators = new Dictionary<string, MethodInfo>();
 
@@ -97,7 +79,7 @@ namespace DevExpress.ExpressApp.Model.Core {
 
 		public void AddValueInfo(string name, Type valueType, bool isLocalizable, bool isReadOnly, string persistentPath, string typeConverterName) {
 			if(!valueInfos.ContainsKey(name)) valueOrder.Add(name);
-			valueInfos[name] = new ModelValueInfo(name, valueType, isLocalizable, isReadOnly, persistentPath, typeConverterName);
+			valueInfos[name] = new ModelValueInfo(name, valueType, persistentPath);
 		}
 		public void AddDefaultValue(string name, object value) {
 			ModelValueDefaultCalculator calculator = value as ModelValueDefaultCalculator;
@@ -107,10 +89,7 @@ namespace DevExpress.ExpressApp.Model.Core {
 			defaults[name] = new ModelDefaultValueInfo(null, calculator, fallback);
 		}
 		public void AddChildInfo(string name, Type nodeType, Type declaringInterface, bool isAutoCreated) {
-			ModelChildInfo info = new ModelChildInfo(name, nodeType, declaringInterface);
-			if(childInfos.ContainsKey(name)) childOrder.RemoveAll(c => c.Name == name);
-			childInfos[name] = info;
-			childOrder.Add(info);
+			childTypes[name] = nodeType;
 		}
 		public void AddListChildInfo(string elementName, Type nodeType, Type listInterface) {
 			listItems.Add(new KeyValuePair<string, Type>(elementName, nodeType));
@@ -119,14 +98,8 @@ namespace DevExpress.ExpressApp.Model.Core {
 		public IEnumerable<ModelValueInfo> ValueInfos {
 			get { return valueOrder.Select(n => valueInfos[n]); }
 		}
-		public IEnumerable<ModelChildInfo> ChildInfos {
-			get { return childOrder; }
-		}
 		public IEnumerable<Type> ListItemClasses {
 			get { return listItems.Select(p => p.Value).Distinct(); }
-		}
-		public IEnumerable<string> ListElementNames {
-			get { return listItems.Select(p => p.Key); }
 		}
 		public ModelValueInfo GetValueInfo(string name) {
 			ModelValueInfo info;
@@ -136,9 +109,10 @@ namespace DevExpress.ExpressApp.Model.Core {
 			ModelDefaultValueInfo info;
 			return defaults.TryGetValue(name, out info) ? info : null;
 		}
-		public ModelChildInfo GetChildInfo(string name) {
-			ModelChildInfo info;
-			return childInfos.TryGetValue(name, out info) ? info : null;
+		/// <summary>The node class registered for the child of that name, or null.</summary>
+		public Type GetChildType(string name) {
+			Type nodeType;
+			return childTypes.TryGetValue(name, out nodeType) ? nodeType : null;
 		}
 		public Type GetListItemClass(string elementName) {
 			foreach(KeyValuePair<string, Type> pair in listItems) {

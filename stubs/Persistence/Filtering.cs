@@ -29,7 +29,6 @@ namespace DevExpress.Data.Filtering {
         public static bool Fit(CriteriaOperator criteria, object obj) {
             return ReferenceEquals(criteria, null) || IsTrue(criteria.Evaluate(obj));
         }
-        public bool Fit(object obj) { return IsTrue(Evaluate(obj)); }
 
         internal static bool IsTrue(object value) { return value is bool && (bool)value; }
 
@@ -107,16 +106,6 @@ namespace DevExpress.Data.Filtering {
                 default: return false;
             }
         }
-
-        internal static string FormatValue(object value) {
-            if(value == null) return "null";
-            if(value is string) return "'" + ((string)value).Replace("'", "''") + "'";
-            if(value is bool) return (bool)value ? "True" : "False";
-            if(value is DateTime) return "#" + ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "#";
-            if(value is Guid || value is Enum) return "'" + value + "'";
-            var f = value as IFormattable;
-            return f != null ? f.ToString(null, CultureInfo.InvariantCulture) : "'" + value + "'";
-        }
     }
 
     public enum BinaryOperatorType { Equal, NotEqual, Greater, Less, LessOrEqual, GreaterOrEqual, Like }
@@ -128,14 +117,12 @@ namespace DevExpress.Data.Filtering {
         public OperandProperty(string propertyName) { PropertyName = propertyName; }
         public string PropertyName { get; set; }
         public override object Evaluate(object obj) { return GetPathValue(obj, PropertyName); }
-        public override string ToString() { return "[" + PropertyName + "]"; }
     }
 
     public class OperandValue : CriteriaOperator {
         public OperandValue(object value) { Value = value; }
         public object Value { get; set; }
         public override object Evaluate(object obj) { return Value; }
-        public override string ToString() { return FormatValue(Value); }
     }
 
     public class BinaryOperator : CriteriaOperator {
@@ -165,11 +152,6 @@ namespace DevExpress.Data.Filtering {
                 default: return c <= 0;
             }
         }
-        public override string ToString() {
-            string op = OperatorType == BinaryOperatorType.Equal ? "=" : OperatorType == BinaryOperatorType.NotEqual ? "<>" : OperatorType == BinaryOperatorType.Greater ? ">"
-                : OperatorType == BinaryOperatorType.Less ? "<" : OperatorType == BinaryOperatorType.GreaterOrEqual ? ">=" : OperatorType == BinaryOperatorType.LessOrEqual ? "<=" : "Like";
-            return LeftOperand + " " + op + " " + RightOperand;
-        }
     }
 
     public class GroupOperator : CriteriaOperator {
@@ -181,9 +163,6 @@ namespace DevExpress.Data.Filtering {
         public List<CriteriaOperator> Operands { get; private set; }
         public override object Evaluate(object obj) {
             return OperatorType == GroupOperatorType.And ? Operands.All(o => IsTrue(o.Evaluate(obj))) : Operands.Any(o => IsTrue(o.Evaluate(obj)));
-        }
-        public override string ToString() {
-            return "(" + string.Join(OperatorType == GroupOperatorType.And ? " And " : " Or ", Operands.Select(o => o.ToString())) + ")";
         }
     }
 
@@ -200,9 +179,6 @@ namespace DevExpress.Data.Filtering {
                 default: return v == null ? null : (object)(-Convert.ToDecimal(v, CultureInfo.InvariantCulture));
             }
         }
-        public override string ToString() {
-            return OperatorType == UnaryOperatorType.Not ? "Not " + Operand : OperatorType == UnaryOperatorType.IsNull ? Operand + " Is Null" : "-" + Operand;
-        }
     }
 
     public class FunctionOperator : CriteriaOperator {
@@ -214,7 +190,6 @@ namespace DevExpress.Data.Filtering {
             if(OperatorType == FunctionOperatorType.IsNullOrEmpty) return v == null || v as string == "";
             return Operands.Count > 1 ? v ?? Operands[1].Evaluate(obj) : (object)(v == null);
         }
-        public override string ToString() { return OperatorType + "(" + string.Join(", ", Operands.Select(o => o.ToString())) + ")"; }
     }
 
     /// <summary>Recursive-descent parser of the criteria text.</summary>

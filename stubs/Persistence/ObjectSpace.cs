@@ -22,10 +22,8 @@ namespace DevExpress.ExpressApp {
         object CreateObject(Type type);
         bool IsNewObject(object obj);
         bool IsDeletedObject(object obj);
-        bool IsObjectToSave(object obj);
         void SetModified(object obj);
         bool IsModified { get; }
-        IList ModifiedObjects { get; }
         void CommitChanges();
         void Rollback();
         void Refresh();
@@ -35,9 +33,6 @@ namespace DevExpress.ExpressApp {
         event EventHandler<ObjectManipulatingEventArgs> ObjectSaved;
         event EventHandler<ObjectChangedEventArgs> ObjectChanged;
         event EventHandler Committed;
-        event EventHandler ModifiedChanged;
-        event EventHandler Refreshing;
-        event EventHandler Reloaded;
     }
 
     public interface IObjectSpaceProvider {
@@ -72,7 +67,6 @@ namespace DevExpress.ExpressApp.Xpo {
     public class XPObjectSpace : IObjectSpace {
         static readonly ConditionalWeakTable<Session, XPObjectSpace> spaces = new ConditionalWeakTable<Session, XPObjectSpace>();
         readonly UnitOfWork session;
-        bool wasModified;
 
         public XPObjectSpace(UnitOfWork session) {
             this.session = session;
@@ -81,14 +75,12 @@ namespace DevExpress.ExpressApp.Xpo {
             session.ObjectChanged += (s, e) => {
                 var handler = ObjectChanged;
                 if(handler != null) handler(this, new ObjectChangedEventArgs(e.Object, e.PropertyName, e.OldValue, e.NewValue));
-                CheckModified();
             };
             session.ObjectSaved += (s, e) => {
                 var handler = ObjectSaved;
                 if(handler != null) handler(this, new ObjectManipulatingEventArgs(e.Object));
             };
         }
-        public XPObjectSpace(InMemoryDataStore dataLayer) : this(new UnitOfWork(dataLayer)) { }
 
         public Session Session { get { return session; } }
 
@@ -119,15 +111,12 @@ namespace DevExpress.ExpressApp.Xpo {
 
         public T CreateObject<T>() { return (T)CreateObject(typeof(T)); }
         public object CreateObject(Type type) {
-            object obj = type.GetConstructor(new[] { typeof(Session) }) != null || type.GetConstructor(new[] { typeof(UnitOfWork) }) != null
+            return type.GetConstructor(new[] { typeof(Session) }) != null || type.GetConstructor(new[] { typeof(UnitOfWork) }) != null
                 ? Activator.CreateInstance(type, session) : Activator.CreateInstance(type);
-            CheckModified();
-            return obj;
         }
 
         public bool IsNewObject(object obj) { return session.IsNewObject(obj); }
         public bool IsDeletedObject(object obj) { return session.IsObjectToDelete(obj) || session.IsObjectMarkedDeleted(obj); }
-        public bool IsObjectToSave(object obj) { return session.IsObjectToSave(obj); }
 
         /// <summary>Marks obj as changed and raises ObjectChanged.</summary>
         public void SetModified(object obj) {
@@ -135,32 +124,23 @@ namespace DevExpress.ExpressApp.Xpo {
             if(o != null && o.Session == session) session.OnObjectChanged(o, null, null, null);
         }
         public bool IsModified { get { return session.HasChanges; } }
-        public IList ModifiedObjects { get { return new ArrayList(session.GetObjectsToSave().Cast<object>().Concat(session.GetObjectsToDelete().Cast<object>()).ToList()); } }
 
         public void CommitChanges() {
             session.CommitChanges();
             var handler = Committed;
             if(handler != null) handler(this, EventArgs.Empty);
-            CheckModified();
         }
         public void Rollback() {
             session.RollbackTransaction();
-            CheckModified();
         }
         /// <summary>Drops unsaved changes and reloads every object from the data layer.</summary>
         public void Refresh() {
-            var refreshing = Refreshing;
-            if(refreshing != null) refreshing(this, EventArgs.Empty);
             session.Reload();
-            CheckModified();
-            var reloaded = Reloaded;
-            if(reloaded != null) reloaded(this, EventArgs.Empty);
         }
         public void Delete(object obj) {
             var list = obj as IEnumerable;
             if(list != null && !(obj is PersistentBase)) foreach(object o in list.Cast<object>().ToList()) session.Delete(o);
             else session.Delete(obj);
-            CheckModified();
         }
 
         /// <summary>The Data Source of the connection string, as written there.</summary>
@@ -170,17 +150,6 @@ namespace DevExpress.ExpressApp.Xpo {
         public event EventHandler<ObjectManipulatingEventArgs> ObjectSaved;
         public event EventHandler<ObjectChangedEventArgs> ObjectChanged;
         public event EventHandler Committed;
-        public event EventHandler ModifiedChanged;
-        public event EventHandler Refreshing;
-        public event EventHandler Reloaded;
-
-        void CheckModified() {
-            bool now = IsModified;
-            if(now == wasModified) return;
-            wasModified = now;
-            var handler = ModifiedChanged;
-            if(handler != null) handler(this, EventArgs.Empty);
-        }
 
         public void Dispose() { }
     }

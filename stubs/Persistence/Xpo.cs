@@ -25,8 +25,7 @@ namespace DevExpress.Xpo {
         readonly List<PendingLink> pendingLinks = new List<PendingLink>();
         bool loadingNext, committing;
 
-        public Session() : this(new InMemoryDataStore()) { }
-        public Session(InMemoryDataStore dataLayer) { this.dataLayer = dataLayer ?? new InMemoryDataStore(); }
+        public Session(InMemoryDataStore dataLayer) { this.dataLayer = dataLayer; }
 
         public InMemoryDataStore DataLayer { get { return dataLayer; } }
         public string ConnectionString { get { return dataLayer.ConnectionString; } }
@@ -40,10 +39,6 @@ namespace DevExpress.Xpo {
         public event EventHandler<ObjectChangeEventArgs> ObjectChanged;
         /// <summary>Raised for each object written by a commit.</summary>
         public event EventHandler<ObjectChangeEventArgs> ObjectSaved;
-        public event EventHandler AfterCommitTransaction;
-
-        public XPClassInfo GetClassInfo(Type type) { return XPClassInfo.Get(type); }
-        public XPClassInfo GetClassInfo(object obj) { return XPClassInfo.Get(obj.GetType()); }
 
         public object GetKeyValue(object obj) {
             var o = obj as PersistentBase;
@@ -53,12 +48,9 @@ namespace DevExpress.Xpo {
         }
 
         public bool IsNewObject(object obj) { var o = obj as PersistentBase; return o != null && newObjects.Contains(o); }
-        public bool IsObjectToSave(object obj) { var o = obj as PersistentBase; return o != null && (newObjects.Contains(o) || modified.Contains(o)); }
         public bool IsObjectToDelete(object obj) { var o = obj as PersistentBase; return o != null && deleted.Contains(o); }
         public bool IsObjectMarkedDeleted(object obj) { var o = obj as PersistentBase; return o != null && o.IsDeleted; }
         public bool HasChanges { get { return newObjects.Count > 0 || modified.Count > 0 || deleted.Count > 0 || pendingLinks.Count > 0; } }
-        public ICollection GetObjectsToSave() { return objects.Where(o => newObjects.Contains(o) || modified.Contains(o)).ToList(); }
-        public ICollection GetObjectsToDelete() { return deleted.ToList(); }
 
         // ---- finding objects ----
 
@@ -78,10 +70,7 @@ namespace DevExpress.Xpo {
             return record == null ? null : Load(record);
         }
 
-        public T FindObject<T>(CriteriaOperator criteria) { return (T)FindObject(typeof(T), criteria); }
         public object FindObject(Type type, CriteriaOperator criteria) { return Query(type, criteria, true).FirstOrDefault(); }
-        public ICollection GetObjects(XPClassInfo classInfo, CriteriaOperator criteria) { return Query(classInfo.ClassType, criteria, true); }
-        public ICollection GetObjects(Type type, CriteriaOperator criteria) { return Query(type, criteria, true); }
 
         /// <summary>The committed objects of type (as this session sees them) and, with includeNew, its new ones, that fit the criteria.</summary>
         internal List<PersistentBase> Query(Type type, CriteriaOperator criteria, bool includeNew) {
@@ -138,7 +127,6 @@ namespace DevExpress.Xpo {
             objects.Add(o);
             AddLoaded(o, record.Key);
             SetValues(o, record);
-            o.CallOnLoaded();
             return o;
         }
 
@@ -218,7 +206,6 @@ namespace DevExpress.Xpo {
         public virtual void Delete(object obj) {
             var o = obj as PersistentBase;
             if(o == null || o.IsDeleted || o.Session != this) return;
-            o.CallOnDeleting();
             o.IsDeleted = true;
             XPClassInfo ci = o.ClassInfo;
             foreach(XPMemberInfo m in ci.Members) {
@@ -242,7 +229,6 @@ namespace DevExpress.Xpo {
                 modified.Remove(o);
                 deleted.Add(o);
             }
-            o.CallOnDeleted();
             if(!ExplicitCommit) CommitCore();
         }
 
@@ -281,12 +267,9 @@ namespace DevExpress.Xpo {
                 pendingLinks.Clear();
             } finally { committing = false; }
             foreach(PersistentBase o in written) {
-                o.CallOnSaved();
                 var handler = ObjectSaved;
                 if(handler != null) handler(this, new ObjectChangeEventArgs(o, null, null, null));
             }
-            var committed = AfterCommitTransaction;
-            if(committed != null) committed(this, EventArgs.Empty);
         }
 
         void EnsureKey(PersistentBase o) {
@@ -414,11 +397,9 @@ namespace DevExpress.Xpo {
 
     /// <summary>A session whose changes are written together by CommitChanges.</summary>
     public class UnitOfWork : Session {
-        public UnitOfWork() { }
         public UnitOfWork(InMemoryDataStore dataLayer) : base(dataLayer) { }
         protected override bool ExplicitCommit { get { return true; } }
         public virtual void CommitChanges() { CommitCore(); }
-        public void CommitTransaction() { CommitCore(); }
         public void RollbackTransaction() { DropChanges(); }
     }
 
@@ -456,15 +437,7 @@ namespace DevExpress.Xpo {
             if(!IsLoading && Session != null) Session.OnObjectChanged(this, propertyName, oldValue, newValue);
         }
         protected virtual void OnSaving() { }
-        protected virtual void OnSaved() { }
-        protected virtual void OnDeleting() { }
-        protected virtual void OnDeleted() { }
-        protected virtual void OnLoaded() { }
         internal void CallOnSaving() { OnSaving(); }
-        internal void CallOnSaved() { OnSaved(); }
-        internal void CallOnDeleting() { OnDeleting(); }
-        internal void CallOnDeleted() { OnDeleted(); }
-        internal void CallOnLoaded() { OnLoaded(); }
 
         public virtual void Save() { if(Session != null) Session.Save(this); }
         public virtual void Delete() { if(Session != null) Session.Delete(this); else IsDeleted = true; }
@@ -520,22 +493,13 @@ namespace DevExpress.Xpo {
             if(m.AliasExpression == null) return m.GetValue(this);
             return CriteriaOperator.Parse(m.AliasExpression).Evaluate(this);
         }
-        public object GetMemberValue(string propertyName) { return CriteriaOperator.GetPathValue(this, propertyName); }
-        public void SetMemberValue(string propertyName, object newValue) { ClassInfo.GetMember(propertyName).SetValue(this, newValue); }
-    }
-
-    public abstract class XPBaseObject : PersistentBase {
-        protected XPBaseObject(Session session) : base(session) { }
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]
     public sealed class AssociationAttribute : Attribute {
-        public AssociationAttribute() { }
         public AssociationAttribute(string name) { Name = name; }
-        public AssociationAttribute(string name, Type elementType) { Name = name; ElementType = elementType; }
         public AssociationAttribute(string name, string elementTypeName, string assemblyName) { Name = name; }
         public string Name { get; private set; }
-        public Type ElementType { get; private set; }
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]
@@ -553,7 +517,6 @@ namespace DevExpress.Xpo {
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]
     public sealed class SizeAttribute : Attribute {
-        public const int DefaultStringMappingFieldSize = 100;
         public const int Unlimited = -1;
         public SizeAttribute(int size) { Size = size; }
         public int Size { get; private set; }
@@ -561,10 +524,7 @@ namespace DevExpress.Xpo {
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]
     public sealed class IndexedAttribute : Attribute {
-        public IndexedAttribute() { AdditionalFields = new string[0]; }
-        public IndexedAttribute(string additionalFields) { AdditionalFields = additionalFields.Split(';'); }
-        public IndexedAttribute(params string[] additionalFields) { AdditionalFields = additionalFields ?? new string[0]; }
-        public string[] AdditionalFields { get; private set; }
+        public IndexedAttribute(params string[] additionalFields) { }
         public bool Unique { get; set; }
     }
 
@@ -585,14 +545,7 @@ namespace DevExpress.Xpo {
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]
     public sealed class DelayedAttribute : Attribute {
-        public DelayedAttribute() { }
-        public DelayedAttribute(bool updateModifiedOnly) { UpdateModifiedOnly = updateModifiedOnly; }
-        public DelayedAttribute(string fieldName) { FieldName = fieldName; }
-        public DelayedAttribute(string fieldName, bool updateModifiedOnly) { FieldName = fieldName; UpdateModifiedOnly = updateModifiedOnly; }
-        public DelayedAttribute(string fieldName, string groupName, bool updateModifiedOnly) { FieldName = fieldName; GroupName = groupName; UpdateModifiedOnly = updateModifiedOnly; }
-        public string FieldName { get; private set; }
-        public string GroupName { get; private set; }
-        public bool UpdateModifiedOnly { get; private set; }
+        public DelayedAttribute(string fieldName, string groupName, bool updateModifiedOnly) { }
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]
@@ -604,16 +557,13 @@ namespace DevExpress.Xpo {
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, Inherited = true)]
     public sealed class ExplicitLoadingAttribute : Attribute {
-        public ExplicitLoadingAttribute() { }
-        public ExplicitLoadingAttribute(int depth) { Depth = depth; }
-        public int Depth { get; private set; }
+        public ExplicitLoadingAttribute(int depth) { }
     }
 
     public enum MapInheritanceType { OwnTable, ParentTable }
 
     [AttributeUsage(AttributeTargets.Class, Inherited = false)]
     public sealed class MapInheritanceAttribute : Attribute {
-        public MapInheritanceAttribute(MapInheritanceType mapType) { MapType = mapType; }
-        public MapInheritanceType MapType { get; private set; }
+        public MapInheritanceAttribute(MapInheritanceType mapType) { }
     }
 }

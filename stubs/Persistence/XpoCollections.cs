@@ -19,7 +19,6 @@ namespace DevExpress.Xpo {
         readonly XPMemberInfo member;
         int generation = -1;
 
-        public XPCollection(Session session) : this(session, (CriteriaOperator)null) { }
         public XPCollection(Session session, CriteriaOperator criteria) { Session = session; Criteria = criteria; }
         internal XPCollection(PersistentBase owner, XPMemberInfo member) {
             this.owner = owner;
@@ -28,14 +27,10 @@ namespace DevExpress.Xpo {
         }
 
         public Session Session { get; private set; }
-        public CriteriaOperator Criteria { get; set; }
-        public Type ObjectType { get { return typeof(T); } }
+        public CriteriaOperator Criteria { get; private set; }
 
         bool IsQuery { get { return owner == null && Session != null; } }
         bool IsLive { get { return owner != null && member != null && Session != null && (member.IsAssociationList || member.IsManyToManyAlias); } }
-
-        /// <summary>Queries the store again (for a collection made with a session).</summary>
-        public void Reload() { generation = -1; }
 
         void Sync() {
             if(IsQuery) {
@@ -145,18 +140,15 @@ namespace DevExpress.Xpo {
 
     public enum SortDirection { None, Ascending, Descending }
 
-    /// <summary>A column of an XPView: an expression, its sort direction, grouped (distinct) and fetched.</summary>
+    /// <summary>A column of an XPView: an expression, its sort direction and whether it is grouped (distinct).</summary>
     public class ViewProperty {
-        public ViewProperty(string name, SortDirection sorting, string property, bool group, bool fetch)
-            : this(name, sorting, CriteriaOperator.Parse(property), group, fetch) { }
-        public ViewProperty(string name, SortDirection sorting, CriteriaOperator property, bool group, bool fetch) {
-            Name = name; Sorting = sorting; Property = property; Group = group; Fetch = fetch;
+        public ViewProperty(string name, SortDirection sorting, string property, bool group, bool fetch) {
+            Name = name; Sorting = sorting; Property = CriteriaOperator.Parse(property); Group = group;
         }
-        public string Name { get; set; }
-        public SortDirection Sorting { get; set; }
-        public CriteriaOperator Property { get; set; }
-        public bool Group { get; set; }
-        public bool Fetch { get; set; }
+        public string Name { get; private set; }
+        public SortDirection Sorting { get; private set; }
+        public CriteriaOperator Property { get; private set; }
+        public bool Group { get; private set; }
     }
 
     public class ViewPropertyCollection : List<ViewProperty> { }
@@ -165,7 +157,6 @@ namespace DevExpress.Xpo {
         readonly Dictionary<string, object> values;
         internal ViewRecord(Dictionary<string, object> values) { this.values = values; }
         public object this[string propertyName] { get { object v; return values.TryGetValue(propertyName, out v) ? v : null; } }
-        public object this[int index] { get { return values.Values.ElementAt(index); } }
     }
 
     /// <summary>Rows of values computed over the saved objects of a class: grouped properties make the rows distinct, then sorted.</summary>
@@ -173,12 +164,10 @@ namespace DevExpress.Xpo {
         public XPView(Session session, Type objType) { Session = session; ObjectType = objType; Properties = new ViewPropertyCollection(); }
         public Session Session { get; private set; }
         public Type ObjectType { get; private set; }
-        public CriteriaOperator Criteria { get; set; }
         public ViewPropertyCollection Properties { get; private set; }
-        public int Count { get { return Records().Count; } }
 
         List<ViewRecord> Records() {
-            var rows = Session.Query(ObjectType, Criteria, false)
+            var rows = Session.Query(ObjectType, null, false)
                 .Select(o => Properties.ToDictionary(p => p.Name, p => ReferenceEquals(p.Property, null) ? null : p.Property.Evaluate(o))).ToList();
             List<ViewProperty> grouped = Properties.Where(p => p.Group).ToList();
             if(grouped.Count > 0) {

@@ -72,7 +72,6 @@ namespace DevExpress.Xpo.DB {
         readonly Dictionary<string, List<KeyValuePair<object, object>>> links = new Dictionary<string, List<KeyValuePair<object, object>>>();
         int resolvedVersion = -1;
 
-        public InMemoryDataStore() : this(null) { }
         public InMemoryDataStore(string connectionString) {
             ConnectionString = connectionString;
             Database = GetDataSource(connectionString);

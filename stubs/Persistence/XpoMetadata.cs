@@ -33,7 +33,6 @@ namespace DevExpress.Xpo.Metadata {
 
         public Type ClassType { get; private set; }
         public string FullName { get { return ClassType.FullName; } }
-        public string TableName { get { return ClassType.Name; } }
         public bool IsPersistent { get { return PersistentTypes.IsPersistentClass(ClassType); } }
         /// <summary>The key member (named Oid), or null when the stand-in keeps the key itself.</summary>
         public XPMemberInfo KeyProperty { get; private set; }
@@ -54,9 +53,6 @@ namespace DevExpress.Xpo.Metadata {
         /// <summary>The reference member that is the single end of the named association.</summary>
         public XPMemberInfo FindAssociationReference(string associationName) {
             return members.FirstOrDefault(m => m.IsReference && m.AssociationName == associationName);
-        }
-        public XPMemberInfo FindAssociationList(string associationName) {
-            return members.FirstOrDefault(m => m.IsAssociationList && m.AssociationName == associationName);
         }
         public override string ToString() { return FullName; }
 
@@ -131,7 +127,6 @@ namespace DevExpress.Xpo.Metadata {
         public string AssociationName { get; private set; }
         public string AliasExpression { get; private set; }
         public ManyToManyAliasAttribute ManyToManyAlias { get; private set; }
-        public bool IsAssociation { get { return AssociationName != null; } }
         public bool IsAssociationList { get { return IsCollection && AssociationName != null; } }
         public bool IsManyToManyAlias { get { return IsCollection && ManyToManyAlias != null; } }
         /// <summary>A reference to another persistent object (a persistent class or an interface such objects implement).</summary>

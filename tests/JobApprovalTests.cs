@@ -1,0 +1,151 @@
+using System;
+using System.IO;
+using System.Linq;
+using DialogResult = System.Windows.Forms.DialogResult;
+using DevExpress.ExpressApp;
+using DevExpress.ExpressApp.Actions;
+using ListView = DevExpress.ExpressApp.ListView;
+using DevExpress.ExpressApp.Security;
+using DevExpress.ExpressApp.Security.Strategy;
+using DevExpress.ExpressApp.SystemModule;
+using DevExpress.XtraEditors;
+using Ralvator.Stage.Module.BusinessObjects.Biz;
+using Ralvator.Stage.Module.BusinessObjects.Info;
+using Ralvator.Stage.Win;
+using Xunit;
+
+/// <summary>财务复核 / 总监复核 on a settlement request's detail window, for the logged-on employee's roles.</summary>
+public class JobApprovalTests : IDisposable
+{
+    readonly string dataFile = Path.Combine(Path.GetTempPath(), "ralvator-approval-" + Guid.NewGuid().ToString("N") + ".mdb");
+    string lastMessage;
+
+    public JobApprovalTests()
+    {
+        XtraMessageBox.ShowHandler = (text, caption, buttons, icon) => { lastMessage = text; return DialogResult.OK; };
+    }
+
+    public void Dispose()
+    {
+        XtraMessageBox.ShowHandler = null;
+        if (File.Exists(dataFile)) File.Delete(dataFile);
+    }
+
+    /// <summary>Finance user "cw" (role 财务), director "zj" (role CaiWuZongJian) and two settlement requests, the first one approved by finance when asked.</summary>
+    StageWindowsFormsApplication Start(string userName, bool financeApproved)
+    {
+        var app = Ralvator.Program.CreateApplication("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile);
+        app.ShowViewStrategy = new ShowViewStrategyBase(app);
+        app.Setup();
+        app.UpdateDatabase();
+        IObjectSpace os = app.CreateObjectSpace();
+        Employee cw = Employee(os, "cw", "财务");
+        Employee(os, "zj", "CaiWuZongJian");
+        SettlementRequestOrder first = os.CreateObject<SettlementRequestOrder>();
+        os.CreateObject<SettlementRequestOrder>();
+        if (financeApproved) { first.CaiWu = cw; first.CaiWuApprovedDate = DateTime.Now; }
+        os.CommitChanges();
+        ((AuthenticationStandardLogonParameters)app.Security.LogonParameters).UserName = userName;
+        app.Logon();
+        app.ShowMainWindow();
+        return app;
+    }
+
+    static Employee Employee(IObjectSpace os, string userName, string roleName)
+    {
+        Employee e = os.CreateObject<Employee>();
+        e.UserName = userName;
+        SecuritySystemRole role = os.CreateObject<SecuritySystemRole>();
+        role.Name = roleName;
+        e.Roles.Add(role);
+        return e;
+    }
+
+    static SimpleAction Action(Frame frame, string id)
+    {
+        return (SimpleAction)frame.Controllers.SelectMany(c => c.Actions).First(a => a.Id == id);
+    }
+
+    /// <summary>Opens the settlement request (approved by finance or not) from its list, as a double click does.</summary>
+    static Window OpenRequest(StageWindowsFormsApplication app, bool financeApproved)
+    {
+        var nav = app.MainWindow.GetController<ShowNavigationItemController>();
+        nav.ShowNavigationItemAction.DoExecute(ShowNavigationItemController.Flatten(nav.ShowNavigationItemAction.Items).First(i => i.Id == "SettlementRequestOrder_ListView"));
+        ListView list = (ListView)app.MainWindow.View;
+        list.CurrentObject = list.CollectionSource.List.Cast<SettlementRequestOrder>().First(o => (o.CaiWu != null) == financeApproved);
+        list.OnProcessSelectedItem();
+        return app.ShowViewStrategy.Windows.Last();
+    }
+
+    static SettlementRequestOrder Stored(StageWindowsFormsApplication app, SettlementRequestOrder order)
+    {
+        return app.CreateObjectSpace().GetObjectByKey<SettlementRequestOrder>(order.Oid);
+    }
+
+    [Fact]
+    public void FinanceApprovesAndWithdrawsWhileTheDirectorStepStaysClosedToIt()
+    {
+        var app = Start("cw", false);
+        Window window = OpenRequest(app, false);
+        SimpleAction finance = Action(window, "simpleActionApprovedSettlementRequestByCW");
+        SimpleAction director = Action(window, "simpleActionApprovedSettlementRequestByZongJian");
+        Assert.True(finance.Enabled.ResultValue);
+        Assert.False(director.Enabled.ResultValue);
+
+        finance.DoExecute();
+        SettlementRequestOrder order = (SettlementRequestOrder)window.View.CurrentObject;
+        Assert.Equal("财务复核通过！", lastMessage);
+        Assert.Equal("撤销财务复核", finance.Caption);
+        Assert.Equal("cw", Stored(app, order).CaiWu.UserName);
+        Assert.Equal(DateTime.Today, Stored(app, order).CaiWuApprovedDate.Date);
+        Assert.False(director.Enabled.ResultValue);
+
+        finance.DoExecute();
+        Assert.Equal("已撤销财务复核！", lastMessage);
+        Assert.Equal("财务复核", finance.Caption);
+        Assert.Null(Stored(app, order).CaiWu);
+        Assert.Equal(DateTime.MinValue, Stored(app, order).CaiWuApprovedDate);
+    }
+
+    [Fact]
+    public void DirectorApprovesAfterFinanceLockingTheFinanceStepAndWithdrawsLeavingItClosedToTheDirector()
+    {
+        var app = Start("zj", true);
+        Window window = OpenRequest(app, true);
+        SimpleAction finance = Action(window, "simpleActionApprovedSettlementRequestByCW");
+        SimpleAction director = Action(window, "simpleActionApprovedSettlementRequestByZongJian");
+        Assert.False(finance.Enabled.ResultValue);
+        Assert.True(director.Enabled.ResultValue);
+        Assert.Equal("撤销财务复核", finance.Caption);
+
+        director.DoExecute();
+        SettlementRequestOrder order = (SettlementRequestOrder)window.View.CurrentObject;
+        Assert.Equal("总监复核通过！", lastMessage);
+        Assert.Equal("撤销总监复核", director.Caption);
+        Assert.Equal("zj", Stored(app, order).ZongJian.UserName);
+
+        director.DoExecute();
+        Assert.Equal("已撤销总监复核！", lastMessage);
+        Assert.Null(Stored(app, order).ZongJian);
+        Assert.False(finance.Enabled.ResultValue);
+        Assert.True(director.Enabled.ResultValue);
+    }
+
+    [Fact]
+    public void NextAndPreviousRecomputeTheActionsForTheRecordShown()
+    {
+        var app = Start("zj", true);
+        Window window = OpenRequest(app, true);
+        SimpleAction director = Action(window, "simpleActionApprovedSettlementRequestByZongJian");
+        var records = window.GetController<RecordsNavigationController>();
+        Assert.True(director.Enabled.ResultValue);
+        bool nextIsOther = records.NextObjectAction.Enabled.ResultValue;
+
+        (nextIsOther ? records.NextObjectAction : records.PreviousObjectAction).DoExecute();
+        Assert.Null(((SettlementRequestOrder)window.View.CurrentObject).CaiWu);
+        Assert.False(director.Enabled.ResultValue);
+
+        (nextIsOther ? records.PreviousObjectAction : records.NextObjectAction).DoExecute();
+        Assert.True(director.Enabled.ResultValue);
+    }
+}
