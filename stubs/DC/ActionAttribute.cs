@@ -6,7 +6,5 @@ namespace DevExpress.Persistent.Base {
     [AttributeUsage(AttributeTargets.Method, Inherited = true)]
     public sealed class ActionAttribute : Attribute {
         public string Caption { get; set; }
-        public string ToolTip { get; set; }
-        public string ImageName { get; set; }
     }
 }

@@ -26,8 +26,6 @@ namespace DevExpress.ExpressApp.SystemModule {
                 MethodInfo method = entry.Key;
                 SimpleAction action = new SimpleAction(this, view.ObjectType.Name + "." + method.Name, "ObjectMethods") {
                     Caption = entry.Value.Caption ?? method.Name,
-                    ToolTip = entry.Value.ToolTip,
-                    ImageName = entry.Value.ImageName,
                     TargetObjectType = view.ObjectType,
                     TargetViewType = ViewType.DetailView,
                     SelectionDependencyType = SelectionDependencyType.RequireSingleObject

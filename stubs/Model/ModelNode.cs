@@ -173,9 +173,7 @@ namespace DevExpress.ExpressApp.Model.Core {
 	public interface IModelListNode {
 		IEnumerable<ModelNode> Nodes { get; }
 		ModelNode FindItem(string id);
-		ModelNode AddNode(Type nodeClass, string id);
 		ModelNode AddNodeForElement(string elementName, string id);
-		bool Remove(ModelNode node);
 	}
 
 	/// <summary>
@@ -216,23 +214,11 @@ namespace DevExpress.ExpressApp.Model.Core {
 			if(nodeClass == null) nodeClass = NodeClassFor(typeof(T));
 			return nodeClass == null ? null : AddNode(nodeClass, id);
 		}
-		/// <summary>Adds a new item of a node class implementing <typeparamref name="TNode"/> (a registered item class first).</summary>
-		public TNode AddNode<TNode>(string id) where TNode : T {
-			Type nodeClass = NodeClassFor(typeof(TNode));
-			if(nodeClass == null) throw new InvalidOperationException("No node class implements " + typeof(TNode).FullName);
-			return (TNode)(object)AddNode(nodeClass, id);
-		}
-		public T AddNode(string id) {
-			return AddNode<T>(id);
-		}
 		Type NodeClassFor(Type itemInterface) {
 			foreach(Type registered in NodeInfo.ListItemClasses) {
 				if(itemInterface.IsAssignableFrom(registered)) return registered;
 			}
 			return itemInterface.IsInterface ? ModelNodeInfo.FindNodeClass(itemInterface) : itemInterface;
-		}
-		public bool Remove(ModelNode node) {
-			return items.Remove(node);
 		}
 
 		public int Count {

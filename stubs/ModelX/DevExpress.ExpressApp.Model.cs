@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress.* framework (no registry serves it): plain replacement written from the project's callers.
 namespace DevExpress.ExpressApp.Model {
     public enum AllowAdd { Default }
-    public enum GroupInterval { Default, None, Date, Value, Alphabetical }
+    public enum GroupInterval { Default, None, Date }
     public interface IModelCommonMemberViewItem : global::DevExpress.ExpressApp.Model.IModelNode { }
     public interface IModelDashboardView : global::DevExpress.ExpressApp.Model.IModelNode { }
     public interface IModelLayoutElementWithCaptionOptions : global::DevExpress.ExpressApp.Model.IModelNode { }
@@ -19,22 +19,14 @@ namespace DevExpress.ExpressApp.Model {
     }
     public interface ISupportControlAlignment { }
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
-    public sealed class ModelAbstractClassAttribute : System.Attribute {
-        public ModelAbstractClassAttribute() { }
-        public ModelAbstractClassAttribute(object value) { Value = value; }
-        public object Value { get; }
-    }
+    public sealed class ModelAbstractClassAttribute : System.Attribute { }
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
     public sealed class ModelDisplayNameAttribute : System.Attribute {
-        public ModelDisplayNameAttribute() { }
-        public ModelDisplayNameAttribute(object value) { Value = value; }
-        public object Value { get; }
+        public ModelDisplayNameAttribute(string value) { }
     }
     [System.AttributeUsage(System.AttributeTargets.All, AllowMultiple = true)]
     public sealed class NodeHiddenAttribute : System.Attribute {
-        public NodeHiddenAttribute() { }
-        public NodeHiddenAttribute(object value) { Value = value; }
-        public object Value { get; }
+        public NodeHiddenAttribute(bool value) { }
     }
     public enum BestFitMode { Default }
     public enum CheckStyles { Default }

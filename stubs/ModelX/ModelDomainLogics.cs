@@ -51,11 +51,8 @@ namespace DevExpress.ExpressApp.Model.Core {
 				foreach(IModelNode descendant in Descendants(child)) yield return descendant;
 			}
 		}
-		public static IModelApplication Application(IModelNode node) {
-			return node == null ? null : node.Application;
-		}
 		public static IEnumerable<IModelView> Views(IModelNode node) {
-			IModelApplication application = Application(node);
+			IModelApplication application = node == null ? null : node.Application;
 			if(application == null || application.Views == null) return Enumerable.Empty<IModelView>();
 			return application.Views.Cast<IModelView>();
 		}
@@ -113,11 +110,8 @@ namespace DevExpress.ExpressApp.Model.DomainLogics {
 		public static int Get_Size(IModelNode node) {
 			PropertyInfo property = Property(node);
 			if(property == null || property.PropertyType != typeof(string)) return 0;
-			foreach(object attribute in property.GetCustomAttributes(true)) {
-				PropertyInfo size = attribute.GetType().Name == "SizeAttribute" ? attribute.GetType().GetProperty("Size") : null;
-				if(size != null && size.PropertyType == typeof(int)) return (int)size.GetValue(attribute, null);
-			}
-			return 100;
+			DevExpress.Xpo.SizeAttribute size = Attribute<DevExpress.Xpo.SizeAttribute>(node);
+			return size != null ? size.Size : 100;
 		}
 		public static AllowAdd Get_AllowAdd(IModelNode node) {
 			return AllowAdd.Default;

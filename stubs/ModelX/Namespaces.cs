@@ -68,10 +68,6 @@ namespace DevExpress.ExpressApp.Xpo.Security {
 	internal static class NamespaceAnchor {
 	}
 }
-namespace DevExpress.Persistent.AuditTrail {
-	internal static class NamespaceAnchor {
-	}
-}
 namespace DevExpress.Persistent.AuditTrail.Metadata {
 	internal static class NamespaceAnchor {
 	}
@@ -120,10 +116,6 @@ namespace DevExpress.XtraGrid.Registrator {
 	internal static class NamespaceAnchor {
 	}
 }
-namespace DevExpress.XtraGrid.Views.BandedGrid {
-	internal static class NamespaceAnchor {
-	}
-}
 namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo {
 	internal static class NamespaceAnchor {
 	}
@@ -141,10 +133,6 @@ namespace DevExpress.XtraLayout.Customization {
 	}
 }
 namespace DevExpress.XtraScheduler {
-	internal static class NamespaceAnchor {
-	}
-}
-namespace DevExpress.XtraTreeList {
 	internal static class NamespaceAnchor {
 	}
 }

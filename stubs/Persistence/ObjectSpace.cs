@@ -74,11 +74,11 @@ namespace DevExpress.ExpressApp.Xpo {
             spaces.Add(session, this);
             session.ObjectChanged += (s, e) => {
                 var handler = ObjectChanged;
-                if(handler != null) handler(this, new ObjectChangedEventArgs(e.Object, e.PropertyName, e.OldValue, e.NewValue));
+                if(handler != null) handler(this, e);
             };
             session.ObjectSaved += (s, e) => {
                 var handler = ObjectSaved;
-                if(handler != null) handler(this, new ObjectManipulatingEventArgs(e.Object));
+                if(handler != null) handler(this, e);
             };
         }
 
@@ -116,7 +116,7 @@ namespace DevExpress.ExpressApp.Xpo {
         }
 
         public bool IsNewObject(object obj) { return session.IsNewObject(obj); }
-        public bool IsDeletedObject(object obj) { return session.IsObjectToDelete(obj) || session.IsObjectMarkedDeleted(obj); }
+        public bool IsDeletedObject(object obj) { var o = obj as PersistentBase; return o != null && o.IsDeleted; }
 
         /// <summary>Marks obj as changed and raises ObjectChanged.</summary>
         public void SetModified(object obj) {

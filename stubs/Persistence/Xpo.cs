@@ -6,6 +6,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using DevExpress.Data.Filtering;
+using DevExpress.ExpressApp;
 using DevExpress.Xpo.DB;
 using DevExpress.Xpo.Metadata;
 
@@ -13,7 +14,7 @@ namespace DevExpress.Xpo {
     /// <summary>
     /// The objects of one unit of work. Committed objects are loaded from the data layer into separate instances
     /// of this session (one instance per key); new, changed and deleted objects are kept here until committed.
-    /// A plain Session writes each Save/Delete at once; a UnitOfWork waits for CommitChanges.
+    /// Changes are written together by the UnitOfWork's CommitChanges.
     /// </summary>
     public class Session : IDisposable {
         readonly InMemoryDataStore dataLayer;
@@ -33,12 +34,11 @@ namespace DevExpress.Xpo {
         public IDbConnection Connection { get { return null; } }
         /// <summary>Changes whenever the session reloads, so live collections query the store again.</summary>
         internal int Generation { get; private set; }
-        protected virtual bool ExplicitCommit { get { return false; } }
 
         /// <summary>Raised after a change of a member (not while loading).</summary>
-        public event EventHandler<ObjectChangeEventArgs> ObjectChanged;
+        public event EventHandler<ObjectChangedEventArgs> ObjectChanged;
         /// <summary>Raised for each object written by a commit.</summary>
-        public event EventHandler<ObjectChangeEventArgs> ObjectSaved;
+        public event EventHandler<ObjectManipulatingEventArgs> ObjectSaved;
 
         public object GetKeyValue(object obj) {
             var o = obj as PersistentBase;
@@ -48,8 +48,6 @@ namespace DevExpress.Xpo {
         }
 
         public bool IsNewObject(object obj) { var o = obj as PersistentBase; return o != null && newObjects.Contains(o); }
-        public bool IsObjectToDelete(object obj) { var o = obj as PersistentBase; return o != null && deleted.Contains(o); }
-        public bool IsObjectMarkedDeleted(object obj) { var o = obj as PersistentBase; return o != null && o.IsDeleted; }
         public bool HasChanges { get { return newObjects.Count > 0 || modified.Count > 0 || deleted.Count > 0 || pendingLinks.Count > 0; } }
 
         // ---- finding objects ----
@@ -191,15 +189,14 @@ namespace DevExpress.Xpo {
             if(o.IsDeleted) return;
             if(!newObjects.Contains(o) && o.ClassInfo.IsPersistent) modified.Add(o);
             var handler = ObjectChanged;
-            if(handler != null) handler(this, new ObjectChangeEventArgs(o, propertyName, oldValue, newValue));
+            if(handler != null) handler(this, new ObjectChangedEventArgs(o, propertyName, oldValue, newValue));
         }
 
-        /// <summary>Marks the object to be written by the next commit (written at once by a plain Session).</summary>
+        /// <summary>Marks the object to be written by the next commit.</summary>
         public virtual void Save(object obj) {
             var o = obj as PersistentBase;
             if(o == null || o.IsDeleted || o.Session != this || !o.ClassInfo.IsPersistent) return;
             if(!newObjects.Contains(o)) modified.Add(o);
-            if(!ExplicitCommit) CommitCore();
         }
 
         /// <summary>Deletes the object with its [Aggregated] members; references to it in associations are cleared.</summary>
@@ -229,7 +226,6 @@ namespace DevExpress.Xpo {
                 modified.Remove(o);
                 deleted.Add(o);
             }
-            if(!ExplicitCommit) CommitCore();
         }
 
         /// <summary>OnSaving for each new or changed object (and those changed by OnSaving), then one write to the data layer.</summary>
@@ -268,7 +264,7 @@ namespace DevExpress.Xpo {
             } finally { committing = false; }
             foreach(PersistentBase o in written) {
                 var handler = ObjectSaved;
-                if(handler != null) handler(this, new ObjectChangeEventArgs(o, null, null, null));
+                if(handler != null) handler(this, new ObjectManipulatingEventArgs(o));
             }
         }
 
@@ -385,20 +381,9 @@ namespace DevExpress.Xpo {
         }
     }
 
-    public class ObjectChangeEventArgs : EventArgs {
-        public ObjectChangeEventArgs(object obj, string propertyName, object oldValue, object newValue) {
-            Object = obj; PropertyName = propertyName; OldValue = oldValue; NewValue = newValue;
-        }
-        public object Object { get; private set; }
-        public string PropertyName { get; private set; }
-        public object OldValue { get; private set; }
-        public object NewValue { get; private set; }
-    }
-
     /// <summary>A session whose changes are written together by CommitChanges.</summary>
     public class UnitOfWork : Session {
         public UnitOfWork(InMemoryDataStore dataLayer) : base(dataLayer) { }
-        protected override bool ExplicitCommit { get { return true; } }
         public virtual void CommitChanges() { CommitCore(); }
         public void RollbackTransaction() { DropChanges(); }
     }

@@ -9,6 +9,18 @@ namespace ModelAssembly
     // from a base interface follows that base's application-wide node (RuleBase,
     // RuleCollectionProperty, ...) until a value is set here.
 
+    // The application-wide templates a rule's template follows until it is set.
+    public static class MessageTemplateDefaults
+    {
+        static IModelValidationDefaultErrorMessageTemplatesExtender Templates(ModelNode node) { return (IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates; }
+        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return Templates(node).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
+        public static object GetMessageTemplateFoundObjectsDefaultValue(ModelNode node) { return Templates(node).RuleSearchObject.MessageTemplateFoundObjects; }
+        public static object GetMessageTemplateMustSatisfyCriteriaDefaultValue(ModelNode node) { return Templates(node).RuleCriteria.MessageTemplateMustSatisfyCriteria; }
+        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return Templates(node).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
+        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return Templates(node).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
+        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return Templates(node).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
+    }
+
     public class ModelMessageTemplateRuleBase : ModelNode, IModelMessageTemplateRuleBase
     {
         public static ModelNode Create(ModelNodeInfo nodeInfo, string nodeId) => new ModelMessageTemplateRuleBase(nodeInfo, nodeId);
@@ -29,12 +41,10 @@ namespace ModelAssembly
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
         public ModelMessageTemplateRuleCollectionProperty(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateCollectionValidationMessageSuffix { get { return GetValue<string>("MessageTemplateCollectionValidationMessageSuffix"); } set { SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", value); } }
         public string MessageTemplateTargetDoesNotSatisfyCollectionCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", value); } }
@@ -48,18 +58,14 @@ namespace ModelAssembly
         {
             nodeInfo.AddValueInfo("MessageTemplateMustNotBeEmpty", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
         public ModelMessageTemplateRuleRequiredField(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateMustNotBeEmpty { get { return GetValue<string>("MessageTemplateMustNotBeEmpty"); } set { SetValue<string>("MessageTemplateMustNotBeEmpty", value); } }
         public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
@@ -74,18 +80,14 @@ namespace ModelAssembly
         {
             nodeInfo.AddValueInfo("MessageTemplateMustBeTrue", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
         public ModelMessageTemplateRuleFromBoolProperty(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateMustBeTrue { get { return GetValue<string>("MessageTemplateMustBeTrue"); } set { SetValue<string>("MessageTemplateMustBeTrue", value); } }
         public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
@@ -100,18 +102,14 @@ namespace ModelAssembly
         {
             nodeInfo.AddValueInfo("MessageTemplateMustBeInRange", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
         public ModelMessageTemplateRuleRange(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateMustBeInRange { get { return GetValue<string>("MessageTemplateMustBeInRange"); } set { SetValue<string>("MessageTemplateMustBeInRange", value); } }
         public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
@@ -131,18 +129,14 @@ namespace ModelAssembly
             nodeInfo.AddValueInfo("MessageTemplateMustBeLessThanOrEqualToOperand", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateMustNotBeEqualToOperand", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
         public ModelMessageTemplateRuleValueComparison(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateMustBeEqualToOperand { get { return GetValue<string>("MessageTemplateMustBeEqualToOperand"); } set { SetValue<string>("MessageTemplateMustBeEqualToOperand", value); } }
         public string MessageTemplateMustBeGreaterThanOperand { get { return GetValue<string>("MessageTemplateMustBeGreaterThanOperand"); } set { SetValue<string>("MessageTemplateMustBeGreaterThanOperand", value); } }
@@ -166,18 +160,14 @@ namespace ModelAssembly
             nodeInfo.AddValueInfo("MessageTemplateMustBeEqual", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateMustNotBeEqual", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
         public ModelMessageTemplateRuleStringComparison(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateMustContain { get { return GetValue<string>("MessageTemplateMustContain"); } set { SetValue<string>("MessageTemplateMustContain", value); } }
         public string MessageTemplateMustBeginWith { get { return GetValue<string>("MessageTemplateMustBeginWith"); } set { SetValue<string>("MessageTemplateMustBeginWith", value); } }
@@ -196,18 +186,14 @@ namespace ModelAssembly
         {
             nodeInfo.AddValueInfo("MessageTemplateMustMatchPattern", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
         public ModelMessageTemplateRuleRegularExpression(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateMustMatchPattern { get { return GetValue<string>("MessageTemplateMustMatchPattern"); } set { SetValue<string>("MessageTemplateMustMatchPattern", value); } }
         public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
@@ -222,18 +208,14 @@ namespace ModelAssembly
         {
             nodeInfo.AddValueInfo("MessageTemplateMustSatisfyCriteria", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
         public ModelMessageTemplateRuleCriteria(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateMustSatisfyCriteria { get { return GetValue<string>("MessageTemplateMustSatisfyCriteria"); } set { SetValue<string>("MessageTemplateMustSatisfyCriteria", value); } }
         public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
@@ -248,18 +230,14 @@ namespace ModelAssembly
         {
             nodeInfo.AddValueInfo("MessageTemplateFoundObjects", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
         public ModelMessageTemplateRuleSearchObject(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateFoundObjects { get { return GetValue<string>("MessageTemplateFoundObjects"); } set { SetValue<string>("MessageTemplateFoundObjects", value); } }
         public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
@@ -274,21 +252,16 @@ namespace ModelAssembly
         {
             nodeInfo.AddValueInfo("MessageTemplateMustExist", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateFoundObjects", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateFoundObjects", new ModelValueDefaultCalculator(GetMessageTemplateFoundObjectsDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateFoundObjects", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateFoundObjectsDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
-        public static object GetMessageTemplateFoundObjectsDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleSearchObject.MessageTemplateFoundObjects; }
         public ModelMessageTemplateRuleObjectExists(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateMustExist { get { return GetValue<string>("MessageTemplateMustExist"); } set { SetValue<string>("MessageTemplateMustExist", value); } }
         public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
@@ -304,21 +277,16 @@ namespace ModelAssembly
         {
             nodeInfo.AddValueInfo("MessageTemplateMustBeUnique", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateFoundObjects", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateFoundObjects", new ModelValueDefaultCalculator(GetMessageTemplateFoundObjectsDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateFoundObjects", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateFoundObjectsDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
-        public static object GetMessageTemplateFoundObjectsDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleSearchObject.MessageTemplateFoundObjects; }
         public ModelMessageTemplateRuleUniqueValue(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateMustBeUnique { get { return GetValue<string>("MessageTemplateMustBeUnique"); } set { SetValue<string>("MessageTemplateMustBeUnique", value); } }
         public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
@@ -334,21 +302,16 @@ namespace ModelAssembly
         {
             nodeInfo.AddValueInfo("MessageTemplateMustBeReferenced", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateFoundObjects", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateFoundObjects", new ModelValueDefaultCalculator(GetMessageTemplateFoundObjectsDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateFoundObjects", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateFoundObjectsDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
-        public static object GetMessageTemplateFoundObjectsDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleSearchObject.MessageTemplateFoundObjects; }
         public ModelMessageTemplateRuleIsReferenced(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateMustBeReferenced { get { return GetValue<string>("MessageTemplateMustBeReferenced"); } set { SetValue<string>("MessageTemplateMustBeReferenced", value); } }
         public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
@@ -364,21 +327,16 @@ namespace ModelAssembly
         {
             nodeInfo.AddValueInfo("MessageTemplateCombinationOfPropertiesMustBeUnique", typeof(string), true, false, "", "");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateFoundObjects", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateFoundObjects", new ModelValueDefaultCalculator(GetMessageTemplateFoundObjectsDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateFoundObjects", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateFoundObjectsDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
-        public static object GetMessageTemplateFoundObjectsDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleSearchObject.MessageTemplateFoundObjects; }
         public ModelMessageTemplateRuleCombinationOfPropertiesIsUnique(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateCombinationOfPropertiesMustBeUnique { get { return GetValue<string>("MessageTemplateCombinationOfPropertiesMustBeUnique"); } set { SetValue<string>("MessageTemplateCombinationOfPropertiesMustBeUnique", value); } }
         public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
@@ -393,21 +351,16 @@ namespace ModelAssembly
         public static void InitializeNodeInfo(ModelNodeInfo nodeInfo)
         {
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateMustSatisfyCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateMustSatisfyCriteria", new ModelValueDefaultCalculator(GetMessageTemplateMustSatisfyCriteriaDefaultValue), null);
+            nodeInfo.AddDefaultValue("MessageTemplateMustSatisfyCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateMustSatisfyCriteriaDefaultValue), null);
         }
-        public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria; }
-        public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues; }
-        public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix; }
-        public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria; }
-        public static object GetMessageTemplateMustSatisfyCriteriaDefaultValue(ModelNode node) { return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)node.Root).Validation.ErrorMessageTemplates).RuleCriteria.MessageTemplateMustSatisfyCriteria; }
         public ModelMessageTemplateMyRuleCriteria(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
         public string MessageTemplateSkipNullOrEmptyValues { get { return GetValue<string>("MessageTemplateSkipNullOrEmptyValues"); } set { SetValue<string>("MessageTemplateSkipNullOrEmptyValues", value); } }

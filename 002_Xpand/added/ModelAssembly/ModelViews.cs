@@ -1,6 +1,7 @@
 using System;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
+using DevExpress.ExpressApp.Model.DomainLogics;
 
 namespace ModelAssembly
 {
@@ -124,14 +125,6 @@ namespace ModelAssembly
             IModelMember member = ((IModelMemberViewItem)node).ModelMember;
             return member != null ? member.PropertyEditorType : null;
         }
-        /// <summary>The member of the owning view's class that the item shows.</summary>
-        public static IModelMember FindModelMember(ModelNode node)
-        {
-            IModelObjectView view = node.Parent != null ? node.Parent.Parent as IModelObjectView : null;
-            string propertyName = ((IModelMemberViewItem)node).PropertyName;
-            if (view == null || view.ModelClass == null || propertyName == null) return null;
-            return view.ModelClass.OwnMembers[propertyName];
-        }
         public ModelColumn(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
         public string PropertyName
         {
@@ -150,7 +143,7 @@ namespace ModelAssembly
         }
         public IModelMember ModelMember
         {
-            get { return FindModelMember(this); }
+            get { return ModelMemberViewItemDomainLogic.Get_ModelMember(this); }
         }
     }
     /// <summary>A property editor of a detail view, shaped like a column.</summary>
@@ -184,7 +177,7 @@ namespace ModelAssembly
         }
         public IModelMember ModelMember
         {
-            get { return ModelColumn.FindModelMember(this); }
+            get { return ModelMemberViewItemDomainLogic.Get_ModelMember(this); }
         }
     }
     /// <summary>A detail-view item that hosts a control the application supplies (e.g. the start page's "Navigation").</summary>
