@@ -66,6 +66,29 @@ public class DcAttendanceTests : IDisposable {
     }
 
     [Fact]
+    public void DaysScheduleCountsStepsAddedOrDeletedLater() {
+        IObjectSpace os = NewSpace();
+        var schedule = os.CreateObject<DaysSchedule>();
+        schedule.Name = "Rota";
+        os.CommitChanges();
+
+        IObjectSpace edit = NewSpace();
+        var stored = edit.GetObjectByKey<DaysSchedule>(schedule.Oid);
+        var first = (DaysShift)edit.CreateObject(typeof(Bramelin.Hrm.Module.BusinessObjects.Attendance.DutiesDef.IDaysShift));
+        first.DaysCount = 2;
+        stored.DaysShifts.Add(first);
+        var second = edit.CreateObject<DaysShift>();
+        second.DaysCount = 3;
+        stored.DaysShifts.Add(second);
+        edit.CommitChanges();
+        Assert.Equal(5, NewSpace().GetObjectByKey<DaysSchedule>(schedule.Oid).TotalDaysCount);
+
+        edit.Delete(second);
+        edit.CommitChanges();
+        Assert.Equal(2, NewSpace().GetObjectByKey<DaysSchedule>(schedule.Oid).TotalDaysCount);
+    }
+
+    [Fact]
     public void WeeklyScheduleGivesTheShiftOfTheWeekday() {
         IObjectSpace os = NewSpace();
         var schedule = os.CreateObject<WeeklySchedule>();
@@ -76,7 +99,8 @@ public class DcAttendanceTests : IDisposable {
 
     [Fact]
     public void DutyPeriodsKeepEitherScheduleAndGoWithTheirDuty() {
-        IObjectSpace os = NewSpace();
+        var provider = DcTests.OpenProvider(dataFile);
+        IObjectSpace os = provider.CreateObjectSpace();
         var weekly = os.CreateObject<WeeklySchedule>();
         weekly.Name = "Office week";
         var days = os.CreateObject<DaysSchedule>();
@@ -95,8 +119,9 @@ public class DcAttendanceTests : IDisposable {
         IObjectSpace os2 = NewSpace();
         Assert.Same(os2.GetObjectByKey<WeeklySchedule>(weekly.Oid), os2.GetObjectByKey<DutyPeriod>(first.Oid).Schedule);
         Assert.Equal("Rotation", os2.GetObjectByKey<DutyPeriod>(second.Oid).Schedule.Name);
-        os2.Delete(os2.GetObjectByKey<Duty>(duty.Oid));
-        os2.CommitChanges();
+        IObjectSpace os3 = provider.CreateObjectSpace();
+        os3.Delete(os3.GetObjects<Duty>().Single());
+        os3.CommitChanges();
         Assert.Null(NewSpace().GetObjectByKey<DutyPeriod>(first.Oid));
     }
 

@@ -185,7 +185,8 @@ public class JobQuotationTests : IDisposable
         detail.Amount = ((RentOutContract)contractWindow.View.CurrentObject).UnReceivedAmout;
         Action<SimpleAction>(receiptWindow, "SaveAndClose").DoExecute();
 
-        Assert.Equal(0m, ((RentOutContract)contractWindow.View.CurrentObject).UnReceivedAmout);
+        var owed = ((DetailView)contractWindow.View).GetItems<DevExpress.ExpressApp.Editors.PropertyEditor>().Single(p => p.PropertyName == "UnReceivedAmout");
+        Assert.Equal("0", ((System.Windows.Forms.Control)owed.Control).Text);
         receipt.DoExecute();
         Assert.Equal("该合约未收款金额为0，无需收款", lastMessage);
     }

@@ -33,6 +33,8 @@ namespace DevExpress.ExpressApp {
         event EventHandler<ObjectManipulatingEventArgs> ObjectSaved;
         event EventHandler<ObjectChangedEventArgs> ObjectChanged;
         event EventHandler Committed;
+        /// <summary>Raised after Refresh has reloaded the objects.</summary>
+        event EventHandler Reloaded;
     }
 
     public interface IObjectSpaceProvider {
@@ -73,6 +75,7 @@ namespace DevExpress.ExpressApp.Xpo {
             spaces.Remove(session);
             spaces.Add(session, this);
             session.ObjectChanged += (s, e) => {
+                MarkAggregatedOwners(e.Object as PersistentBase);
                 var handler = ObjectChanged;
                 if(handler != null) handler(this, e);
             };
@@ -83,6 +86,15 @@ namespace DevExpress.ExpressApp.Xpo {
         }
 
         public Session Session { get { return session; } }
+
+        /// <summary>A change (or deletion) of an aggregated part changes its owner: the owner is saved with it.</summary>
+        void MarkAggregatedOwners(PersistentBase o) {
+            if(o == null) return;
+            foreach(XPMemberInfo r in o.ClassInfo.Members.Where(m => m.IsReference && m.AssociationName != null)) {
+                var owner = r.GetValue(o) as PersistentBase;
+                if(owner != null && owner.ClassInfo.Members.Any(m => m.IsAssociationList && m.IsAggregated && m.AssociationName == r.AssociationName)) session.Save(owner);
+            }
+        }
 
         /// <summary>The object space whose session holds obj, or null.</summary>
         public static IObjectSpace FindObjectSpaceByObject(object obj) {
@@ -111,6 +123,7 @@ namespace DevExpress.ExpressApp.Xpo {
 
         public T CreateObject<T>() { return (T)CreateObject(typeof(T)); }
         public object CreateObject(Type type) {
+            if(type.IsInterface) { var concrete = new List<Type>(DevExpress.Xpo.Metadata.PersistentTypes.ConcreteTypes(type)); if(concrete.Count == 1) type = concrete[0]; }
             return type.GetConstructor(new[] { typeof(Session) }) != null || type.GetConstructor(new[] { typeof(UnitOfWork) }) != null
                 ? Activator.CreateInstance(type, session) : Activator.CreateInstance(type);
         }
@@ -136,11 +149,13 @@ namespace DevExpress.ExpressApp.Xpo {
         /// <summary>Drops unsaved changes and reloads every object from the data layer.</summary>
         public void Refresh() {
             session.Reload();
+            var handler = Reloaded;
+            if(handler != null) handler(this, EventArgs.Empty);
         }
         public void Delete(object obj) {
             var list = obj as IEnumerable;
-            if(list != null && !(obj is PersistentBase)) foreach(object o in list.Cast<object>().ToList()) session.Delete(o);
-            else session.Delete(obj);
+            if(list != null && !(obj is PersistentBase)) foreach(object o in list.Cast<object>().ToList()) { MarkAggregatedOwners(o as PersistentBase); session.Delete(o); }
+            else { MarkAggregatedOwners(obj as PersistentBase); session.Delete(obj); }
         }
 
         /// <summary>The Data Source of the connection string, as written there.</summary>
@@ -150,6 +165,7 @@ namespace DevExpress.ExpressApp.Xpo {
         public event EventHandler<ObjectManipulatingEventArgs> ObjectSaved;
         public event EventHandler<ObjectChangedEventArgs> ObjectChanged;
         public event EventHandler Committed;
+        public event EventHandler Reloaded;
 
         public void Dispose() { }
     }

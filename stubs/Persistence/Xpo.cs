@@ -203,14 +203,16 @@ namespace DevExpress.Xpo {
         public virtual void Delete(object obj) {
             var o = obj as PersistentBase;
             if(o == null || o.IsDeleted || o.Session != this) return;
-            o.IsDeleted = true;
             XPClassInfo ci = o.ClassInfo;
+            // the one-to-many parts are read before the owner is marked deleted (a deleted owner is no reference target)
+            var parts = ci.Members.Where(m => m.IsAssociationList && !m.IsManyToMany).ToDictionary(m => m, m => ((IEnumerable)m.GetValue(o)).OfType<PersistentBase>().ToList());
+            o.IsDeleted = true;
             foreach(XPMemberInfo m in ci.Members) {
                 if(m.IsManyToMany) {
                     foreach(PersistentBase other in GetLinked(o, m)) Link(o, m, other, false);
                 } else if(m.IsAssociationList) {
                     bool owned = m.IsAggregated || ci.Members.Any(x => x.IsManyToManyAlias && x.ManyToManyAlias.OneToManyCollectionName == m.Name);
-                    foreach(PersistentBase item in ((IEnumerable)m.GetValue(o)).OfType<PersistentBase>().ToList()) {
+                    foreach(PersistentBase item in parts[m]) {
                         if(owned) Delete(item);
                         else {
                             XPMemberInfo back = item.ClassInfo.FindAssociationReference(m.AssociationName);

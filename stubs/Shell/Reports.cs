@@ -65,15 +65,19 @@ namespace DevExpress.XtraReports.UI {
         public void Print() { Print(null); }
         public void Print(string printerName) { PrintingSystem.Print(DisplayName ?? Name, printerName, CreateDocument()); }
 
-        /// <summary>Shows the document in a window with a print button.</summary>
+        /// <summary>Shows the document in a window with a print and a close button.</summary>
         public void ShowPreview() {
             string text = CreateDocument();
             Form form = new Form { Text = DisplayName ?? Name, Width = 700, Height = 600 };
             TextBox box = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, Text = text.Replace("\n", Environment.NewLine).Replace("\r\r", "\r") };
             Button print = new Button { Text = "打印", Dock = DockStyle.Top };
             print.Click += (s, e) => Print(null);
+            Button close = new Button { Text = "关闭", Dock = DockStyle.Bottom };
+            close.Click += (s, e) => form.Close();
+            form.CancelButton = close;
             form.Controls.Add(box);
             form.Controls.Add(print);
+            form.Controls.Add(close);
             form.Show();
         }
     }

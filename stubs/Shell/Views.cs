@@ -73,9 +73,15 @@ namespace DevExpress.ExpressApp {
     }
 
     public abstract class ObjectView : View {
-        protected ObjectView(IObjectSpace objectSpace, Type objectType, bool isRoot) : base(objectSpace, isRoot) { ObjectType = objectType; }
+        protected ObjectView(IObjectSpace objectSpace, Type objectType, bool isRoot) : base(objectSpace, isRoot) {
+            ObjectType = objectType;
+            if (objectSpace != null) objectSpace.Reloaded += ObjectSpace_Reloaded;
+        }
         public Type ObjectType { get; private set; }
         public override Type ObjectTypeInfo { get { return ObjectType; } }
+        /// <summary>The object space was refreshed: the view shows the reloaded values.</summary>
+        private void ObjectSpace_Reloaded(object sender, EventArgs e) { if (!IsDisposed) Refresh(); }
+        public override void Dispose() { if (ObjectSpace != null) ObjectSpace.Reloaded -= ObjectSpace_Reloaded; base.Dispose(); }
     }
 
     public abstract class CollectionSourceBase {

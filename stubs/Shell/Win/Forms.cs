@@ -122,6 +122,11 @@ namespace DevExpress.ExpressApp.Win.Templates {
             Text = view == null ? window.Application.Title : window.Application.Title + " - " + view.Caption;
             Control c = view == null ? null : view.Control as Control;
             if (c != null) { c.Dock = DockStyle.Fill; content.Controls.Add(c); }
+            // The tree marks the item that was shown, also when it was shown from code (the start page's buttons).
+            ShowNavigationItemController nav = window.GetController<ShowNavigationItemController>();
+            ChoiceActionItem shown = nav == null ? null : nav.ShowNavigationItemAction.SelectedItem;
+            TreeNode[] nodes = shown == null ? new TreeNode[0] : tree.Nodes.Find(shown.Id, true);
+            if (nodes.Length > 0) tree.SelectedNode = nodes[0];
         }
     }
 
