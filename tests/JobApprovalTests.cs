@@ -5,7 +5,6 @@ using DialogResult = System.Windows.Forms.DialogResult;
 using DevExpress.ExpressApp;
 using DevExpress.ExpressApp.Actions;
 using ListView = DevExpress.ExpressApp.ListView;
-using DevExpress.ExpressApp.Security;
 using DevExpress.ExpressApp.Security.Strategy;
 using DevExpress.ExpressApp.SystemModule;
 using DevExpress.XtraEditors;
@@ -34,21 +33,14 @@ public class JobApprovalTests : IDisposable
     /// <summary>Finance user "cw" (role 财务), director "zj" (role CaiWuZongJian) and two settlement requests, the first one approved by finance when asked.</summary>
     StageWindowsFormsApplication Start(string userName, bool financeApproved)
     {
-        var app = Ralvator.Program.CreateApplication("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile);
-        app.ShowViewStrategy = new ShowViewStrategyBase(app);
-        app.Setup();
-        app.UpdateDatabase();
-        IObjectSpace os = app.CreateObjectSpace();
-        Employee cw = Employee(os, "cw", "财务");
-        Employee(os, "zj", "CaiWuZongJian");
-        SettlementRequestOrder first = os.CreateObject<SettlementRequestOrder>();
-        os.CreateObject<SettlementRequestOrder>();
-        if (financeApproved) { first.CaiWu = cw; first.CaiWuApprovedDate = DateTime.Now; }
-        os.CommitChanges();
-        ((AuthenticationStandardLogonParameters)app.Security.LogonParameters).UserName = userName;
-        app.Logon();
-        app.ShowMainWindow();
-        return app;
+        return JobApp.Start("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile, userName, os =>
+        {
+            Employee cw = Employee(os, "cw", "财务");
+            Employee(os, "zj", "CaiWuZongJian");
+            SettlementRequestOrder first = os.CreateObject<SettlementRequestOrder>();
+            os.CreateObject<SettlementRequestOrder>();
+            if (financeApproved) { first.CaiWu = cw; first.CaiWuApprovedDate = DateTime.Now; }
+        });
     }
 
     static Employee Employee(IObjectSpace os, string userName, string roleName)
@@ -61,17 +53,10 @@ public class JobApprovalTests : IDisposable
         return e;
     }
 
-    static SimpleAction Action(Frame frame, string id)
-    {
-        return (SimpleAction)frame.Controllers.SelectMany(c => c.Actions).First(a => a.Id == id);
-    }
-
     /// <summary>Opens the settlement request (approved by finance or not) from its list, as a double click does.</summary>
     static Window OpenRequest(StageWindowsFormsApplication app, bool financeApproved)
     {
-        var nav = app.MainWindow.GetController<ShowNavigationItemController>();
-        nav.ShowNavigationItemAction.DoExecute(ShowNavigationItemController.Flatten(nav.ShowNavigationItemAction.Items).First(i => i.Id == "SettlementRequestOrder_ListView"));
-        ListView list = (ListView)app.MainWindow.View;
+        ListView list = JobApp.Navigate(app, "SettlementRequestOrder_ListView");
         list.CurrentObject = list.CollectionSource.List.Cast<SettlementRequestOrder>().First(o => (o.CaiWu != null) == financeApproved);
         list.OnProcessSelectedItem();
         return app.ShowViewStrategy.Windows.Last();
@@ -87,8 +72,8 @@ public class JobApprovalTests : IDisposable
     {
         var app = Start("cw", false);
         Window window = OpenRequest(app, false);
-        SimpleAction finance = Action(window, "simpleActionApprovedSettlementRequestByCW");
-        SimpleAction director = Action(window, "simpleActionApprovedSettlementRequestByZongJian");
+        SimpleAction finance = JobApp.Action<SimpleAction>(window, "simpleActionApprovedSettlementRequestByCW");
+        SimpleAction director = JobApp.Action<SimpleAction>(window, "simpleActionApprovedSettlementRequestByZongJian");
         Assert.True(finance.Enabled.ResultValue);
         Assert.False(director.Enabled.ResultValue);
 
@@ -112,8 +97,8 @@ public class JobApprovalTests : IDisposable
     {
         var app = Start("zj", true);
         Window window = OpenRequest(app, true);
-        SimpleAction finance = Action(window, "simpleActionApprovedSettlementRequestByCW");
-        SimpleAction director = Action(window, "simpleActionApprovedSettlementRequestByZongJian");
+        SimpleAction finance = JobApp.Action<SimpleAction>(window, "simpleActionApprovedSettlementRequestByCW");
+        SimpleAction director = JobApp.Action<SimpleAction>(window, "simpleActionApprovedSettlementRequestByZongJian");
         Assert.False(finance.Enabled.ResultValue);
         Assert.True(director.Enabled.ResultValue);
         Assert.Equal("撤销财务复核", finance.Caption);
@@ -136,7 +121,7 @@ public class JobApprovalTests : IDisposable
     {
         var app = Start("zj", true);
         Window window = OpenRequest(app, true);
-        SimpleAction director = Action(window, "simpleActionApprovedSettlementRequestByZongJian");
+        SimpleAction director = JobApp.Action<SimpleAction>(window, "simpleActionApprovedSettlementRequestByZongJian");
         var records = window.GetController<RecordsNavigationController>();
         Assert.True(director.Enabled.ResultValue);
         bool nextIsOther = records.NextObjectAction.Enabled.ResultValue;

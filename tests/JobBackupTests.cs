@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.ExpressApp;
 using DevExpress.ExpressApp.Actions;
-using DevExpress.ExpressApp.Security;
 using DevExpress.XtraEditors;
 using Ralvator.Stage.Module.BusinessObjects.Info;
-using Ralvator.Stage.Win;
 using Xunit;
 
 /// <summary>备份数据库 from the main window: the data file is copied into the configured backup folder.</summary>
@@ -36,16 +34,7 @@ public class JobBackupTests : IDisposable
     /// <summary>Starts the program on the data file (with the given provider part) and runs 备份数据库 on the start page.</summary>
     void Backup(string provider, string backupPath)
     {
-        var app = Ralvator.Program.CreateApplication(provider + "Data Source=" + dataFile);
-        app.ShowViewStrategy = new ShowViewStrategyBase(app);
-        app.Setup();
-        app.UpdateDatabase();
-        IObjectSpace os = app.CreateObjectSpace();
-        Configuration.GetConfiguration(os).DBBackupPath = backupPath;
-        os.CommitChanges();
-        ((AuthenticationStandardLogonParameters)app.Security.LogonParameters).UserName = "Admin";
-        app.Logon();
-        app.ShowMainWindow();
+        var app = JobApp.Start(provider + "Data Source=" + dataFile, "Admin", os => Configuration.GetConfiguration(os).DBBackupPath = backupPath);
         Assert.Equal("SysNavigation_DetailView", app.MainWindow.View.Id);
         ((SimpleAction)app.MainWindow.Actions.First(a => a.Id == "simpleActionBakupDB")).DoExecute();
     }

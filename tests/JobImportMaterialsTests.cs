@@ -6,17 +6,14 @@ using System.Windows.Forms;
 using DevExpress.ExpressApp;
 using DevExpress.ExpressApp.Actions;
 using ListView = DevExpress.ExpressApp.ListView;
-using DevExpress.ExpressApp.Security;
 using DevExpress.ExpressApp.Security.Strategy;
-using DevExpress.ExpressApp.SystemModule;
 using DevExpress.XtraEditors;
 using MiniExcelLibs;
 using Ralvator.Module.Win.Editors;
 using Ralvator.Stage.Module.BusinessObjects.Info;
-using Ralvator.Stage.Win;
 using Xunit;
 
-/// <summary>导入设备 on the Material list: the action opens the Excel dialog, whose import fills the list's object space.</summary>
+/// <summary>导入设备 on the Material list: the action opens the workbook import dialog, whose import fills the list's object space.</summary>
 public class JobImportMaterialsTests : IDisposable
 {
     readonly string folder = Path.Combine(Path.GetTempPath(), "ralvator-import-" + Guid.NewGuid().ToString("N"));
@@ -34,39 +31,12 @@ public class JobImportMaterialsTests : IDisposable
         Directory.Delete(folder, true);
     }
 
-    StageWindowsFormsApplication Start(string userName, Action<IObjectSpace> seed)
-    {
-        var app = Ralvator.Program.CreateApplication(connectionString);
-        app.ShowViewStrategy = new ShowViewStrategyBase(app);
-        app.Setup();
-        app.UpdateDatabase();
-        IObjectSpace os = app.CreateObjectSpace();
-        seed(os);
-        os.CommitChanges();
-        ((AuthenticationStandardLogonParameters)app.Security.LogonParameters).UserName = userName;
-        app.Logon();
-        app.ShowMainWindow();
-        return app;
-    }
-
-    static ListView ShowMaterials(XafApplication app)
-    {
-        var nav = app.MainWindow.GetController<ShowNavigationItemController>();
-        nav.ShowNavigationItemAction.DoExecute(ShowNavigationItemController.Flatten(nav.ShowNavigationItemAction.Items).First(i => i.Id == "Material_ListView"));
-        return (ListView)app.MainWindow.View;
-    }
-
-    static SimpleAction ImportAction(XafApplication app)
-    {
-        return (SimpleAction)app.MainWindow.Controllers.SelectMany(c => c.Actions).First(a => a.Id == "simpleActionImportMaterials");
-    }
-
     [Fact]
     public void ImportCreatesAMaterialPerFilledRowCommitsAndRefreshesTheList()
     {
-        var app = Start("Admin", os => os.CreateObject<Material>().Name = "调音台");
-        ListView list = ShowMaterials(app);
-        SimpleAction import = ImportAction(app);
+        var app = JobApp.Start(connectionString, "Admin", os => os.CreateObject<Material>().Name = "调音台");
+        ListView list = JobApp.Navigate(app, "Material_ListView");
+        SimpleAction import = JobApp.Action<SimpleAction>(app.MainWindow, "simpleActionImportMaterials");
         Assert.True(import.Enabled.ResultValue);
 
         string template = Path.Combine(folder, "设备导入模板.xlsx");
@@ -120,7 +90,7 @@ public class JobImportMaterialsTests : IDisposable
     [Fact]
     public void ImportIsDisabledForAWarehouseKeeper()
     {
-        var app = Start("库管", os =>
+        var app = JobApp.Start(connectionString, "库管", os =>
         {
             SecuritySystemRole role = os.CreateObject<SecuritySystemRole>();
             role.Name = "仓管";
@@ -128,8 +98,8 @@ public class JobImportMaterialsTests : IDisposable
             keeper.UserName = "库管";
             keeper.Roles.Add(role);
         });
-        ShowMaterials(app);
-        Assert.False(ImportAction(app).Enabled.ResultValue);
+        JobApp.Navigate(app, "Material_ListView");
+        Assert.False(JobApp.Action<SimpleAction>(app.MainWindow, "simpleActionImportMaterials").Enabled.ResultValue);
     }
 
     [Fact]

@@ -5,8 +5,6 @@ using DevExpress.ExpressApp;
 using DevExpress.ExpressApp.Actions;
 using DevExpress.ExpressApp.Reports;
 using ListView = DevExpress.ExpressApp.ListView;
-using DevExpress.ExpressApp.Security;
-using DevExpress.ExpressApp.SystemModule;
 using DevExpress.XtraPrinting;
 using Ralvator.Stage.Module.BusinessObjects.Biz;
 using Ralvator.Stage.Module.BusinessObjects.Info;
@@ -26,21 +24,16 @@ public class JobPrintTests : IDisposable
     {
         Directory.CreateDirectory(PrintingSystem.PrinterFolder);
         printedBefore = Directory.GetFiles(PrintingSystem.PrinterFolder);
-        application = Ralvator.Program.CreateApplication("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile);
-        windows = application.ShowViewStrategy = new ShowViewStrategyBase(application);
-        application.Setup();
-        application.UpdateDatabase();
-        IObjectSpace os = application.CreateObjectSpace();
-        Customer customer = os.CreateObject<Customer>(); customer.Name = "星光传媒";
-        PriceListOrder po = os.CreateObject<PriceListOrder>(); po.Name = "年会报价"; po.Customer = customer;
-        os.CreateObject<PriceListOrder>().Name = "婚礼报价";
-        Report(os, "报价单", typeof(PriceListOrder), true).Content = "{Name} {Customer.Name} 第{PrintedCount}次";
-        Report(os, "报价草稿", typeof(PriceListOrder), false);
-        Report(os, "合同", typeof(RentOutContract), true);
-        os.CommitChanges();
-        ((AuthenticationStandardLogonParameters)application.Security.LogonParameters).UserName = "Admin";
-        application.Logon();
-        application.ShowMainWindow();
+        application = JobApp.Start("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile, "Admin", os =>
+        {
+            Customer customer = os.CreateObject<Customer>(); customer.Name = "星光传媒";
+            PriceListOrder po = os.CreateObject<PriceListOrder>(); po.Name = "年会报价"; po.Customer = customer;
+            os.CreateObject<PriceListOrder>().Name = "婚礼报价";
+            Report(os, "报价单", typeof(PriceListOrder), true).Content = "{Name} {Customer.Name} 第{PrintedCount}次";
+            Report(os, "报价草稿", typeof(PriceListOrder), false);
+            Report(os, "合同", typeof(RentOutContract), true);
+        });
+        windows = application.ShowViewStrategy;
     }
 
     public void Dispose()
@@ -63,16 +56,9 @@ public class JobPrintTests : IDisposable
         return frame.Controllers.SelectMany(c => c.Actions).OfType<SimpleAction>().Where(a => a.Id.StartsWith("Report_SimpleAction") && a.Active.ResultValue).ToArray();
     }
 
-    ListView Navigate(string id)
-    {
-        var nav = application.MainWindow.GetController<ShowNavigationItemController>();
-        nav.ShowNavigationItemAction.DoExecute(ShowNavigationItemController.Flatten(nav.ShowNavigationItemAction.Items).First(i => i.Id == id));
-        return (ListView)application.MainWindow.View;
-    }
-
     Window OpenQuotation(string name)
     {
-        ListView list = Navigate("PriceListOrder_ListView");
+        ListView list = JobApp.Navigate(application, "PriceListOrder_ListView");
         list.CurrentObject = list.CollectionSource.List.Cast<PriceListOrder>().First(o => o.Name == name);
         list.OnProcessSelectedItem();
         return windows.Windows.Last();
@@ -104,11 +90,11 @@ public class JobPrintTests : IDisposable
     [Fact]
     public void PrintingIsDisabledForANewOrChangedQuotationUntilItIsSaved()
     {
-        Navigate("PriceListOrder_ListView");
-        ((SimpleAction)application.MainWindow.Controllers.SelectMany(c => c.Actions).First(a => a.Id == "New")).DoExecute();
+        JobApp.Navigate(application, "PriceListOrder_ListView");
+        JobApp.Action<SimpleAction>(application.MainWindow, "New").DoExecute();
         Window window = windows.Windows.Last();
         SimpleAction print = PrintButtons(window).Single();
-        SimpleAction save = (SimpleAction)window.Controllers.SelectMany(c => c.Actions).First(a => a.Id == "Save");
+        SimpleAction save = JobApp.Action<SimpleAction>(window, "Save");
         Assert.False(print.Enabled.ResultValue);
 
         ((PriceListOrder)window.View.CurrentObject).Name = "新报价";
@@ -119,6 +105,12 @@ public class JobPrintTests : IDisposable
         Assert.False(print.Enabled.ResultValue);
         save.DoExecute();
         Assert.True(print.Enabled.ResultValue);
+    }
+
+    /// <summary>A plain parameters object a stored report asks for.</summary>
+    public class ReportTitleParameters
+    {
+        public string Title { get; set; }
     }
 
     [Fact]
@@ -143,10 +135,10 @@ public class JobPrintTests : IDisposable
     [Fact]
     public void ButtonsFollowTheViewsTypeAndOneClickPrintsOnceAfterComingBack()
     {
-        Navigate("PriceListOrder_ListView");
-        Navigate("Customer_ListView");
+        JobApp.Navigate(application, "PriceListOrder_ListView");
+        JobApp.Navigate(application, "Customer_ListView");
         Assert.Empty(PrintButtons(application.MainWindow));
-        ListView list = Navigate("PriceListOrder_ListView");
+        ListView list = JobApp.Navigate(application, "PriceListOrder_ListView");
         list.CurrentObject = list.CollectionSource.List.Cast<PriceListOrder>().First(o => o.Name == "婚礼报价");
 
         PrintButtons(application.MainWindow).Single().DoExecute();

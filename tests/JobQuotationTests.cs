@@ -1,13 +1,10 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Linq;
 using DialogResult = System.Windows.Forms.DialogResult;
 using DevExpress.ExpressApp;
 using DevExpress.ExpressApp.Actions;
 using ListView = DevExpress.ExpressApp.ListView;
-using DevExpress.ExpressApp.Security;
-using DevExpress.ExpressApp.SystemModule;
 using DevExpress.XtraEditors;
 using Ralvator.Module.Win.Editors;
 using Ralvator.Stage.Module.BusinessObjects.Biz;
@@ -46,32 +43,13 @@ public class JobQuotationTests : IDisposable
 
     StageWindowsFormsApplication Start()
     {
-        var app = Ralvator.Program.CreateApplication("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile);
-        app.ShowViewStrategy = new ShowViewStrategyBase(app);
-        app.Setup();
-        app.UpdateDatabase();
-        ((AuthenticationStandardLogonParameters)app.Security.LogonParameters).UserName = "Admin";
-        app.Logon();
-        app.ShowMainWindow();
-        return app;
+        return JobApp.Start("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile, "Admin");
     }
 
     public void Dispose()
     {
         XtraMessageBox.ShowHandler = null;
         if (File.Exists(dataFile)) File.Delete(dataFile);
-    }
-
-    static T Action<T>(Frame frame, string id) where T : ActionBase
-    {
-        return (T)frame.Controllers.SelectMany(c => c.Actions).First(a => a.Id == id);
-    }
-
-    ListView Navigate(string id)
-    {
-        var nav = application.MainWindow.GetController<ShowNavigationItemController>();
-        nav.ShowNavigationItemAction.DoExecute(ShowNavigationItemController.Flatten(nav.ShowNavigationItemAction.Items).First(i => i.Id == id));
-        return (ListView)application.MainWindow.View;
     }
 
     static object Row(ListView list, string name)
@@ -81,7 +59,7 @@ public class JobQuotationTests : IDisposable
 
     Window OpenQuotation(string name)
     {
-        ListView list = Navigate("PriceListOrder_ListView");
+        ListView list = JobApp.Navigate(application, "PriceListOrder_ListView");
         list.CurrentObject = Row(list, name);
         list.OnProcessSelectedItem();
         return windows.Windows.Last();
@@ -90,8 +68,8 @@ public class JobQuotationTests : IDisposable
     [Fact]
     public void CopyAndNewOpensAnUnsavedCopyInItsOwnWindowOrSaysNothingIsSelected()
     {
-        ListView list = Navigate("PriceListOrder_ListView");
-        var copy = Action<SimpleAction>(application.MainWindow, "simpleActionCopyAndNewPO");
+        ListView list = JobApp.Navigate(application, "PriceListOrder_ListView");
+        var copy = JobApp.Action<SimpleAction>(application.MainWindow, "simpleActionCopyAndNewPO");
 
         copy.DoExecute();
         Assert.Equal("未选择任何数据,无法操作", lastMessage);
@@ -112,7 +90,7 @@ public class JobQuotationTests : IDisposable
     public void GenerateContractOpensANewContractFilledFromTheQuotation()
     {
         Window quotation = OpenQuotation("年会报价");
-        Action<SimpleAction>(quotation, "simpleActionShowRentOutContractForImporting").DoExecute();
+        JobApp.Action<SimpleAction>(quotation, "simpleActionShowRentOutContractForImporting").DoExecute();
 
         DetailView view = (DetailView)windows.Windows.Last().View;
         RentOutContract contract = (RentOutContract)view.CurrentObject;
@@ -126,14 +104,14 @@ public class JobQuotationTests : IDisposable
     [Fact]
     public void ImportIntoAnUnsavedContractReplacesItsLinesAndIsDisabledOnceSaved()
     {
-        ListView contracts = Navigate("RentOutContract_ListView");
-        Action<SimpleAction>(application.MainWindow, "New").DoExecute();
+        ListView contracts = JobApp.Navigate(application, "RentOutContract_ListView");
+        JobApp.Action<SimpleAction>(application.MainWindow, "New").DoExecute();
         Window window = windows.Windows.Last();
         RentOutContract contract = (RentOutContract)window.View.CurrentObject;
         contract.Materials.Add(window.View.ObjectSpace.CreateObject<RentOutContractMaterial>());
 
         windows.PopupHandler = popup => { var list = (ListView)popup.View; list.CurrentObject = Row(list, "年会报价"); return true; };
-        var import = Action<PopupWindowShowAction>(window, "popupPriceListOrderSelection");
+        var import = JobApp.Action<PopupWindowShowAction>(window, "popupPriceListOrderSelection");
         Assert.True(import.Enabled.ResultValue);
         import.ShowPopupWindow();
 
@@ -141,11 +119,11 @@ public class JobQuotationTests : IDisposable
         Assert.Equal(2, contract.Materials.Single(m => !window.View.ObjectSpace.IsDeletedObject(m)).Qty);
         Assert.Equal("年会报价", contract.PriceListOrder.Name);
 
-        Action<SimpleAction>(window, "SaveAndClose").DoExecute();
+        JobApp.Action<SimpleAction>(window, "SaveAndClose").DoExecute();
         contracts = (ListView)application.MainWindow.View;
         contracts.CurrentObject = contracts.CollectionSource.List[0];
         contracts.OnProcessSelectedItem();
-        Assert.False(Action<PopupWindowShowAction>(windows.Windows.Last(), "popupPriceListOrderSelection").Enabled.ResultValue);
+        Assert.False(JobApp.Action<PopupWindowShowAction>(windows.Windows.Last(), "popupPriceListOrderSelection").Enabled.ResultValue);
     }
 
     [Fact]
@@ -158,7 +136,7 @@ public class JobQuotationTests : IDisposable
             list.SetSelection(list.CollectionSource.List);
             return true;
         };
-        Action<PopupWindowShowAction>(quotation, "popupWinShowActionSelectMaterialsToPO").ShowPopupWindow();
+        JobApp.Action<PopupWindowShowAction>(quotation, "popupWinShowActionSelectMaterialsToPO").ShowPopupWindow();
 
         PriceListOrder po = (PriceListOrder)quotation.View.CurrentObject;
         Assert.Equal(3, po.Details.Single(d => d.Material.Name == "音箱").Qty);
@@ -170,12 +148,12 @@ public class JobQuotationTests : IDisposable
     public void ReceiptIsOfferedOnlyForASavedContractWithSomethingLeftToReceive()
     {
         Window quotation = OpenQuotation("年会报价");
-        Action<SimpleAction>(quotation, "simpleActionShowRentOutContractForImporting").DoExecute();
+        JobApp.Action<SimpleAction>(quotation, "simpleActionShowRentOutContractForImporting").DoExecute();
         Window contractWindow = windows.Windows.Last();
-        var receipt = Action<SimpleAction>(contractWindow, "ReceiptOrder_SimpleAction");
+        var receipt = JobApp.Action<SimpleAction>(contractWindow, "ReceiptOrder_SimpleAction");
         Assert.False(receipt.Enabled.ResultValue);
 
-        Action<SimpleAction>(contractWindow, "Save").DoExecute();
+        JobApp.Action<SimpleAction>(contractWindow, "Save").DoExecute();
         Assert.True(receipt.Enabled.ResultValue);
         receipt.DoExecute();
         Window receiptWindow = windows.Windows.Last();
@@ -183,9 +161,9 @@ public class JobQuotationTests : IDisposable
         Assert.Equal("星光传媒", order.Customer.Name);
         ReceiptOrderDetail detail = order.Details.Single();
         detail.Amount = ((RentOutContract)contractWindow.View.CurrentObject).UnReceivedAmout;
-        Action<SimpleAction>(receiptWindow, "SaveAndClose").DoExecute();
+        JobApp.Action<SimpleAction>(receiptWindow, "SaveAndClose").DoExecute();
 
-        var owed = ((DetailView)contractWindow.View).GetItems<DevExpress.ExpressApp.Editors.PropertyEditor>().Single(p => p.PropertyName == "UnReceivedAmout");
+        var owed = ((DetailView)contractWindow.View).Items.OfType<DevExpress.ExpressApp.Editors.PropertyEditor>().Single(p => p.PropertyName == "UnReceivedAmout");
         Assert.Equal("0", ((System.Windows.Forms.Control)owed.Control).Text);
         receipt.DoExecute();
         Assert.Equal("该合约未收款金额为0，无需收款", lastMessage);
@@ -195,7 +173,7 @@ public class JobQuotationTests : IDisposable
     public void LocationOffersTheSortedDistinctLocationsOfSavedQuotationsAndDataSurvivesARestart()
     {
         Window quotation = OpenQuotation("婚礼报价");
-        var editor = ((DetailView)quotation.View).GetItems<PriceListOrderAddressHistoryPropertyEditor>().Single();
+        var editor = ((DetailView)quotation.View).Items.OfType<PriceListOrderAddressHistoryPropertyEditor>().Single();
         Assert.Equal(new object[] { "体育馆", "酒店" }, ((ComboBoxEdit)editor.Control).Properties.Items.ToArray());
 
         var restarted = Start();

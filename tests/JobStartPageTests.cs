@@ -7,7 +7,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.ExpressApp;
-using DevExpress.ExpressApp.Security;
 using DevExpress.ExpressApp.SystemModule;
 using Ralvator.Module.Win.Editors;
 using Ralvator.Stage.Module.BusinessObjects.Info;
@@ -26,17 +25,7 @@ public class JobStartPageTests : IDisposable
 
     StageWindowsFormsApplication Start(Action<IObjectSpace> seed)
     {
-        var app = Ralvator.Program.CreateApplication("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile);
-        app.ShowViewStrategy = new ShowViewStrategyBase(app);
-        app.Setup();
-        app.UpdateDatabase();
-        IObjectSpace os = app.CreateObjectSpace();
-        seed(os);
-        os.CommitChanges();
-        ((AuthenticationStandardLogonParameters)app.Security.LogonParameters).UserName = "Admin";
-        app.Logon();
-        app.ShowMainWindow();
-        return app;
+        return JobApp.Start("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile, "Admin", seed);
     }
 
     static NavigationUc StartPage(XafApplication app)

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
 using DevExpress.ExpressApp;
 using DevExpress.ExpressApp.Security;
 using DevExpress.ExpressApp.SystemModule;

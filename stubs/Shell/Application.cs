@@ -15,17 +15,11 @@ using DevExpress.ExpressApp.Xpo;
 
 namespace DevExpress.ExpressApp {
     /// <summary>A part of the application: the modules it needs, the business types it brings.</summary>
-    [ToolboxItemFilter("Xaf.Platform.Any")]
     public class ModuleBase : Component {
         public ModuleBase() { RequiredModuleTypes = new List<Type>(); AdditionalExportedTypes = new List<Type>(); }
         public List<Type> RequiredModuleTypes { get; private set; }
         public List<Type> AdditionalExportedTypes { get; private set; }
-        public XafApplication Application { get; private set; }
-        public string Name { get { return GetType().Name; } }
-        public virtual IEnumerable<Type> GetExportedTypes() { return AdditionalExportedTypes; }
-        public virtual IEnumerable<ModuleUpdater> GetModuleUpdaters(IObjectSpace objectSpace, Version versionFromDB) { return new ModuleUpdater[0]; }
-        public virtual void Setup(XafApplication application) { Application = application; }
-        public override string ToString() { return Name; }
+        public virtual IEnumerable<ModuleUpdater> GetModuleUpdaters(IObjectSpace objectSpace) { return new ModuleUpdater[0]; }
     }
 
     public class ModuleList : List<ModuleBase> {
@@ -37,7 +31,6 @@ namespace DevExpress.ExpressApp {
     /// space provider, security and the windows.
     /// </summary>
     public abstract class XafApplication : IDisposable {
-        private string title;
         private readonly List<Type> exportedTypes = new List<Type>();
         private readonly List<Type> controllerTypes = new List<Type>();
         private readonly List<Type> viewItemTypes = new List<Type>();
@@ -50,25 +43,19 @@ namespace DevExpress.ExpressApp {
         }
 
         public string ApplicationName { get; set; }
-        public string Title { get { return title ?? (Model != null && !string.IsNullOrEmpty(Model.Title) ? Model.Title : ApplicationName); } set { title = value; } }
+        public string Title { get { return Model != null && !string.IsNullOrEmpty(Model.Title) ? Model.Title : ApplicationName; } }
         public string ConnectionString { get; set; }
         public ModuleList Modules { get; private set; }
-        public IModelApplication Model { get; protected set; }
+        public IModelApplication Model { get; private set; }
         /// <summary>The class of the model's root node (the model is built when this is set).</summary>
         public Type ModelRootType { get; set; }
         /// <summary>The model differences file (.xafml) applied over the generated model.</summary>
         public string ModelDifferenceFilePath { get; set; }
         public ISecurityStrategyBase Security { get; set; }
-        public IObjectSpaceProvider ObjectSpaceProvider { get; private set; }
+        private IObjectSpaceProvider objectSpaceProvider;
         public ShowViewStrategyBase ShowViewStrategy { get; set; }
         public Window MainWindow { get; private set; }
-        public IList<Type> ExportedTypes { get { return exportedTypes.AsReadOnly(); } }
         public IList<Type> ControllerTypes { get { return controllerTypes.AsReadOnly(); } }
-        public bool IsLoggedOn { get; private set; }
-
-        public event EventHandler SetupComplete;
-        public event EventHandler LoggedOn;
-        public event EventHandler Disposed;
 
         /// <summary>Loads the modules (required ones first), their types and controllers, the data store and the model.</summary>
         public void Setup() {
@@ -77,10 +64,9 @@ namespace DevExpress.ExpressApp {
             List<ModuleBase> ordered = new List<ModuleBase>();
             foreach (ModuleBase m in Modules.ToList()) AddModule(m, ordered);
             Modules.Clear(); Modules.AddRange(ordered);
-            foreach (ModuleBase m in Modules) m.Setup(this);
 
             foreach (ModuleBase m in Modules)
-                foreach (Type t in m.GetExportedTypes()) if (!exportedTypes.Contains(t)) exportedTypes.Add(t);
+                foreach (Type t in m.AdditionalExportedTypes) if (!exportedTypes.Contains(t)) exportedTypes.Add(t);
             SecurityStrategyComplex complex = Security as SecurityStrategyComplex;
             if (complex != null)
                 foreach (Type t in new[] { complex.UserType, complex.RoleType })
@@ -92,19 +78,17 @@ namespace DevExpress.ExpressApp {
                 try { types = a.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
                 foreach (Type t in types) {
                     if (!t.IsPublic && !t.IsNestedPublic || t.IsAbstract || t.ContainsGenericParameters) continue;
-                    if (typeof(Controller).IsAssignableFrom(t) && !IsCreatedOnRequest(t) && t.GetConstructor(Type.EmptyTypes) != null && !controllerTypes.Contains(t)) controllerTypes.Add(t);
+                    // Dialog controllers are given to the windows that need them, not made for every frame.
+                    if (typeof(Controller).IsAssignableFrom(t) && !typeof(DialogController).IsAssignableFrom(t) && t.GetConstructor(Type.EmptyTypes) != null && !controllerTypes.Contains(t)) controllerTypes.Add(t);
                     if (typeof(ViewItem).IsAssignableFrom(t) && Attribute.IsDefined(t, typeof(ViewItemAttribute)) && !viewItemTypes.Contains(t)) viewItemTypes.Add(t);
                 }
             }
-            ObjectSpaceProvider = CreateObjectSpaceProvider();
-            Model = CreateModel();
-            SetupComplete?.Invoke(this, EventArgs.Empty);
+            XPObjectSpaceProvider provider = new XPObjectSpaceProvider(ConnectionString);
+            provider.RegisterTypes(exportedTypes);
+            objectSpaceProvider = provider;
+            Model = DevExpress.ExpressApp.Model.Core.ModelLoader.Load(ModelRootType, exportedTypes, ModelDifferenceFilePath);
         }
 
-        /// <summary>Dialog controllers are given to the windows that need them, not made for every frame.</summary>
-        private static bool IsCreatedOnRequest(Type t) {
-            return typeof(DialogController).IsAssignableFrom(t) || typeof(DevExpress.ExpressApp.Reports.PreviewReportDialogController).IsAssignableFrom(t);
-        }
 
         private void AddModule(ModuleBase module, List<ModuleBase> ordered) {
             if (ordered.Any(m => m.GetType() == module.GetType())) return;
@@ -115,20 +99,9 @@ namespace DevExpress.ExpressApp {
             ordered.Add(module);
         }
 
-        protected virtual IObjectSpaceProvider CreateObjectSpaceProvider() {
-            XPObjectSpaceProvider provider = new XPObjectSpaceProvider(ConnectionString);
-            provider.RegisterTypes(exportedTypes);
-            return provider;
-        }
-
-        protected virtual IModelApplication CreateModel() {
-            if (ModelRootType == null) return null;
-            return DevExpress.ExpressApp.Model.Core.ModelLoader.Load(ModelRootType, exportedTypes, ModelDifferenceFilePath);
-        }
-
         public IObjectSpace CreateObjectSpace() {
             Setup();
-            return ObjectSpaceProvider.CreateObjectSpace();
+            return objectSpaceProvider.CreateObjectSpace();
         }
 
         /// <summary>Runs the modules' updaters (e.g. the first administrator) and commits.</summary>
@@ -136,26 +109,12 @@ namespace DevExpress.ExpressApp {
             Setup();
             IObjectSpace os = CreateObjectSpace();
             foreach (ModuleBase m in Modules)
-                foreach (ModuleUpdater u in m.GetModuleUpdaters(os, new Version(0, 0))) {
-                    u.UpdateDatabaseBeforeUpdateSchema();
-                    u.UpdateDatabaseAfterUpdateSchema();
-                }
+                foreach (ModuleUpdater u in m.GetModuleUpdaters(os)) u.UpdateDatabaseAfterUpdateSchema();
             os.CommitChanges();
         }
 
         /// <summary>Logs on with the security's logon parameters; throws when they are refused.</summary>
-        public void Logon() {
-            if (Security != null) Security.Logon(CreateObjectSpace());
-            IsLoggedOn = true;
-            LoggedOn?.Invoke(this, EventArgs.Empty);
-        }
-
-        public virtual void Start() {
-            Setup();
-            UpdateDatabase();
-            if (!IsLoggedOn) Logon();
-            ShowMainWindow();
-        }
+        public void Logon() { Security.Logon(CreateObjectSpace()); }
 
         /// <summary>Creates the main window and opens the start-up navigation item in it.</summary>
         public void ShowMainWindow() {
@@ -166,7 +125,7 @@ namespace DevExpress.ExpressApp {
             if (nav != null) nav.ShowStartupItem();
         }
 
-        public List<Controller> CreateControllers() {
+        private List<Controller> CreateControllers() {
             Setup();
             List<Controller> list = new List<Controller>();
             foreach (Type t in controllerTypes) {
@@ -198,16 +157,10 @@ namespace DevExpress.ExpressApp {
         }
 
         public IModelView FindModelView(string viewId) {
-            if (Model == null || Model.Views == null || string.IsNullOrEmpty(viewId)) return null;
             return Model.Views.FirstOrDefault(v => v.Id == viewId);
         }
         public IModelClass FindModelClass(Type type) {
-            if (Model == null || Model.BOModel == null || type == null) return null;
             return Model.BOModel.GetClass(type);
-        }
-        public string FindListViewId(Type type) {
-            IModelClass c = FindModelClass(type);
-            return c != null && c.DefaultListView != null ? c.DefaultListView.Id : type.Name + "_ListView";
         }
         public string FindDetailViewId(Type type) {
             IModelClass c = FindModelClass(type);
@@ -218,20 +171,16 @@ namespace DevExpress.ExpressApp {
             return c != null && !string.IsNullOrEmpty(c.Caption) ? c.Caption : type.Name;
         }
 
-        public ListView CreateListView(IObjectSpace objectSpace, Type objectType, bool isRoot) {
-            return CreateListView(FindListViewId(objectType), new CollectionSource(objectSpace, objectType), isRoot);
-        }
-
         /// <summary>A list view whose columns are the model view's columns (the class's simple properties without a model).</summary>
-        public ListView CreateListView(string listViewId, CollectionSourceBase collectionSource, bool isRoot) {
+        public ListView CreateListView(string listViewId, CollectionSource collectionSource, bool isRoot) {
             Setup();
             IModelListView model = FindModelView(listViewId) as IModelListView;
-            Type type = model != null && model.ModelClass != null && model.ModelClass.Type != null && collectionSource.ObjectTypeInfo == null ? model.ModelClass.Type : collectionSource.ObjectTypeInfo;
-            ListView view = new ListView(collectionSource, isRoot) { Id = listViewId, Model = model, Application = this };
+            Type type = collectionSource.ObjectTypeInfo;
+            ListView view = new ListView(collectionSource, isRoot) { Id = listViewId, Application = this };
             view.Caption = model != null && !string.IsNullOrEmpty(model.Caption) ? model.Caption : GetClassCaption(type);
             List<IModelColumn> columns = model != null && model.Columns != null ? model.Columns.ToList() : new List<IModelColumn>();
             if (columns.Count > 0) {
-                foreach (IModelColumn c in columns.Where(c => c.Index == null || c.Index >= 0).OrderBy(c => c.Index ?? int.MaxValue)) {
+                foreach (IModelColumn c in Shown(columns)) {
                     string name = c.PropertyName ?? c.Id;
                     if (MemberHelper.GetMemberType(type, name) == null) continue;
                     view.Columns.Add(name);
@@ -245,30 +194,31 @@ namespace DevExpress.ExpressApp {
             return view;
         }
 
-        public DetailView CreateDetailView(IObjectSpace objectSpace, object obj) { return CreateDetailView(objectSpace, obj, true); }
-        public DetailView CreateDetailView(IObjectSpace objectSpace, object obj, bool isRoot) {
-            return CreateDetailView(objectSpace, FindDetailViewId(obj.GetType()), isRoot, obj);
+        public DetailView CreateDetailView(IObjectSpace objectSpace, object obj) {
+            return CreateDetailView(objectSpace, FindDetailViewId(obj.GetType()), true, obj);
+        }
+
+        /// <summary>The model nodes shown (no negative index), in the order of their index (unset: last).</summary>
+        private static IEnumerable<T> Shown<T>(IEnumerable<T> nodes) where T : IModelNode {
+            return nodes.Where(n => n.Index == null || n.Index >= 0).OrderBy(n => n.Index ?? int.MaxValue);
         }
 
         /// <summary>A detail view with the model view's items (a property editor per member without a model).</summary>
         public DetailView CreateDetailView(IObjectSpace objectSpace, string detailViewId, bool isRoot, object obj) {
             Setup();
             IModelDetailView model = FindModelView(detailViewId) as IModelDetailView;
-            Type type = obj != null ? obj.GetType() : (model != null && model.ModelClass != null ? model.ModelClass.Type : null);
-            DetailView view = new DetailView(objectSpace, type, obj, isRoot) { Id = detailViewId, Model = model, Application = this };
+            Type type = obj.GetType();
+            DetailView view = new DetailView(objectSpace, type, obj, isRoot) { Id = detailViewId, Application = this };
             view.Caption = model != null && !string.IsNullOrEmpty(model.Caption) ? model.Caption : GetClassCaption(type);
             List<IModelViewItem> items = model != null && model.Items != null ? model.Items.ToList() : new List<IModelViewItem>();
             if (items.Count > 0) {
-                foreach (IModelViewItem item in items.Where(i => i.Index == null || i.Index >= 0).OrderBy(i => i.Index ?? int.MaxValue)) {
+                foreach (IModelViewItem item in Shown(items)) {
                     ViewItem viewItem = CreateViewItem(type, item);
                     if (viewItem != null) view.AddItem(viewItem);
                 }
             }
             else {
-                foreach (PropertyInfo p in MemberHelper.VisibleProperties(type)) {
-                    PropertyEditor editor = CreatePropertyEditor(type, null, p.Name);
-                    if (editor != null) view.AddItem(editor);
-                }
+                foreach (PropertyInfo p in MemberHelper.VisibleProperties(type)) view.AddItem(CreatePropertyEditor(type, null, p.Name));
             }
             return view;
         }
@@ -285,8 +235,6 @@ namespace DevExpress.ExpressApp {
                 if (!a.ModelNodeType.IsInstanceOfType(item)) continue;
                 ConstructorInfo ctor = t.GetConstructors().FirstOrDefault(c => c.GetParameters().Length == 2 && c.GetParameters()[1].ParameterType == typeof(Type) && c.GetParameters()[0].ParameterType.IsInstanceOfType(item));
                 if (ctor != null) return (ViewItem)ctor.Invoke(new object[] { item, objectType });
-                ctor = t.GetConstructor(new[] { typeof(Type), typeof(string) });
-                if (ctor != null) return (ViewItem)ctor.Invoke(new object[] { objectType, item.Id });
             }
             return null;
         }
@@ -311,12 +259,9 @@ namespace DevExpress.ExpressApp {
             return editor;
         }
 
-        public virtual void Exit() { if (MainWindow != null) MainWindow.Close(); }
-
         public virtual void Dispose() {
             if (MainWindow != null && !MainWindow.IsDisposed) MainWindow.Dispose();
             foreach (ModuleBase m in Modules) m.Dispose();
-            Disposed?.Invoke(this, EventArgs.Empty);
         }
     }
 }
@@ -324,10 +269,8 @@ namespace DevExpress.ExpressApp {
 namespace DevExpress.ExpressApp.Updating {
     /// <summary>Brings the database up to date at start (e.g. creates the first users).</summary>
     public class ModuleUpdater {
-        public ModuleUpdater(IObjectSpace objectSpace, Version currentDBVersion) { ObjectSpace = objectSpace; CurrentDBVersion = currentDBVersion; }
+        public ModuleUpdater(IObjectSpace objectSpace) { ObjectSpace = objectSpace; }
         public IObjectSpace ObjectSpace { get; private set; }
-        public Version CurrentDBVersion { get; private set; }
-        public virtual void UpdateDatabaseBeforeUpdateSchema() { }
         public virtual void UpdateDatabaseAfterUpdateSchema() { }
     }
 }

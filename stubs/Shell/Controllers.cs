@@ -1,8 +1,6 @@
 // Stand-in for the DevExpress.* framework (no registry serves it): plain replacement written from the project's callers.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
-using System.Linq;
 using DevExpress.ExpressApp.Actions;
 using DevExpress.ExpressApp.Utils;
 
@@ -17,14 +15,10 @@ namespace DevExpress.ExpressApp {
         }
         internal int updating;
 
-        public string Name { get { return GetType().FullName; } }
         public BoolList Active { get; private set; }
         public ActionList Actions { get; private set; }
         public XafApplication Application { get; set; }
         public Frame Frame { get; private set; }
-        public event EventHandler Activated;
-        public event EventHandler Deactivated;
-        public event EventHandler FrameAssigned;
 
         /// <summary>Takes every action among the container's components.</summary>
         protected void RegisterActions(IContainer container) {
@@ -43,25 +37,21 @@ namespace DevExpress.ExpressApp {
         public void SetFrame(Frame frame) {
             Frame = frame;
             foreach (ActionBase a in Actions) a.Controller = this;
-            OnFrameAssigned();
-            FrameAssigned?.Invoke(this, EventArgs.Empty);
         }
 
-        protected virtual void OnFrameAssigned() { }
         protected virtual void OnActivated() { }
         protected virtual void OnDeactivated() { }
 
         internal void UpdateActivation() {
             bool now = Active.ResultValue && Frame != null;
-            if (now && !activated) { activated = true; OnActivated(); Activated?.Invoke(this, EventArgs.Empty); }
-            else if (!now && activated) { activated = false; OnDeactivated(); Deactivated?.Invoke(this, EventArgs.Empty); }
+            if (now && !activated) { activated = true; OnActivated(); }
+            else if (!now && activated) { activated = false; OnDeactivated(); }
             foreach (ActionBase a in Actions) a.UpdateState();
         }
 
         /// <summary>Re-evaluates the controller's target rules for the frame's current view.</summary>
         public virtual void UpdateTargets() { Active.SetItemValue("Frame", Frame != null); }
         public void UpdateActionState() { foreach (ActionBase a in Actions) a.UpdateState(); }
-        public override string ToString() { return Name; }
     }
 
     /// <summary>A controller for the frame's view, active when the view matches its target rules.</summary>
@@ -70,38 +60,33 @@ namespace DevExpress.ExpressApp {
         public Type TargetObjectType { get; set; }
         public ViewType TargetViewType { get; set; }
         public Nesting TargetViewNesting { get; set; }
-        public string TargetViewId { get; set; }
         public Type TypeOfView { get; set; }
         public View View { get { return Frame == null ? null : Frame.View; } }
         public IObjectSpace ObjectSpace { get { return View == null ? null : View.ObjectSpace; } }
-        public event EventHandler ViewControlsCreated;
 
         public override void UpdateTargets() {
-            View view = View;
-            ObjectView objectView = view as ObjectView;
             Active.SetItemValue("Frame", Frame != null);
-            Active.SetItemValue("View", view != null);
-            Active.SetItemValue("ObjectType", TargetObjectType == null || (objectView != null && objectView.ObjectType != null && TargetObjectType.IsAssignableFrom(objectView.ObjectType)));
-            Active.SetItemValue("ViewType", TargetViewType == ViewType.Any || (TargetViewType == ViewType.ListView && view is ListView) || (TargetViewType == ViewType.DetailView && view is DetailView));
-            Active.SetItemValue("Nesting", TargetViewNesting == Nesting.Any || (view != null && (TargetViewNesting == Nesting.Root) == view.IsRoot));
-            Active.SetItemValue("TypeOfView", TypeOfView == null || (view != null && TypeOfView.IsInstanceOfType(view)));
-            Active.SetItemValue("ViewId", string.IsNullOrEmpty(TargetViewId) || (view != null && view.Id == TargetViewId));
+            Active.SetItemValue("View", View != null);
+            SetViewTargets(Active, View, TargetObjectType, TargetViewType, TargetViewNesting, TypeOfView, null);
         }
 
-        internal void RaiseViewChanging() { OnViewChanging(View); }
+        /// <summary>The target rules a controller and an action share, each under its own key of the list.</summary>
+        internal static void SetViewTargets(BoolList list, View view, Type objectType, ViewType viewType, Nesting nesting, Type typeOfView, string viewId) {
+            ObjectView objectView = view as ObjectView;
+            list.SetItemValue("ObjectType", objectType == null || (objectView != null && objectView.ObjectType != null && objectType.IsAssignableFrom(objectView.ObjectType)));
+            list.SetItemValue("ViewType", viewType == ViewType.Any || (viewType == ViewType.ListView && view is ListView) || (viewType == ViewType.DetailView && view is DetailView));
+            list.SetItemValue("Nesting", nesting == Nesting.Any || (view != null && view.IsRoot));
+            list.SetItemValue("TypeOfView", typeOfView == null || (view != null && typeOfView.IsInstanceOfType(view)));
+            list.SetItemValue("ViewId", string.IsNullOrEmpty(viewId) || (view != null && view.Id == viewId));
+        }
+
         internal void RaiseViewChanged() { OnViewChanged(); }
-        internal void RaiseViewControlsCreated() { OnViewControlsCreated(); ViewControlsCreated?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseViewControlsCreated() { OnViewControlsCreated(); }
         internal void RaiseViewControlsDestroying() { OnViewControlsDestroying(); }
 
-        protected virtual void OnViewChanging(View view) { }
         protected virtual void OnViewChanged() { }
         protected virtual void OnViewControlsCreated() { }
         protected virtual void OnViewControlsDestroying() { }
-    }
-
-    public class ViewController<TView> : ViewController where TView : View {
-        public ViewController() { TypeOfView = typeof(TView); }
-        public new TView View { get { return base.View as TView; } }
     }
 
     /// <summary>A controller for the window itself (main or child), whatever view it shows.</summary>
@@ -114,6 +99,4 @@ namespace DevExpress.ExpressApp {
             Active.SetItemValue("WindowType", TargetWindowType == WindowType.Any || (w != null && (TargetWindowType == WindowType.Main) == w.IsMain));
         }
     }
-
-    public class ControllersList : List<Controller> { }
 }

@@ -20,7 +20,6 @@ namespace DevExpress.ExpressApp {
         public object Template { get; set; }
         public bool IsDisposed { get; private set; }
         public event EventHandler ViewChanged;
-        public event EventHandler Disposed;
 
         public T GetController<T>() where T : Controller { return controllers.OfType<T>().FirstOrDefault(); }
         public IEnumerable<ActionBase> Actions { get { return controllers.SelectMany(c => c.Actions); } }
@@ -34,8 +33,12 @@ namespace DevExpress.ExpressApp {
 
         /// <summary>Assigns the controllers to the frame and activates those whose rules match.</summary>
         public void SetControllersActive() {
-            foreach (Controller c in controllers.ToList()) if (c.Frame != this) c.SetFrame(this);
+            AssignControllers();
             UpdateControllers();
+        }
+
+        private void AssignControllers() {
+            foreach (Controller c in controllers.ToList()) if (c.Frame != this) c.SetFrame(this);
         }
 
         private void UpdateControllers() {
@@ -48,14 +51,13 @@ namespace DevExpress.ExpressApp {
 
         /// <summary>Replaces the frame's view: old controls go, controllers are re-targeted, the new view's controls are made.</summary>
         public void SetView(View view) {
-            foreach (Controller c in controllers.ToList()) if (c.Frame != this) c.SetFrame(this);
+            AssignControllers();
             View old = View;
             if (old != null) {
                 old.SelectionChanged -= View_SelectionChanged;
                 old.CurrentObjectChanged -= View_SelectionChanged;
-                if (old.IsControlCreated)
+                if (old.Control != null)
                     foreach (ViewController vc in controllers.OfType<ViewController>().Where(c => c.Active.ResultValue).ToList()) vc.RaiseViewControlsDestroying();
-                foreach (ViewController vc in controllers.OfType<ViewController>().ToList()) vc.RaiseViewChanging();
                 foreach (ViewController vc in controllers.OfType<ViewController>().ToList()) vc.Active.SetItemValue("View", false);
             }
             View = view;
@@ -80,7 +82,6 @@ namespace DevExpress.ExpressApp {
             IsDisposed = true;
             if (View != null) SetView(null);
             foreach (Controller c in controllers) c.Dispose();
-            Disposed?.Invoke(this, EventArgs.Empty);
         }
     }
 
@@ -92,9 +93,8 @@ namespace DevExpress.ExpressApp {
         public event EventHandler Closed;
 
         /// <summary>Closes the window: the view's Closed is raised and the host form (if any) closes.</summary>
-        public bool Close() {
-            if (closing) return true;
-            if (View != null && !View.CanClose()) return false;
+        public void Close() {
+            if (closing) return;
             closing = true;
             View view = View;
             SetView(null);
@@ -103,12 +103,11 @@ namespace DevExpress.ExpressApp {
             if (form != null && !form.IsDisposed && !form.Disposing) form.Close();
             Closed?.Invoke(this, EventArgs.Empty);
             Dispose();
-            return true;
         }
     }
 
     public class ShowViewParameters {
-        public ShowViewParameters() { Controllers = new List<Controller>(); Context = TemplateContext.Undefined; }
+        public ShowViewParameters() { Controllers = new List<Controller>(); }
         public ShowViewParameters(View view) : this() { CreatedView = view; }
         public View CreatedView { get; set; }
         public TargetWindow TargetWindow { get; set; }
@@ -118,14 +117,12 @@ namespace DevExpress.ExpressApp {
     }
 
     public class ShowViewSource {
-        public ShowViewSource(Frame sourceFrame, ActionBase sourceAction) { SourceFrame = sourceFrame; SourceAction = sourceAction; }
-        public Frame SourceFrame { get; private set; }
-        public ActionBase SourceAction { get; private set; }
+        public ShowViewSource(Frame sourceFrame, ActionBase sourceAction) { }
     }
 
     /// <summary>
     /// Decides where a view opens. This base shows windows without any screen (the windows are
-    /// kept in Windows); the Windows Forms application puts forms on the screen.
+    /// kept in Windows); the desktop application puts forms on the screen.
     /// </summary>
     public class ShowViewStrategyBase {
         public ShowViewStrategyBase(XafApplication application) { Application = application; Windows = new List<Window>(); }
@@ -138,17 +135,13 @@ namespace DevExpress.ExpressApp {
             View view = parameters.CreatedView;
             if (view == null) return;
             bool modal = parameters.TargetWindow == TargetWindow.NewModalWindow || parameters.Context == TemplateContext.PopupWindow;
-            if (parameters.TargetWindow == TargetWindow.Current && source != null && source.SourceFrame != null && !(source.SourceFrame is Window && ((Window)source.SourceFrame).IsMain)) {
-                source.SourceFrame.SetView(view);
-                return;
-            }
             TemplateContext context = modal ? TemplateContext.PopupWindow : TemplateContext.View;
             Window window = Application.CreateWindow(context, parameters.Controllers, false);
             window.SetView(view);
             Windows.Add(window);
             window.Closed += (s, e) => Windows.Remove(window);
             if (modal) ShowModalWindow(window);
-            else ShowWindow(window, source);
+            else ShowWindow(window);
         }
 
         /// <summary>Shows the main window's view in its content area (the navigation does this).</summary>
@@ -158,14 +151,11 @@ namespace DevExpress.ExpressApp {
             if (old != null && old != view) old.Dispose();
         }
         public virtual void ShowMainWindow(Window window) { }
-        protected virtual void ShowWindow(Window window, ShowViewSource source) { }
-        protected virtual void ShowModalWindow(Window window) {
-            if (PopupHandler != null && PopupHandler(window)) { }
-        }
+        protected virtual void ShowWindow(Window window) { }
+        protected virtual void ShowModalWindow(Window window) { PopupHandler?.Invoke(window); }
         /// <summary>Shows a popup with OK and Cancel; returns true for OK.</summary>
         public virtual bool ShowPopupWindow(Window window, string acceptCaption, string cancelCaption) {
             return PopupHandler != null && PopupHandler(window);
         }
-        public virtual void ShowMessage(string text, string caption) { }
     }
 }

@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress.* framework (no registry serves it): plain replacement written from the project's callers.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Linq;
@@ -16,16 +15,13 @@ using DevExpress.XtraReports.UI;
 
 namespace DevExpress.XtraPrinting {
     /// <summary>The printer stand-in: a document is written as a text file into the "Printer" folder beside the program.</summary>
-    public class PrintingSystem {
+    public static class PrintingSystem {
         public static string PrinterFolder { get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Printer"); } }
-        public string LastPrintedFile { get; private set; }
-        public string Print(string documentName, string printerName, string text) {
+        public static void Print(string documentName, string printerName, string text) {
             Directory.CreateDirectory(PrinterFolder);
             string safe = new string((documentName ?? "report").Select(c => Path.GetInvalidFileNameChars().Contains(c) ? '_' : c).ToArray());
             string file = Path.Combine(PrinterFolder, DateTime.Now.ToString("yyyyMMddHHmmssfff") + "_" + safe + ".txt");
             File.WriteAllText(file, "Printer: " + (printerName ?? "") + Environment.NewLine + text, Encoding.UTF8);
-            LastPrintedFile = file;
-            return file;
         }
     }
 }
@@ -33,29 +29,27 @@ namespace DevExpress.XtraPrinting {
 namespace DevExpress.XtraReports.UI {
     /// <summary>A report rendered as text: a title, then one block per data row.</summary>
     public class XtraReport : Component {
-        public XtraReport() { PrintingSystem = new PrintingSystem(); }
-        public string Name { get; set; }
         public string DisplayName { get; set; }
-        /// <summary>The rows (any enumerable of objects).</summary>
-        public object DataSource { get; set; }
         public string FilterString { get; set; }
         /// <summary>Text printed for each row; {Member.Path} is replaced by the row's value. Empty: every member, one per line.</summary>
         public string Layout { get; set; }
-        public PrintingSystem PrintingSystem { get; private set; }
 
-        protected virtual IEnumerable GetRows() { return DataSource as IEnumerable ?? new object[0]; }
+        protected virtual IEnumerable GetRows() { return new object[0]; }
         protected virtual void WriteHeader(StringBuilder text) { }
+
+        /// <summary>Every member a default view shows, one "Name: value" line each.</summary>
+        protected static void WriteMembers(StringBuilder text, object obj) {
+            foreach (PropertyInfo p in DevExpress.ExpressApp.MemberHelper.VisibleProperties(obj.GetType()))
+                text.AppendLine(p.Name + ": " + DevExpress.ExpressApp.MemberHelper.DisplayText(p.GetValue(obj, null)));
+        }
 
         public string CreateDocument() {
             StringBuilder text = new StringBuilder();
-            text.AppendLine(DisplayName ?? Name);
+            text.AppendLine(DisplayName);
             WriteHeader(text);
             text.AppendLine(new string('=', 40));
             foreach (object row in GetRows()) {
-                if (string.IsNullOrEmpty(Layout)) {
-                    foreach (PropertyInfo p in DevExpress.ExpressApp.MemberHelper.VisibleProperties(row.GetType()))
-                        text.AppendLine(p.Name + ": " + DevExpress.ExpressApp.MemberHelper.DisplayText(p.GetValue(row, null)));
-                }
+                if (string.IsNullOrEmpty(Layout)) WriteMembers(text, row);
                 else text.AppendLine(System.Text.RegularExpressions.Regex.Replace(Layout, @"\{([A-Za-z0-9_.]+)\}", m => DevExpress.ExpressApp.MemberHelper.DisplayText(DevExpress.ExpressApp.MemberHelper.GetValue(row, m.Groups[1].Value))));
                 text.AppendLine(new string('-', 40));
             }
@@ -63,12 +57,12 @@ namespace DevExpress.XtraReports.UI {
         }
 
         public void Print() { Print(null); }
-        public void Print(string printerName) { PrintingSystem.Print(DisplayName ?? Name, printerName, CreateDocument()); }
+        public void Print(string printerName) { PrintingSystem.Print(DisplayName, printerName, CreateDocument()); }
 
         /// <summary>Shows the document in a window with a print and a close button.</summary>
         public void ShowPreview() {
             string text = CreateDocument();
-            Form form = new Form { Text = DisplayName ?? Name, Width = 700, Height = 600 };
+            Form form = new Form { Text = DisplayName, Width = 700, Height = 600 };
             TextBox box = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill, Text = text.Replace("\n", Environment.NewLine).Replace("\r\r", "\r") };
             Button print = new Button { Text = "打印", Dock = DockStyle.Top };
             print.Click += (s, e) => Print(null);
@@ -86,10 +80,8 @@ namespace DevExpress.XtraReports.UI {
 namespace DevExpress.ExpressApp.Filtering {
     /// <summary>A criteria text with the object it was made for.</summary>
     public class LocalizedCriteriaWrapper {
-        public LocalizedCriteriaWrapper(string criteria, object currentObject) { CriteriaString = criteria; CurrentObject = currentObject; }
+        public LocalizedCriteriaWrapper(string criteria, object currentObject) { CriteriaString = criteria; }
         public string CriteriaString { get; private set; }
-        public object CurrentObject { get; private set; }
-        public CriteriaOperator CriteriaOperator { get { return string.IsNullOrEmpty(CriteriaString) ? null : CriteriaOperator.Parse(CriteriaString); } }
     }
 }
 
@@ -101,54 +93,41 @@ namespace DevExpress.ExpressApp.Reports {
         public IObjectSpace ObjectSpace { get; set; }
         /// <summary>The class of the parameters object the user fills before the report runs (none: no parameters).</summary>
         public Type ParametersObjectType { get; set; }
-        public object ParametersObject { get; set; }
         public bool IsParametrized { get { return ParametersObjectType != null; } }
+        private object parametersObject;
 
         /// <summary>The values the user gave in the parameters window, one line each, under the title.</summary>
         protected override void WriteHeader(StringBuilder text) {
-            if (ParametersObject == null) return;
-            foreach (PropertyInfo p in DevExpress.ExpressApp.MemberHelper.VisibleProperties(ParametersObject.GetType()))
-                text.AppendLine(p.Name + ": " + DevExpress.ExpressApp.MemberHelper.DisplayText(p.GetValue(ParametersObject, null)));
+            if (parametersObject != null) WriteMembers(text, parametersObject);
         }
 
         public void SetFilteringObject(LocalizedCriteriaWrapper filter) { FilterString = filter == null ? null : filter.CriteriaString; }
 
         protected override IEnumerable GetRows() {
-            if (DataSource != null || DataType == null || ObjectSpace == null) return base.GetRows();
+            if (DataType == null) return base.GetRows();
             return ObjectSpace.GetObjects(DataType, string.IsNullOrEmpty(FilterString) ? null : CriteriaOperator.Parse(FilterString));
         }
 
         public DetailView CreateParametersDetailView(XafApplication application) {
             if (!IsParametrized) return null;
             IObjectSpace os = application.CreateObjectSpace();
-            ParametersObject = typeof(DevExpress.Xpo.PersistentBase).IsAssignableFrom(ParametersObjectType) ? os.CreateObject(ParametersObjectType) : Activator.CreateInstance(ParametersObjectType);
-            return application.CreateDetailView(os, application.FindDetailViewId(ParametersObjectType), true, ParametersObject);
+            parametersObject = typeof(DevExpress.Xpo.PersistentBase).IsAssignableFrom(ParametersObjectType) ? os.CreateObject(ParametersObjectType) : Activator.CreateInstance(ParametersObjectType);
+            return application.CreateDetailView(os, application.FindDetailViewId(ParametersObjectType), true, parametersObject);
         }
     }
 
-    /// <summary>A plain parameters object a stored report can ask for: a title printed under the report's name.</summary>
-    public class ReportTitleParameters {
-        public string Title { get; set; }
-    }
-
-    public class ReportServiceController : ViewController {
-        public virtual void ShowPreview(XafReport report) { report.ShowPreview(); }
-    }
+    public class ReportServiceController : ViewController { }
 
     /// <summary>In the parameters window of a report: previews the report.</summary>
-    public class PreviewReportDialogController : ViewController {
+    public class PreviewReportDialogController : DevExpress.ExpressApp.SystemModule.DialogController {
         public PreviewReportDialogController() {
-            PreviewAction = new SimpleAction(this, "PreviewReport", "PopupActions") { Caption = "预览" };
-            PreviewAction.Execute += (s, e) => {
-                if (ReportService != null) ReportService.ShowPreview(Report); else Report.ShowPreview();
-            };
+            SimpleAction preview = new SimpleAction(this, "PreviewReport", "PopupActions") { Caption = "预览" };
+            preview.Execute += (s, e) => Report.ShowPreview();
             Active.SetItemValue("Initialized", false);
         }
-        public SimpleAction PreviewAction { get; private set; }
         public XafReport Report { get; private set; }
-        public ReportServiceController ReportService { get; private set; }
         public void Initialize(XafReport report, ReportServiceController reportService) {
-            Report = report; ReportService = reportService;
+            Report = report;
             Active.SetItemValue("Initialized", report != null);
         }
     }
@@ -186,34 +165,13 @@ namespace DevExpress.Persistent.BaseImpl {
         public string ParametersObjectTypeName { get { return parametersObjectTypeName; } set { SetPropertyValue("ParametersObjectTypeName", ref parametersObjectTypeName, value); } }
         [Size(SizeAttribute.Unlimited)]
         public string Content { get { return content; } set { SetPropertyValue("Content", ref content, value); } }
-        [NonPersistent, Browsable(false)]
-        public Type DataType { get { return FindType(DataTypeName); } }
         static Type FindType(string fullName) {
             if (string.IsNullOrEmpty(fullName)) return null;
             return AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(fullName.Trim(), false)).FirstOrDefault(t => t != null);
         }
         /// <summary>The report over the data type's objects in the given object space.</summary>
         public virtual XafReport LoadXtraReport(IObjectSpace objectSpace) {
-            return new XafReport { ReportName = ReportName, Name = ReportName, DataType = DataType, ObjectSpace = objectSpace, Layout = Content, ParametersObjectType = FindType(ParametersObjectTypeName) };
+            return new XafReport { ReportName = ReportName, DataType = FindType(DataTypeName), ObjectSpace = objectSpace, Layout = Content, ParametersObjectType = FindType(ParametersObjectTypeName) };
         }
-    }
-}
-
-namespace DevExpress.XtraGrid {
-    /// <summary>A read-only grid of rows.</summary>
-    public class GridControl : DataGridView {
-        public GridControl() {
-            ReadOnly = true; AllowUserToAddRows = false; RowHeadersVisible = false;
-            MainView = new Views.Grid.GridView(this);
-        }
-        public Views.Grid.GridView MainView { get; private set; }
-    }
-}
-
-namespace DevExpress.XtraGrid.Views.Grid {
-    public class GridView {
-        public GridView(GridControl gridControl) { GridControl = gridControl; }
-        public GridControl GridControl { get; private set; }
-        public int RowCount { get { return GridControl.Rows.Count; } }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for the DevExpress.* framework (no registry serves it): plain replacement written from the project's callers.
 using System;
-using System.Linq;
 using DevExpress.Data.Filtering;
 
 namespace DevExpress.ExpressApp {
@@ -20,14 +19,11 @@ namespace DevExpress.ExpressApp.Security {
         object UserId { get; }
         string UserName { get; }
         object LogonParameters { get; }
-        bool IsAuthenticated { get; }
         void Logon(IObjectSpace objectSpace);
-        void Logoff();
     }
 
     public class AuthenticationException : Exception {
-        public AuthenticationException(string userName, string message) : base(message) { UserName = userName; }
-        public string UserName { get; private set; }
+        public AuthenticationException(string message) : base(message) { }
     }
 
     public class AuthenticationStandardLogonParameters {
@@ -36,28 +32,27 @@ namespace DevExpress.ExpressApp.Security {
     }
 
     public abstract class AuthenticationBase {
-        public Type UserType { get; set; }
         public abstract object LogonParameters { get; }
         public abstract object Authenticate(IObjectSpace objectSpace);
     }
 
     /// <summary>User name and password checked against the active users of the user type.</summary>
     public class AuthenticationStandard : AuthenticationBase {
+        private readonly Type userType;
         private readonly object logonParameters;
-        public AuthenticationStandard() : this(null, typeof(AuthenticationStandardLogonParameters)) { }
         public AuthenticationStandard(Type userType, Type logonParametersType) {
-            UserType = userType;
-            logonParameters = Activator.CreateInstance(logonParametersType ?? typeof(AuthenticationStandardLogonParameters));
+            this.userType = userType;
+            logonParameters = Activator.CreateInstance(logonParametersType);
         }
         public override object LogonParameters { get { return logonParameters; } }
         public override object Authenticate(IObjectSpace objectSpace) {
             AuthenticationStandardLogonParameters p = (AuthenticationStandardLogonParameters)logonParameters;
             string name = (p.UserName ?? "").Trim();
-            if (name.Length == 0) throw new AuthenticationException(name, "请输入用户名。");
-            object user = objectSpace.FindObject(UserType, new BinaryOperator("UserName", name));
+            if (name.Length == 0) throw new AuthenticationException("请输入用户名。");
+            object user = objectSpace.FindObject(userType, new BinaryOperator("UserName", name));
             Strategy.SecuritySystemUser su = user as Strategy.SecuritySystemUser;
             if (su == null || !su.IsActive || !su.ComparePassword(p.Password ?? ""))
-                throw new AuthenticationException(name, "用户名或密码不正确。");
+                throw new AuthenticationException("用户名或密码不正确。");
             return user;
         }
     }
@@ -66,7 +61,6 @@ namespace DevExpress.ExpressApp.Security {
     public class SecurityStrategyComplex : ISecurityStrategyBase {
         public SecurityStrategyComplex(Type userType, Type roleType, AuthenticationBase authentication) {
             UserType = userType; RoleType = roleType; Authentication = authentication;
-            if (authentication.UserType == null) authentication.UserType = userType;
         }
         public Type UserType { get; private set; }
         public Type RoleType { get; private set; }
@@ -75,22 +69,11 @@ namespace DevExpress.ExpressApp.Security {
         public object UserId { get; private set; }
         public string UserName { get { Strategy.SecuritySystemUser u = User as Strategy.SecuritySystemUser; return u == null ? null : u.UserName; } }
         public object LogonParameters { get { return Authentication.LogonParameters; } }
-        public bool IsAuthenticated { get { return User != null; } }
-        public IObjectSpace LogonObjectSpace { get; private set; }
 
         public void Logon(IObjectSpace objectSpace) {
-            object user = Authentication.Authenticate(objectSpace);
-            LogonObjectSpace = objectSpace;
-            User = user;
-            UserId = objectSpace.GetKeyValue(user);
+            User = Authentication.Authenticate(objectSpace);
+            UserId = objectSpace.GetKeyValue(User);
             SecuritySystem.SetInstance(this);
-        }
-        public void Logoff() { User = null; UserId = null; }
-        public bool IsAdministrator {
-            get {
-                Strategy.SecuritySystemUser u = User as Strategy.SecuritySystemUser;
-                return u != null && u.Roles.Any(r => r.IsAdministrative);
-            }
         }
     }
 

@@ -23,69 +23,54 @@ namespace DevExpress.ExpressApp.SystemModule {
             ShowNavigationItemAction.Execute += (s, e) => ShowNavigationItem(e.SelectedChoiceActionItem);
         }
         public SingleChoiceAction ShowNavigationItemAction { get; private set; }
-        public event EventHandler ItemsChanged;
 
         protected override void OnActivated() { base.OnActivated(); BuildItems(); }
 
-        public void BuildItems() {
+        private IModelRootNavigationItems NavigationItems { get { return ((IModelApplicationNavigationItems)Application.Model).NavigationItems; } }
+
+        private void BuildItems() {
             ShowNavigationItemAction.Items.Clear();
-            IModelApplicationNavigationItems nav = Application.Model as IModelApplicationNavigationItems;
-            if (nav != null && nav.NavigationItems != null && nav.NavigationItems.Items != null && nav.NavigationItems.Items.Count > 0) {
-                foreach (IModelNavigationItem node in nav.NavigationItems.Items.OrderBy(n => n.Index ?? 0))
-                    ShowNavigationItemAction.Items.Add(CreateItem(node));
-            }
-            else {
-                ChoiceActionItem group = new ChoiceActionItem("Default", "Default", null);
-                foreach (Type t in Application.ExportedTypes.Where(t => !t.IsAbstract && typeof(DevExpress.Xpo.PersistentBase).IsAssignableFrom(t)))
-                    group.Items.Add(new ChoiceActionItem(Application.FindListViewId(t), Application.GetClassCaption(t), Application.FindListViewId(t)));
-                ShowNavigationItemAction.Items.Add(group);
-            }
-            ItemsChanged?.Invoke(this, EventArgs.Empty);
+            foreach (IModelNavigationItem node in NavigationItems.Items.OrderBy(n => n.Index ?? 0))
+                ShowNavigationItemAction.Items.Add(CreateItem(node));
         }
 
         private ChoiceActionItem CreateItem(IModelNavigationItem node) {
             string caption = !string.IsNullOrEmpty(node.Caption) ? node.Caption : (node.View != null && !string.IsNullOrEmpty(node.View.Caption) ? node.View.Caption : node.Id);
-            ChoiceActionItem item = new ChoiceActionItem(node.Id, caption, node) { ImageName = node.ImageName };
+            ChoiceActionItem item = new ChoiceActionItem(node.Id, caption, node);
             if (node.Items != null)
                 foreach (IModelNavigationItem child in node.Items.OrderBy(n => n.Index ?? 0)) item.Items.Add(CreateItem(child));
             return item;
         }
 
         /// <summary>Opens the item's view in the main window.</summary>
-        public void ShowNavigationItem(ChoiceActionItem item) {
+        private void ShowNavigationItem(ChoiceActionItem item) {
             if (item == null) return;
-            IModelNavigationItem node = item.Data as IModelNavigationItem;
-            string viewId = node != null ? (node.View != null ? node.View.Id : node.Id) : item.Data as string;
-            View view = CreateView(viewId);
+            IModelNavigationItem node = (IModelNavigationItem)item.Data;
+            View view = CreateView(node.View != null ? node.View.Id : node.Id);
             if (view != null) Application.ShowViewStrategy.ShowViewInMainWindow(view);
         }
 
-        /// <summary>A root view by id: a list of all objects, or the detail view of the type's first object (created when there is none).</summary>
-        public View CreateView(string viewId) {
-            if (string.IsNullOrEmpty(viewId)) return null;
+        /// <summary>
+        /// A root view by id: a list of all objects, or the detail view of the type's first object
+        /// (created when there is none); none for a group's id.
+        /// </summary>
+        private View CreateView(string viewId) {
             IModelObjectView model = Application.FindModelView(viewId) as IModelObjectView;
-            Type type = model != null && model.ModelClass != null ? model.ModelClass.Type : null;
-            if (type == null) {
-                string name = viewId.Replace("_ListView", "").Replace("_DetailView", "");
-                type = Application.ExportedTypes.FirstOrDefault(t => t.Name == name);
-            }
-            if (type == null) return null;
+            if (model == null) return null;
+            Type type = model.ModelClass.Type;
             IObjectSpace os = Application.CreateObjectSpace();
-            if (model is IModelDetailView || (model == null && viewId.EndsWith("_DetailView"))) {
-                bool stored = !Attribute.IsDefined(type, typeof(DevExpress.Xpo.NonPersistentAttribute), false);
-                object obj = stored ? os.FindObject(type, null) : null;
+            if (model is IModelDetailView) {
+                object obj = MemberHelper.IsStored(type) ? os.FindObject(type, null) : null;
                 if (obj == null) obj = os.CreateObject(type);
                 return Application.CreateDetailView(os, viewId, true, obj);
             }
             return Application.CreateListView(viewId, new CollectionSource(os, type), true);
         }
 
-        /// <summary>Opens the model's start-up navigation item, else the first item.</summary>
+        /// <summary>Opens the model's start-up navigation item.</summary>
         public void ShowStartupItem() {
-            IModelApplicationNavigationItems nav = Application.Model as IModelApplicationNavigationItems;
-            IModelNavigationItem startup = nav != null && nav.NavigationItems != null ? nav.NavigationItems.StartupNavigationItem : null;
+            IModelNavigationItem startup = NavigationItems.StartupNavigationItem;
             ChoiceActionItem item = startup == null ? null : Flatten(ShowNavigationItemAction.Items).FirstOrDefault(i => i.Data == startup || i.Id == startup.Id);
-            if (item == null) item = Flatten(ShowNavigationItemAction.Items).FirstOrDefault(i => i.Items.Count == 0 && i.Data != null);
             if (item != null) ShowNavigationItemAction.DoExecute(item);
         }
 
@@ -119,7 +104,7 @@ namespace DevExpress.ExpressApp.SystemModule {
         private View subscribed;
         protected override void OnActivated() {
             base.OnActivated();
-            bool stored = !Attribute.IsDefined(((ObjectView)View).ObjectType, typeof(DevExpress.Xpo.NonPersistentAttribute), false);
+            bool stored = MemberHelper.IsStored(((ObjectView)View).ObjectType);
             PreviousObjectAction.Active.SetItemValue("Persistent", stored);
             NextObjectAction.Active.SetItemValue("Persistent", stored);
             UpdatePosition(); subscribed = View; subscribed.CurrentObjectChanged += View_CurrentObjectChanged; }
@@ -185,7 +170,7 @@ namespace DevExpress.ExpressApp.SystemModule {
         public SimpleAction SaveAndCloseAction { get; private set; }
         protected override void OnActivated() {
             base.OnActivated();
-            bool stored = !Attribute.IsDefined(((ObjectView)View).ObjectType, typeof(DevExpress.Xpo.NonPersistentAttribute), false);
+            bool stored = MemberHelper.IsStored(((ObjectView)View).ObjectType);
             SaveAction.Active.SetItemValue("Persistent", stored);
             SaveAndCloseAction.Active.SetItemValue("Persistent", stored);
             SaveAndCloseAction.Active.SetItemValue("Window", !(Frame is Window) || !((Window)Frame).IsMain);
@@ -205,10 +190,9 @@ namespace DevExpress.ExpressApp.SystemModule {
     public class RefreshController : ViewController {
         public RefreshController() {
             TargetViewType = ViewType.ListView;
-            RefreshAction = new SimpleAction(this, "Refresh", "View") { Caption = "刷新" };
-            RefreshAction.Execute += (s, e) => { ObjectSpace.Refresh(); View.Refresh(); };
+            SimpleAction refresh = new SimpleAction(this, "Refresh", "View") { Caption = "刷新" };
+            refresh.Execute += (s, e) => { ObjectSpace.Refresh(); View.Refresh(); };
         }
-        public SimpleAction RefreshAction { get; private set; }
     }
 
     /// <summary>Opening a row of a list view shows the row's detail view in a window of its own.</summary>

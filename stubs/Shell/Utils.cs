@@ -10,43 +10,23 @@ namespace DevExpress.ExpressApp.Utils {
         public event EventHandler Changed;
 
         public bool ResultValue { get { return items.All(i => i.Value); } }
-        public int Count { get { return items.Count; } }
-        public IEnumerable<string> GetKeys() { return items.Select(i => i.Key); }
-        public bool Contains(string key) { return items.Any(i => i.Key == key); }
-
-        public bool this[string key] {
-            get { int i = IndexOf(key); return i < 0 || items[i].Value; }
-            set { SetItemValue(key, value); }
-        }
 
         public void SetItemValue(string key, bool value) {
-            bool before = ResultValue;
-            int i = IndexOf(key);
+            int i = items.FindIndex(item => item.Key == key);
             if (i < 0) items.Add(new KeyValuePair<string, bool>(key, value));
             else if (items[i].Value == value) return;
             else items[i] = new KeyValuePair<string, bool>(key, value);
-            OnChanged(before);
+            Changed?.Invoke(this, EventArgs.Empty);
         }
 
         public bool RemoveItem(string key) {
-            int i = IndexOf(key);
+            int i = items.FindIndex(item => item.Key == key);
             if (i < 0) return false;
-            bool before = ResultValue;
             items.RemoveAt(i);
-            OnChanged(before);
+            Changed?.Invoke(this, EventArgs.Empty);
             return true;
         }
 
-        public void Clear() {
-            bool before = ResultValue;
-            items.Clear();
-            OnChanged(before);
-        }
-
-        private int IndexOf(string key) { return items.FindIndex(i => i.Key == key); }
-        private void OnChanged(bool before) { Changed?.Invoke(this, EventArgs.Empty); }
-
         public static implicit operator bool(BoolList list) { return list != null && list.ResultValue; }
-        public override string ToString() { return string.Join(", ", items.Select(i => i.Key + "=" + i.Value)); }
     }
 }

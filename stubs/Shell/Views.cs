@@ -20,7 +20,6 @@ namespace DevExpress.ExpressApp {
         public string Caption { get { return caption ?? Id; } set { caption = value; CaptionChanged?.Invoke(this, EventArgs.Empty); } }
         public IObjectSpace ObjectSpace { get; private set; }
         public bool IsRoot { get; private set; }
-        public IModelView Model { get; set; }
         public XafApplication Application { get; internal set; }
         public bool IsDisposed { get; private set; }
         public virtual object CurrentObject { get; set; }
@@ -28,33 +27,21 @@ namespace DevExpress.ExpressApp {
         /// <summary>The type of the view's objects (the framework's type info; only FullName is read).</summary>
         public virtual Type ObjectTypeInfo { get { return null; } }
         public object Control { get { return control; } }
-        public bool IsControlCreated { get { return control != null; } }
 
         public event EventHandler CaptionChanged;
         public event EventHandler CurrentObjectChanged;
         public event EventHandler SelectionChanged;
-        public event EventHandler ControlsCreated;
-        public event CancelEventHandler Closing;
         public event EventHandler Closed;
-        public event EventHandler Disposing;
 
         public void CreateControls() {
-            if (control != null) return;
-            control = CreateControlsCore();
-            ControlsCreated?.Invoke(this, EventArgs.Empty);
+            if (control == null) control = CreateControlsCore();
         }
         protected abstract object CreateControlsCore();
         public virtual void Refresh() { }
-        public virtual void SaveModel() { }
 
         protected void OnCurrentObjectChanged() { CurrentObjectChanged?.Invoke(this, EventArgs.Empty); }
         protected void OnSelectionChanged() { SelectionChanged?.Invoke(this, EventArgs.Empty); }
 
-        public bool CanClose() {
-            CancelEventArgs e = new CancelEventArgs();
-            Closing?.Invoke(this, e);
-            return !e.Cancel;
-        }
         /// <summary>Raises Closed once (the window that shows the view calls it when it closes).</summary>
         public void Close() {
             if (IsDisposed) return;
@@ -64,12 +51,10 @@ namespace DevExpress.ExpressApp {
         public virtual void Dispose() {
             if (IsDisposed) return;
             IsDisposed = true;
-            Disposing?.Invoke(this, EventArgs.Empty);
             IDisposable d = control as IDisposable;
             control = null;
             if (d != null) d.Dispose();
         }
-        public override string ToString() { return Id; }
     }
 
     public abstract class ObjectView : View {
@@ -84,46 +69,26 @@ namespace DevExpress.ExpressApp {
         public override void Dispose() { if (ObjectSpace != null) ObjectSpace.Reloaded -= ObjectSpace_Reloaded; base.Dispose(); }
     }
 
-    public abstract class CollectionSourceBase {
+    /// <summary>All objects of a type in the object space.</summary>
+    public class CollectionSource {
         private IList list;
-        protected CollectionSourceBase(IObjectSpace objectSpace, Type objectType) { ObjectSpace = objectSpace; ObjectTypeInfo = objectType; }
+        public CollectionSource(IObjectSpace objectSpace, Type objectType) { ObjectSpace = objectSpace; ObjectTypeInfo = objectType; }
         public IObjectSpace ObjectSpace { get; private set; }
         public Type ObjectTypeInfo { get; private set; }
-        public IList List { get { return list ?? (list = LoadList()); } }
-        protected abstract IList LoadList();
+        public IList List { get { return list ?? (list = new ArrayList(ObjectSpace.GetObjects(ObjectTypeInfo))); } }
         public void Reload() { list = null; }
-    }
-
-    /// <summary>All objects of a type in the object space.</summary>
-    public class CollectionSource : CollectionSourceBase {
-        public CollectionSource(IObjectSpace objectSpace, Type objectType) : base(objectSpace, objectType) { }
-        protected override IList LoadList() { return new ArrayList(ObjectSpace.GetObjects(ObjectTypeInfo)); }
-    }
-
-    /// <summary>The objects of a collection property of a master object.</summary>
-    public class PropertyCollectionSource : CollectionSourceBase {
-        public PropertyCollectionSource(IObjectSpace objectSpace, Type masterObjectType, object masterObject, string propertyName, Type objectType)
-            : base(objectSpace, objectType) { MasterObject = masterObject; PropertyName = propertyName; }
-        public object MasterObject { get; private set; }
-        public string PropertyName { get; private set; }
-        protected override IList LoadList() {
-            IEnumerable items = MemberHelper.GetValue(MasterObject, PropertyName) as IEnumerable;
-            ArrayList result = new ArrayList();
-            if (items != null) foreach (object o in items) result.Add(o);
-            return result;
-        }
     }
 
     /// <summary>A read-only grid of a collection; the focused row is the current object.</summary>
     public class ListView : ObjectView {
         private object currentObject;
         private readonly ArrayList selected = new ArrayList();
-        public ListView(CollectionSourceBase collectionSource, bool isRoot)
+        public ListView(CollectionSource collectionSource, bool isRoot)
             : base(collectionSource.ObjectSpace, collectionSource.ObjectTypeInfo, isRoot) {
             CollectionSource = collectionSource;
             Columns = new List<string>();
         }
-        public CollectionSourceBase CollectionSource { get; private set; }
+        public CollectionSource CollectionSource { get; private set; }
         /// <summary>Property names shown as columns, in order.</summary>
         public List<string> Columns { get; private set; }
         public Dictionary<string, string> ColumnCaptions = new Dictionary<string, string>();
@@ -163,11 +128,6 @@ namespace DevExpress.ExpressApp {
     /// <summary>One object with its view items (property editors and other items).</summary>
     public class DetailView : ObjectView {
         private object currentObject;
-        public DetailView(IObjectSpace objectSpace, object obj, bool isRoot) : base(objectSpace, obj == null ? null : obj.GetType(), isRoot) {
-            currentObject = obj;
-            Items = new List<ViewItem>();
-            if (objectSpace != null) objectSpace.ObjectChanged += ObjectSpace_ObjectChanged;
-        }
         public DetailView(IObjectSpace objectSpace, Type objectType, object obj, bool isRoot) : base(objectSpace, objectType, isRoot) {
             currentObject = obj;
             Items = new List<ViewItem>();
@@ -192,7 +152,6 @@ namespace DevExpress.ExpressApp {
         }
         public void AddItem(ViewItem item) { item.SetView(this); item.CurrentObject = currentObject; Items.Add(item); }
         public ViewItem FindItem(string id) { return Items.FirstOrDefault(i => i.Id == id); }
-        public IEnumerable<T> GetItems<T>() { return Items.OfType<T>(); }
         protected override object CreateControlsCore() { return new DetailViewPanel(this); }
         public override void Refresh() { foreach (ViewItem item in Items) item.Refresh(); }
         public override void Dispose() { if (ObjectSpace != null) ObjectSpace.ObjectChanged -= ObjectSpace_ObjectChanged; foreach (ViewItem item in Items) item.Dispose(); base.Dispose(); }
@@ -249,6 +208,8 @@ namespace DevExpress.ExpressApp {
             BrowsableAttribute b = (BrowsableAttribute)Attribute.GetCustomAttribute(p, typeof(BrowsableAttribute));
             return (b != null && !b.Browsable) || DevExpress.ExpressApp.DC.DomainComponentMembers.IsPlumbing(p);
         }
+        /// <summary>Objects of the type are kept in the data store (not marked NonPersistent).</summary>
+        public static bool IsStored(Type type) { return !Attribute.IsDefined(type, typeof(DevExpress.Xpo.NonPersistentAttribute), false); }
         public static bool IsCollection(Type type) {
             return type != null && type != typeof(string) && type != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(type);
         }
@@ -288,7 +249,6 @@ namespace DevExpress.ExpressApp.Editors {
         public Type ObjectType { get; private set; }
         public DetailView View { get; private set; }
         public object Control { get { return control; } }
-        public bool IsCaptionVisible { get; set; } = true;
         public object CurrentObject {
             get { return currentObject; }
             set { currentObject = value; OnCurrentObjectChanged(); }
@@ -298,15 +258,12 @@ namespace DevExpress.ExpressApp.Editors {
             if (control != null) return;
             control = CreateControlCore();
             OnControlCreated();
-            ControlCreated?.Invoke(this, EventArgs.Empty);
         }
-        public event EventHandler ControlCreated;
         protected abstract object CreateControlCore();
         protected virtual void OnControlCreated() { Refresh(); }
         protected virtual void OnCurrentObjectChanged() { if (control != null) Refresh(); }
         public virtual void Refresh() { }
         public virtual void Dispose() { IDisposable d = control as IDisposable; control = null; if (d != null) d.Dispose(); }
-        public override string ToString() { return Id; }
     }
 
     /// <summary>Registers a view item class for the model node interface it is built from.</summary>
@@ -316,13 +273,10 @@ namespace DevExpress.ExpressApp.Editors {
         public Type ModelNodeType { get; private set; }
     }
 
-    /// <summary>Registers a property editor for a property type; isDefaultEditor makes it the default for that type.</summary>
+    /// <summary>Marks a property editor for a property type (the model names the editor a member uses).</summary>
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class PropertyEditorAttribute : Attribute {
-        public PropertyEditorAttribute(Type propertyType, bool isDefaultEditor) { PropertyType = propertyType; IsDefaultEditor = isDefaultEditor; }
-        public PropertyEditorAttribute(Type propertyType) : this(propertyType, true) { }
-        public Type PropertyType { get; private set; }
-        public bool IsDefaultEditor { get; private set; }
+        public PropertyEditorAttribute(Type propertyType, bool isDefaultEditor) { }
     }
 
     /// <summary>A view item that shows and edits one property of the current object.</summary>
@@ -331,12 +285,9 @@ namespace DevExpress.ExpressApp.Editors {
         private bool writing;
         protected PropertyEditor(Type objectType, IModelMemberViewItem model)
             : base(objectType, model == null ? null : (model.Id ?? model.PropertyName)) {
-            Model = model;
             if (model != null) { PropertyName = model.PropertyName ?? model.Id; Caption = model.Caption; }
         }
-        public IModelMemberViewItem Model { get; private set; }
         public string PropertyName { get; private set; }
-        public bool AllowEdit { get; set; } = true;
         /// <summary>Sets the property when the editor was made without a model node.</summary>
         public void SetPropertyName(string propertyName) { PropertyName = propertyName; if (Id == null) Id = propertyName; if (Caption == null) Caption = propertyName; }
         public Type MemberType { get { return MemberHelper.GetMemberType(ObjectType, PropertyName); } }

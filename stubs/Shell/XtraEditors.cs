@@ -19,14 +19,13 @@ namespace DevExpress.XtraEditors {
         public static Func<string, string, MessageBoxButtons, MessageBoxIcon, DialogResult> ShowHandler { get; set; }
         public static DialogResult Show(string text) { return Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.None); }
         public static DialogResult Show(string text, string caption) { return Show(text, caption, MessageBoxButtons.OK, MessageBoxIcon.None); }
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) { return Show(text, caption, buttons, MessageBoxIcon.None); }
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) {
             if (ShowHandler != null) return ShowHandler(text, caption, buttons, icon);
             return MessageBox.Show(text, caption, buttons, icon);
         }
     }
 
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum ImageLocation { Default, TopCenter, MiddleLeft }
 
     public class SimpleButton : Button {
         private ImageLocation imageLocation;
@@ -72,9 +71,7 @@ namespace DevExpress.XtraEditors {
         private readonly RepositoryItemTextEdit properties = new RepositoryItemTextEdit();
         public TextEdit() { Controls.Add(box); box.TextChanged += (s, e) => OnEditValueChanged(); }
         public override object EditValue { get { return box.Text; } set { box.Text = Convert.ToString(value); } }
-        public RepositoryItemTextEdit Properties { get { return properties; } }
         public override RepositoryItem PropertiesCore { get { return properties; } }
-        public TextBox TextBox { get { return box; } }
     }
 
     /// <summary>A text box with a drop-down list of suggestions (free text allowed).</summary>
@@ -95,12 +92,11 @@ namespace DevExpress.XtraEditors {
         public override object EditValue { get { return box.Text; } set { box.Text = Convert.ToString(value); } }
         public RepositoryItemComboBox Properties { get { return properties; } }
         public override RepositoryItem PropertiesCore { get { return properties; } }
-        public ComboBox ComboBox { get { return box; } }
     }
 }
 
 namespace DevExpress.XtraEditors.Controls {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum BorderStyles { Default, NoBorder }
 
     public class ComboBoxItemCollection : Collection<object> {
         public event EventHandler Changed;

@@ -24,6 +24,7 @@ namespace DevExpress.ExpressApp.Win.Controls {
                 if (!view.ColumnCaptions.TryGetValue(c, out caption)) caption = c;
                 Columns.Add(c, caption);
             }
+            if (ColumnCount == 0) Columns.Add("", ""); // a class without simple members (NotesLog) still lists its rows
             SelectionChanged += (s, e) => SyncFromGrid();
             CurrentCellChanged += (s, e) => SyncFromGrid();
             CellClick += (s, e) => SyncFromGrid();
@@ -34,14 +35,20 @@ namespace DevExpress.ExpressApp.Win.Controls {
         public void Fill() {
             filling = true;
             try {
-                Rows.Clear();
-                foreach (object o in view.CollectionSource.List) {
-                    if (view.ObjectSpace != null && view.ObjectSpace.IsDeletedObject(o)) continue;
-                    int i = Rows.Add(view.Columns.Select(c => (object)MemberHelper.DisplayText(MemberHelper.GetValue(o, c))).ToArray());
-                    Rows[i].Tag = o;
-                }
+                FillRows(this, view.CollectionSource.List, view.Columns, view.ObjectSpace);
                 ClearSelection();
             } finally { filling = false; }
+        }
+
+        /// <summary>A row per object not deleted in the object space: the text of each column's member, the object as the row's Tag.</summary>
+        public static void FillRows(DataGridView grid, IEnumerable objects, IList<string> columns, IObjectSpace objectSpace) {
+            grid.Rows.Clear();
+            if (objects == null) return;
+            foreach (object o in objects) {
+                if (objectSpace != null && objectSpace.IsDeletedObject(o)) continue;
+                int i = grid.Rows.Add(columns.Select(c => (object)MemberHelper.DisplayText(MemberHelper.GetValue(o, c))).ToArray());
+                grid.Rows[i].Tag = o;
+            }
         }
 
         private void SyncFromGrid() {

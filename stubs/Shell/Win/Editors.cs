@@ -13,12 +13,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.ExpressApp.Win.Editors {
-    public abstract class WinPropertyEditor : PropertyEditor {
-        protected WinPropertyEditor(Type objectType, IModelMemberViewItem model) : base(objectType, model) { }
-    }
-
     /// <summary>An editor over a BaseEdit control whose settings come from a repository item.</summary>
-    public abstract class DXPropertyEditor : WinPropertyEditor {
+    public abstract class DXPropertyEditor : PropertyEditor {
         protected DXPropertyEditor(Type objectType, IModelMemberViewItem model) : base(objectType, model) { }
         protected virtual RepositoryItem CreateRepositoryItem() { return null; }
         protected virtual void SetupRepositoryItem(RepositoryItem item) { }
@@ -28,7 +24,7 @@ namespace DevExpress.ExpressApp.Win.Editors {
                 RepositoryItem item = CreateRepositoryItem();
                 if (item != null) { SetupRepositoryItem(item); edit.PropertiesCore.Assign(item); }
                 edit.EditValueChanged += (s, e) => OnControlValueChanged();
-                edit.Enabled = AllowEdit && !IsReadOnlyMember;
+                edit.Enabled = !IsReadOnlyMember;
             }
             base.OnControlCreated();
         }
@@ -45,14 +41,13 @@ namespace DevExpress.ExpressApp.Win.Editors {
     public class StringPropertyEditor : DXPropertyEditor {
         public StringPropertyEditor(Type objectType, IModelMemberViewItem model) : base(objectType, model) { }
         protected override object CreateControlCore() { return new TextEdit(); }
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
     }
 
     /// <summary>
     /// The plain editor for any other member: a check box, a date picker, a list of values or of
     /// the referenced type's objects, a number box, a picture, or a grid for a collection.
     /// </summary>
-    public class DefaultPropertyEditor : WinPropertyEditor {
+    public class DefaultPropertyEditor : PropertyEditor {
         private class Choice {
             public object Value;
             public override string ToString() { return Value == null ? "" : MemberHelper.DisplayText(Value); }
@@ -66,7 +61,7 @@ namespace DevExpress.ExpressApp.Win.Editors {
 
         protected override object CreateControlCore() {
             type = Underlying;
-            bool readOnly = !AllowEdit || IsReadOnlyMember;
+            bool readOnly = IsReadOnlyMember;
             if (type == null) return new TextBox { ReadOnly = true };
             if (MemberHelper.IsCollection(type)) return new CollectionEditorControl(this);
             if (readOnly && !typeof(Image).IsAssignableFrom(type)) return new TextBox { ReadOnly = true };
@@ -120,7 +115,7 @@ namespace DevExpress.ExpressApp.Win.Editors {
             if (c is CheckBox) return ((CheckBox)c).Checked;
             if (c is DateTimePicker) {
                 DateTimePicker d = (DateTimePicker)c;
-                if (d.Checked) return d.Value;
+                if (d.Checked) return d.Value.AddTicks(-(d.Value.Ticks % TimeSpan.TicksPerMinute)); // to the minute the editor shows
                 return MemberType == typeof(DateTime) ? (object)DateTime.MinValue : null;
             }
             if (c is ComboBox) { Choice choice = ((ComboBox)c).SelectedItem as Choice; return choice == null ? PropertyValue : choice.Value; }
@@ -180,18 +175,10 @@ namespace DevExpress.ExpressApp.Win.Editors {
             buttons.Controls.AddRange(new Control[] { add, open, delete });
             Controls.Add(grid);
             Controls.Add(buttons);
-            Enabled = editor.AllowEdit;
         }
 
         public void Fill() {
-            grid.Rows.Clear();
-            IEnumerable items = editor.PropertyValue as IEnumerable;
-            if (items == null) return;
-            foreach (object o in items) {
-                if (editor.View != null && editor.View.ObjectSpace.IsDeletedObject(o)) continue;
-                int i = grid.Rows.Add(columns.Select(c => (object)MemberHelper.DisplayText(MemberHelper.GetValue(o, c))).ToArray());
-                grid.Rows[i].Tag = o;
-            }
+            DevExpress.ExpressApp.Win.Controls.ListViewGrid.FillRows(grid, editor.PropertyValue as IEnumerable, columns, editor.View == null ? null : editor.View.ObjectSpace);
         }
 
         private void AddRow() {

@@ -81,6 +81,7 @@ namespace DevExpress.ExpressApp.Win.Templates {
     /// <summary>The main window: navigation tree on the left, toolbar on top, the current view in the middle.</summary>
     public class MainForm : Form {
         private readonly Window window;
+        private readonly ShowNavigationItemController nav;
         private readonly Panel content = new Panel { Dock = DockStyle.Fill };
         private readonly TreeView tree = new TreeView { Dock = DockStyle.Left, Width = 210, HideSelection = false, FullRowSelect = true };
         public MainForm(Window window) {
@@ -93,22 +94,18 @@ namespace DevExpress.ExpressApp.Win.Templates {
             Controls.Add(new Splitter { Dock = DockStyle.Left });
             Controls.Add(tree);
             Controls.Add(new ActionToolbar(window) { Dock = DockStyle.Top });
-            ShowNavigationItemController nav = window.GetController<ShowNavigationItemController>();
-            if (nav != null) {
-                FillTree(nav);
-                nav.ItemsChanged += (s, e) => FillTree(nav);
-                tree.NodeMouseClick += (s, e) => { ChoiceActionItem item = e.Node.Tag as ChoiceActionItem; if (item != null && item.Items.Count == 0) ActionToolbar.Run(nav.ShowNavigationItemAction, () => nav.ShowNavigationItemAction.DoExecute(item)); };
-                tree.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && tree.SelectedNode != null && tree.SelectedNode.Tag is ChoiceActionItem) ActionToolbar.Run(nav.ShowNavigationItemAction, () => nav.ShowNavigationItemAction.DoExecute((ChoiceActionItem)tree.SelectedNode.Tag)); };
-            }
+            nav = window.GetController<ShowNavigationItemController>();
+            foreach (ChoiceActionItem item in nav.ShowNavigationItemAction.Items) tree.Nodes.Add(CreateNode(item));
+            tree.ExpandAll();
+            tree.NodeMouseClick += (s, e) => { if (e.Node.Nodes.Count == 0) ShowItem(e.Node); };
+            tree.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter && tree.SelectedNode != null) ShowItem(tree.SelectedNode); };
             window.ViewChanged += (s, e) => ShowView();
             ShowView();
             FormClosed += (s, e) => { window.Template = null; window.Close(); };
         }
 
-        private void FillTree(ShowNavigationItemController nav) {
-            tree.Nodes.Clear();
-            foreach (ChoiceActionItem item in nav.ShowNavigationItemAction.Items) tree.Nodes.Add(CreateNode(item));
-            tree.ExpandAll();
+        private void ShowItem(TreeNode node) {
+            ActionToolbar.Run(nav.ShowNavigationItemAction, () => nav.ShowNavigationItemAction.DoExecute((ChoiceActionItem)node.Tag));
         }
         private TreeNode CreateNode(ChoiceActionItem item) {
             TreeNode node = new TreeNode(item.Caption) { Tag = item, Name = item.Id };
@@ -123,8 +120,7 @@ namespace DevExpress.ExpressApp.Win.Templates {
             Control c = view == null ? null : view.Control as Control;
             if (c != null) { c.Dock = DockStyle.Fill; content.Controls.Add(c); }
             // The tree marks the item that was shown, also when it was shown from code (the start page's buttons).
-            ShowNavigationItemController nav = window.GetController<ShowNavigationItemController>();
-            ChoiceActionItem shown = nav == null ? null : nav.ShowNavigationItemAction.SelectedItem;
+            ChoiceActionItem shown = nav.ShowNavigationItemAction.SelectedItem;
             TreeNode[] nodes = shown == null ? new TreeNode[0] : tree.Nodes.Find(shown.Id, true);
             if (nodes.Length > 0) tree.SelectedNode = nodes[0];
         }
@@ -216,14 +212,14 @@ namespace DevExpress.ExpressApp.Win.Templates {
 namespace DevExpress.ExpressApp.Win {
     using DevExpress.ExpressApp.Win.Templates;
 
-    /// <summary>Puts windows on the screen as Windows Forms.</summary>
+    /// <summary>Puts windows on the screen as System.Windows.Forms forms.</summary>
     public class WinShowViewStrategy : ShowViewStrategyBase {
         public WinShowViewStrategy(XafApplication application) : base(application) { }
         public MainForm MainForm { get; private set; }
         public override void ShowMainWindow(Window window) { MainForm = new MainForm(window); }
         private Form Owner { get { return Form.ActiveForm ?? MainForm; } }
         private int opened;
-        protected override void ShowWindow(Window window, ShowViewSource source) {
+        protected override void ShowWindow(Window window) {
             ViewForm form = new ViewForm(window, false, null, null);
             if (MainForm != null) {
                 int step = 28 * (opened++ % 8);
@@ -243,33 +239,24 @@ namespace DevExpress.ExpressApp.Win {
                 return ok;
             }
         }
-        public override void ShowMessage(string text, string caption) { MessageBox.Show(text, caption); }
     }
 
-    /// <summary>The Windows Forms application: logon window, then the main window until it closes.</summary>
+    /// <summary>The desktop application (System.Windows.Forms): logon window, then the main window until it closes.</summary>
     public class WinApplication : XafApplication {
         public WinApplication() { ShowViewStrategy = new WinShowViewStrategy(this); }
 
-        public override void Start() {
+        public void Start() {
             System.Windows.Forms.Application.EnableVisualStyles();
             System.Windows.Forms.Application.ThreadException += (s, e) => ActionToolbar.ShowError(e.Exception);
             Setup();
             UpdateDatabase();
-            if (!IsLoggedOn && Security != null) {
-                AuthenticationStandardLogonParameters parameters = Security.LogonParameters as AuthenticationStandardLogonParameters;
-                while (true) {
-                    if (parameters != null) {
-                        using (LogonForm form = new LogonForm(Title, parameters))
-                            if (form.ShowDialog() != DialogResult.OK) return;
-                    }
-                    try { Logon(); break; }
-                    catch (AuthenticationException e) {
-                        MessageBox.Show(e.Message, Title, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        if (parameters == null) return;
-                    }
-                }
+            AuthenticationStandardLogonParameters parameters = (AuthenticationStandardLogonParameters)Security.LogonParameters;
+            while (true) {
+                using (LogonForm form = new LogonForm(Title, parameters))
+                    if (form.ShowDialog() != DialogResult.OK) return;
+                try { Logon(); break; }
+                catch (AuthenticationException e) { MessageBox.Show(e.Message, Title, MessageBoxButtons.OK, MessageBoxIcon.Warning); }
             }
-            else if (!IsLoggedOn) Logon();
             ShowMainWindow();
             System.Windows.Forms.Application.Run(((WinShowViewStrategy)ShowViewStrategy).MainForm);
         }
@@ -277,8 +264,7 @@ namespace DevExpress.ExpressApp.Win {
 }
 
 namespace DevExpress.ExpressApp.Win.SystemModule {
-    /// <summary>The Windows Forms system module; it needs the platform-independent system module.</summary>
-    [System.ComponentModel.ToolboxItemFilter("Xaf.Platform.Win")]
+    /// <summary>The desktop system module; it needs the platform-independent system module.</summary>
     public sealed class SystemWindowsFormsModule : ModuleBase {
         public SystemWindowsFormsModule() { RequiredModuleTypes.Add(typeof(DevExpress.ExpressApp.SystemModule.SystemModule)); }
     }

@@ -21,9 +21,9 @@ namespace Ralvator.Stage.Module
             AdditionalExportedTypes.AddRange(FindBusinessTypes());
         }
 
-        public override IEnumerable<ModuleUpdater> GetModuleUpdaters(IObjectSpace objectSpace, Version versionFromDB)
+        public override IEnumerable<ModuleUpdater> GetModuleUpdaters(IObjectSpace objectSpace)
         {
-            return new ModuleUpdater[] { new Updater(objectSpace, versionFromDB) };
+            return new ModuleUpdater[] { new Updater(objectSpace) };
         }
 
         /// <summary>
@@ -34,11 +34,6 @@ namespace Ralvator.Stage.Module
         {
             Assembly own = typeof(StageModule).Assembly;
             List<Assembly> assemblies = new List<Assembly> { own };
-            foreach (AssemblyName name in own.GetReferencedAssemblies())
-            {
-                try { assemblies.Add(Assembly.Load(name)); }
-                catch (Exception) { }
-            }
             string folder = Path.GetDirectoryName(own.Location);
             if (!string.IsNullOrEmpty(folder))
             {

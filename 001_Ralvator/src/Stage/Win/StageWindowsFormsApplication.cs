@@ -8,7 +8,7 @@ using Ralvator.Stage.Module.Win;
 namespace Ralvator.Stage.Win
 {
     /// <summary>
-    /// The program's Windows Forms application: the stage module and its Windows Forms module (with
+    /// The program's desktop application: the stage module and its desktop (System.Windows.Forms) module (with
     /// the system modules they require), logon by user name and password against Employee.
     /// </summary>
     public class StageWindowsFormsApplication : WinApplication

@@ -15,7 +15,6 @@ namespace Ralvator.Module.Win.Editors
             : base(objectType, model.Id)
         {
             Caption = model.Caption;
-            IsCaptionVisible = false;
         }
 
         protected override object CreateControlCore()

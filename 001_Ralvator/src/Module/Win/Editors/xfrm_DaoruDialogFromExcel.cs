@@ -11,20 +11,14 @@ using Ralvator.Stage.Module.BusinessObjects.Info;
 namespace Ralvator.Module.Win.Editors
 {
     /// <summary>
-    /// Excel import dialog: the user saves the empty template (an .xlsx named after the template
+    /// Workbook import dialog: the user saves the empty template (an .xlsx named after the template
     /// with the header row of the columns read), fills one equipment per row, chooses the filled
     /// workbook and imports it: a Material for each filled row in the list view's object space.
     /// </summary>
     public class xfrm_DaoruDialogFromExcel : XtraForm
     {
-        /// <summary>The header texts of the template's columns and the Material members they fill.</summary>
-        private static readonly string[][] Columns =
-        {
-            new[] { "编号", "Code" },
-            new[] { "名称", "Name" },
-            new[] { "规格", "Spec" },
-            new[] { "单位", "Unit" },
-        };
+        /// <summary>The header texts of the template's columns; they fill Material's Code, Name, Spec and Unit.</summary>
+        private static readonly string[] Columns = { "编号", "名称", "规格", "单位" };
 
         /// <summary>The list whose object space receives the imported objects.</summary>
         public DevExpress.ExpressApp.ListView listView;
@@ -43,7 +37,7 @@ namespace Ralvator.Module.Win.Editors
 
             Controls.Add(new LabelControl
             {
-                Text = string.Format("1. 保存模板“{0}.xlsx”，\n    按列 {1} 从第二行起每行填写一台设备。", templateName, string.Join("、", Columns.Select(c => c[0]))),
+                Text = string.Format("1. 保存模板“{0}.xlsx”，\n    按列 {1} 从第二行起每行填写一台设备。", templateName, string.Join("、", Columns)),
                 Location = new Point(16, 12)
             });
             SimpleButton saveTemplate = new SimpleButton { Text = "保存模板...", Location = new Point(16, 58), Size = new Size(110, 28) };
@@ -78,7 +72,7 @@ namespace Ralvator.Module.Win.Editors
         /// <summary>Writes the empty template: one sheet named after it with the header row only.</summary>
         public void SaveTemplate(string path)
         {
-            Dictionary<string, object> header = Columns.ToDictionary(c => c[0], c => (object)c[0]);
+            Dictionary<string, object> header = Columns.ToDictionary(c => c, c => (object)c);
             MiniExcel.SaveAs(path, new[] { header }, false, TemplateName, ExcelType.XLSX, null, true);
         }
 
@@ -103,31 +97,29 @@ namespace Ralvator.Module.Win.Editors
                     }
                 }
             }
-            string[] missing = Columns.Select(c => c[0]).Where(h => !columnOf.ContainsKey(h)).ToArray();
+            string[] missing = Columns.Where(h => !columnOf.ContainsKey(h)).ToArray();
             if (missing.Length > 0)
             {
                 throw new InvalidOperationException(string.Format("所选文件不是“{0}”的格式：缺少列 {1}。", TemplateName, string.Join("、", missing)));
             }
-            List<string[]> rows = new List<string[]>();
+            int count = 0;
             foreach (IDictionary<string, object> row in sheet.Skip(1))
             {
-                string[] values = Columns.Select(c => { object value; row.TryGetValue(columnOf[c[0]], out value); return CellText(value); }).ToArray();
-                if (values.Any(v => v != null))
+                string[] values = Columns.Select(c => { object value; row.TryGetValue(columnOf[c], out value); return CellText(value); }).ToArray();
+                if (values.All(v => v == null))
                 {
-                    rows.Add(values);
+                    continue;
                 }
-            }
-            foreach (string[] values in rows)
-            {
                 Material material = listView.ObjectSpace.CreateObject<Material>();
                 material.Code = values[0];
                 material.Name = values[1];
                 material.Spec = values[2];
                 material.Unit = values[3];
+                count++;
             }
             listView.ObjectSpace.CommitChanges();
             listView.Refresh();
-            return rows.Count;
+            return count;
         }
 
         private static string CellText(object value)

@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using DevExpress.Data.Filtering;
 using DevExpress.ExpressApp;
@@ -17,7 +16,7 @@ namespace Ralvator.Stage.Module.DatabaseUpdate
         public const string AdministratorUserName = "Admin";
         public const string AdministratorRoleName = "Administrators";
 
-        public Updater(IObjectSpace objectSpace, Version currentDBVersion) : base(objectSpace, currentDBVersion) { }
+        public Updater(IObjectSpace objectSpace) : base(objectSpace) { }
 
         public override void UpdateDatabaseAfterUpdateSchema()
         {
