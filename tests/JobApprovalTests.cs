@@ -4,6 +4,8 @@ using System.Linq;
 using DialogResult = System.Windows.Forms.DialogResult;
 using DevExpress.ExpressApp;
 using DevExpress.ExpressApp.Actions;
+using DevExpress.ExpressApp.Editors;
+using DevExpress.ExpressApp.Win.Editors;
 using ListView = DevExpress.ExpressApp.ListView;
 using DevExpress.ExpressApp.Security.Strategy;
 using DevExpress.ExpressApp.SystemModule;
@@ -31,9 +33,11 @@ public class JobApprovalTests : IDisposable
     }
 
     /// <summary>Finance user "cw" (role 财务), director "zj" (role CaiWuZongJian) and two settlement requests, the first one approved by finance when asked.</summary>
+    string Connection { get { return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile; } }
+
     StageWindowsFormsApplication Start(string userName, bool financeApproved)
     {
-        return JobApp.Start("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + dataFile, userName, os =>
+        return JobApp.Start(Connection, userName, os =>
         {
             Employee cw = Employee(os, "cw", "财务");
             Employee(os, "zj", "CaiWuZongJian");
@@ -132,5 +136,32 @@ public class JobApprovalTests : IDisposable
 
         (nextIsOther ? records.PreviousObjectAction : records.NextObjectAction).DoExecute();
         Assert.True(director.Enabled.ResultValue);
+    }
+
+    [Fact]
+    public void AdminLinksTheExistingFinanceRoleToANewEmployeeAndUnlinksItWithoutDeletingIt()
+    {
+        var admin = Start("Admin", false);
+        JobApp.Navigate(admin, "Employee_ListView");
+        JobApp.Action<SimpleAction>(admin.MainWindow, "New").DoExecute();
+        Window window = admin.ShowViewStrategy.Windows.Last();
+        DetailView view = (DetailView)window.View;
+        Employee li = (Employee)view.CurrentObject;
+        li.UserName = "li";
+        var roles = (CollectionEditorControl)view.Items.OfType<PropertyEditor>().Single(p => p.PropertyName == "Roles").Control;
+        admin.ShowViewStrategy.PopupHandler = popup =>
+        {
+            ListView offered = (ListView)popup.View;
+            offered.CurrentObject = offered.CollectionSource.List.Cast<SecuritySystemRole>().Single(r => r.Name == "财务");
+            return true;
+        };
+        roles.Link();
+        JobApp.Action<SimpleAction>(window, "Save").DoExecute();
+        Assert.True(JobApp.Action<SimpleAction>(OpenRequest(JobApp.Start(Connection, "li"), false), "simpleActionApprovedSettlementRequestByCW").Enabled.ResultValue);
+
+        roles.Unlink(li.Roles.Single());
+        JobApp.Action<SimpleAction>(window, "Save").DoExecute();
+        Assert.False(JobApp.Action<SimpleAction>(OpenRequest(JobApp.Start(Connection, "li"), false), "simpleActionApprovedSettlementRequestByCW").Enabled.ResultValue);
+        Assert.Equal(2, admin.CreateObjectSpace().GetObjects<SecuritySystemRole>().Count(r => r.Name == "财务" || r.Name == "CaiWuZongJian"));
     }
 }

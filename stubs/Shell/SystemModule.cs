@@ -30,7 +30,7 @@ namespace DevExpress.ExpressApp.SystemModule {
 
         private void BuildItems() {
             ShowNavigationItemAction.Items.Clear();
-            foreach (IModelNavigationItem node in NavigationItems.Items.OrderBy(n => n.Index ?? 0))
+            foreach (IModelNavigationItem node in NavigationItems.Items)
                 ShowNavigationItemAction.Items.Add(CreateItem(node));
         }
 
@@ -38,7 +38,7 @@ namespace DevExpress.ExpressApp.SystemModule {
             string caption = !string.IsNullOrEmpty(node.Caption) ? node.Caption : (node.View != null && !string.IsNullOrEmpty(node.View.Caption) ? node.View.Caption : node.Id);
             ChoiceActionItem item = new ChoiceActionItem(node.Id, caption, node);
             if (node.Items != null)
-                foreach (IModelNavigationItem child in node.Items.OrderBy(n => n.Index ?? 0)) item.Items.Add(CreateItem(child));
+                foreach (IModelNavigationItem child in node.Items) item.Items.Add(CreateItem(child));
             return item;
         }
 

@@ -219,11 +219,12 @@ namespace DevExpress.ExpressApp {
                 .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>));
             return g == null ? typeof(object) : g.GetGenericArguments()[0];
         }
-        /// <summary>The text of an object for grids and lookups: its DefaultProperty, a name-like member, or ToString.</summary>
+        /// <summary>The text of an object for grids and lookups: a file's name, its DefaultProperty, a name-like member, or ToString.</summary>
         public static string DisplayText(object value) {
             if (value == null) return "";
             if (value is DateTime) { DateTime d = (DateTime)value; return d == DateTime.MinValue ? "" : (d.TimeOfDay == TimeSpan.Zero ? d.ToString("yyyy-MM-dd") : d.ToString("yyyy-MM-dd HH:mm")); }
             if (value is string || value.GetType().IsPrimitive || value is decimal || value is Enum || value is Guid) return Convert.ToString(value);
+            if (value is DevExpress.Persistent.Base.IFileData) return ((DevExpress.Persistent.Base.IFileData)value).FileName;
             if (MemberHelper.IsCollection(value.GetType())) { int n = 0; foreach (object o in (IEnumerable)value) n++; return "(" + n + ")"; }
             Type t = value.GetType();
             DefaultPropertyAttribute dp = (DefaultPropertyAttribute)Attribute.GetCustomAttribute(t, typeof(DefaultPropertyAttribute));

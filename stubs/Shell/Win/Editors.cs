@@ -4,11 +4,14 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.ExpressApp.Editors;
 using DevExpress.ExpressApp.Model;
+using DevExpress.Persistent.Base;
+using DevExpress.Xpo.Metadata;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
@@ -45,7 +48,7 @@ namespace DevExpress.ExpressApp.Win.Editors {
 
     /// <summary>
     /// The plain editor for any other member: a check box, a date picker, a list of values or of
-    /// the referenced type's objects, a number box, a picture, or a grid for a collection.
+    /// the referenced type's objects, a number box, a picture, a file, or a grid for a collection.
     /// </summary>
     public class DefaultPropertyEditor : PropertyEditor {
         private class Choice {
@@ -57,7 +60,8 @@ namespace DevExpress.ExpressApp.Win.Editors {
 
         private Type Underlying { get { return Nullable.GetUnderlyingType(MemberType) ?? MemberType; } }
         private bool IsNumeric(Type t) { return t == typeof(int) || t == typeof(long) || t == typeof(short) || t == typeof(decimal) || t == typeof(double) || t == typeof(float) || t == typeof(byte); }
-        private bool IsReference(Type t) { return typeof(DevExpress.Xpo.PersistentBase).IsAssignableFrom(t) || (t.IsInterface && DevExpress.Xpo.Metadata.PersistentTypes.ConcreteTypes(t).Any()); }
+        private bool IsReference(Type t) { return typeof(DevExpress.Xpo.PersistentBase).IsAssignableFrom(t) || (t.IsInterface && PersistentTypes.ConcreteTypes(t).Any()); }
+        private bool IsFile(Type t) { return typeof(IFileData).IsAssignableFrom(t) || (t.IsInterface && PersistentTypes.ConcreteTypes(t).Any(typeof(IFileData).IsAssignableFrom)); }
 
         protected override object CreateControlCore() {
             type = Underlying;
@@ -65,6 +69,7 @@ namespace DevExpress.ExpressApp.Win.Editors {
             if (type == null) return new TextBox { ReadOnly = true };
             if (MemberHelper.IsCollection(type)) return new CollectionEditorControl(this);
             if (readOnly && !typeof(Image).IsAssignableFrom(type)) return new TextBox { ReadOnly = true };
+            if (IsFile(type)) return new FileDataEditorControl(this);
             if (type == typeof(bool)) { CheckBox c = new CheckBox { AutoSize = true }; c.CheckedChanged += (s, e) => OnControlValueChanged(); return c; }
             if (type == typeof(DateTime)) {
                 DateTimePicker d = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm", ShowCheckBox = true, Width = 180 };
@@ -86,6 +91,7 @@ namespace DevExpress.ExpressApp.Win.Editors {
             Control c = (Control)Control;
             if (c is CollectionEditorControl) { ((CollectionEditorControl)c).Fill(); return; }
             if (c is ImageEditorControl) { ((ImageEditorControl)c).Picture.Image = value as Image; return; }
+            if (c is FileDataEditorControl) { ((FileDataEditorControl)c).FileName.Text = value is IFileData ? ((IFileData)value).FileName : ""; return; }
             if (c is CheckBox) { ((CheckBox)c).Checked = value is bool && (bool)value; return; }
             if (c is DateTimePicker) {
                 DateTimePicker d = (DateTimePicker)c;
@@ -151,7 +157,57 @@ namespace DevExpress.ExpressApp.Win.Editors {
         public PictureBox Picture { get; private set; }
     }
 
-    /// <summary>The objects of a collection property: a grid, with new / open / delete of a row in the view's object space.</summary>
+    /// <summary>A file property: its file name, and buttons that load the file object from a file, save its content to one and clear it.</summary>
+    public class FileDataEditorControl : Panel {
+        private readonly PropertyEditor editor;
+        public FileDataEditorControl(PropertyEditor editor) {
+            this.editor = editor;
+            Height = 28;
+            FileName = new TextBox { ReadOnly = true, Dock = DockStyle.Fill };
+            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Right, Width = 270, Height = 28 };
+            Button load = new Button { Text = "选择文件...", Width = 84 }, save = new Button { Text = "保存文件...", Width = 84 }, clear = new Button { Text = "清除", Width = 84 };
+            load.Click += (s, e) => {
+                using (OpenFileDialog dialog = new OpenFileDialog()) if (dialog.ShowDialog(this) == DialogResult.OK) LoadFile(dialog.FileName);
+            };
+            save.Click += (s, e) => {
+                IFileData file = editor.PropertyValue as IFileData;
+                if (file == null) return;
+                using (SaveFileDialog dialog = new SaveFileDialog { FileName = file.FileName }) if (dialog.ShowDialog(this) == DialogResult.OK) SaveFile(dialog.FileName);
+            };
+            clear.Click += (s, e) => ClearFile();
+            buttons.Controls.AddRange(new Control[] { load, save, clear });
+            Controls.Add(FileName);
+            Controls.Add(buttons);
+        }
+        public TextBox FileName { get; private set; }
+
+        /// <summary>Loads the file into the property's file object (created in the view's object space when there is none).</summary>
+        public void LoadFile(string path) {
+            IFileData file = editor.PropertyValue as IFileData;
+            if (file == null) {
+                file = (IFileData)editor.View.ObjectSpace.CreateObject(editor.MemberType);
+                editor.PropertyValue = file;
+            }
+            using (FileStream stream = File.OpenRead(path)) file.LoadFromStream(Path.GetFileName(path), stream);
+            editor.View.Refresh();
+        }
+        public void SaveFile(string path) {
+            IFileData file = editor.PropertyValue as IFileData;
+            if (file == null) return;
+            using (FileStream stream = File.Create(path)) file.SaveToStream(stream);
+        }
+        public void ClearFile() {
+            IFileData file = editor.PropertyValue as IFileData;
+            if (file == null) return;
+            file.Clear();
+            editor.View.Refresh();
+        }
+    }
+
+    /// <summary>
+    /// The objects of a collection property: a grid, with new / open / delete of a row in the view's object space;
+    /// a many-to-many list also links existing objects and unlinks a row without deleting it.
+    /// </summary>
     public class CollectionEditorControl : Panel {
         private readonly PropertyEditor editor;
         private readonly DataGridView grid;
@@ -173,6 +229,13 @@ namespace DevExpress.ExpressApp.Win.Editors {
             open.Click += (s, e) => { if (grid.CurrentRow != null) OpenRow(grid.CurrentRow.Tag); };
             delete.Click += (s, e) => DeleteRow();
             buttons.Controls.AddRange(new Control[] { add, open, delete });
+            XPMemberInfo member = typeof(DevExpress.Xpo.PersistentBase).IsAssignableFrom(editor.ObjectType) ? XPClassInfo.Get(editor.ObjectType).FindMember(editor.PropertyName) : null;
+            if (member != null && (member.IsManyToMany || member.IsManyToManyAlias)) {
+                Button link = new Button { Text = "链接", Width = 72 }, unlink = new Button { Text = "取消链接", Width = 72 };
+                link.Click += (s, e) => Link();
+                unlink.Click += (s, e) => { if (grid.CurrentRow != null) Unlink(grid.CurrentRow.Tag); };
+                buttons.Controls.AddRange(new Control[] { link, unlink });
+            }
             Controls.Add(grid);
             Controls.Add(buttons);
         }
@@ -189,6 +252,28 @@ namespace DevExpress.ExpressApp.Win.Editors {
             if (list != null) list.Add(item);
             Fill();
             OpenRow(item);
+        }
+
+        /// <summary>A popup list of the element class's objects not yet in the list; the chosen ones are added.</summary>
+        public void Link() {
+            XafApplication app = editor.View.Application;
+            IList list = (IList)editor.PropertyValue;
+            Type element = MemberHelper.ElementType(editor.MemberType);
+            Type shown = PersistentTypes.ConcreteTypes(element).Count() == 1 ? PersistentTypes.ConcreteTypes(element).First() : element;
+            CollectionSource source = new CollectionSource(editor.View.ObjectSpace, shown);
+            foreach (object o in list) source.List.Remove(o);
+            ListView view = app.CreateListView(shown.Name + "_ListView", source, false);
+            Window window = app.CreatePopupWindow(view, null);
+            if (app.ShowViewStrategy.ShowPopupWindow(window, "确定", "取消"))
+                foreach (object o in view.SelectedObjects) if (!list.Contains(o)) list.Add(o);
+            window.Close();
+            Fill();
+        }
+
+        /// <summary>Takes the object out of the list; the object itself stays.</summary>
+        public void Unlink(object item) {
+            ((IList)editor.PropertyValue).Remove(item);
+            Fill();
         }
 
         private void DeleteRow() {
