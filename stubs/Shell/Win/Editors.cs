@@ -259,7 +259,8 @@ namespace DevExpress.ExpressApp.Win.Editors {
             XafApplication app = editor.View.Application;
             IList list = (IList)editor.PropertyValue;
             Type element = MemberHelper.ElementType(editor.MemberType);
-            Type shown = PersistentTypes.ConcreteTypes(element).Count() == 1 ? PersistentTypes.ConcreteTypes(element).First() : element;
+            List<Type> concrete = PersistentTypes.ConcreteTypes(element).ToList();
+            Type shown = concrete.Count == 1 ? concrete[0] : element;
             CollectionSource source = new CollectionSource(editor.View.ObjectSpace, shown);
             foreach (object o in list) source.List.Remove(o);
             ListView view = app.CreateListView(shown.Name + "_ListView", source, false);
