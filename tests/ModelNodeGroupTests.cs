@@ -170,7 +170,7 @@ public class ModelNodeGroupTests
     {
         ModelApplication application = Load("<Application><Views>" +
             "<ListView Id=\"" + ListViewId + "\"><Columns><ColumnUnbound Id=\"Secret\" PropertyName=\"Pin\" /></Columns></ListView>" +
-            "<DetailView Id=\"" + DetailViewId + "\"><Layout><LayoutGroup Id=\"Main\"><LayoutItem Id=\"Number\" /></LayoutGroup></Layout></DetailView>" +
+            "<DetailView Id=\"" + DetailViewId + "\"><Layout><LayoutGroup Id=\"Main\"><LayoutItem Id=\"Number\" /></LayoutGroup><LayoutItem Id=\"Pin\" /></Layout></DetailView>" +
             "</Views></Application>");
         ModelColumnUnbound column = (ModelColumnUnbound)ListViewOf(application).Columns["Secret"];
         Assert.Same(ClassOf(application).OwnMembers["Pin"], column.ModelMember);
@@ -180,7 +180,9 @@ public class ModelNodeGroupTests
         // The columns list orders by Index, which the unbound column calculates: enumerating must not recurse.
         Assert.Contains(column, ListViewOf(application).Columns.Cast<ModelNode>());
         ModelDetailView detailView = DetailViewOf(application);
-        ModelLayoutItem item = (ModelLayoutItem)((ModelLayoutGroup)Only(detailView.Layout))["Number"];
+        IModelListNode layout = (IModelListNode)detailView.Layout;
+        ModelLayoutItem item = (ModelLayoutItem)((ModelLayoutGroup)layout.FindItem("Main"))["Number"];
+        Assert.IsType<ModelLayoutItem>(layout.FindItem("Pin"));
         Assert.Equal(TextAlignModeItem.UseParentOptions, item.TextAlignMode);
         Assert.Equal(detailView.Items.Count, item.ViewItems.Count);
     }

@@ -72,7 +72,6 @@ namespace ModelAssembly
             get { return GetValue<bool>("AutoExpandNewRow"); }
             set { SetValue("AutoExpandNewRow", value); }
         }
-        [DefaultValue(DockStyle.Bottom)]
         public DockStyle FilterControlPosition
         {
             get { return GetValue<DockStyle>("FilterControlPosition"); }

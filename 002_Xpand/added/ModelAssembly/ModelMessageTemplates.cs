@@ -95,60 +95,6 @@ namespace ModelAssembly
         public string MessageTemplateCollectionValidationMessageSuffix { get { return GetValue<string>("MessageTemplateCollectionValidationMessageSuffix"); } set { SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", value); } }
         public string MessageTemplateTargetDoesNotSatisfyCollectionCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", value); } }
     }
-    public class ModelMessageTemplateRuleRange : ModelNode, IModelMessageTemplateRuleRange
-    {
-        public static ModelNode Create(ModelNodeInfo nodeInfo, string nodeId) => new ModelMessageTemplateRuleRange(nodeInfo, nodeId);
-        public static void InitializeNodeInfo(ModelNodeInfo nodeInfo)
-        {
-            nodeInfo.AddValueInfo("MessageTemplateMustBeInRange", typeof(string), true, false, "", "");
-            nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
-            nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
-            nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
-            nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
-        }
-        public ModelMessageTemplateRuleRange(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
-        public string MessageTemplateMustBeInRange { get { return GetValue<string>("MessageTemplateMustBeInRange"); } set { SetValue<string>("MessageTemplateMustBeInRange", value); } }
-        public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
-        public string MessageTemplateSkipNullOrEmptyValues { get { return GetValue<string>("MessageTemplateSkipNullOrEmptyValues"); } set { SetValue<string>("MessageTemplateSkipNullOrEmptyValues", value); } }
-        public string MessageTemplateCollectionValidationMessageSuffix { get { return GetValue<string>("MessageTemplateCollectionValidationMessageSuffix"); } set { SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", value); } }
-        public string MessageTemplateTargetDoesNotSatisfyCollectionCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", value); } }
-    }
-    public class ModelMessageTemplateRuleValueComparison : ModelNode, IModelMessageTemplateRuleValueComparison
-    {
-        public static ModelNode Create(ModelNodeInfo nodeInfo, string nodeId) => new ModelMessageTemplateRuleValueComparison(nodeInfo, nodeId);
-        public static void InitializeNodeInfo(ModelNodeInfo nodeInfo)
-        {
-            nodeInfo.AddValueInfo("MessageTemplateMustBeEqualToOperand", typeof(string), true, false, "", "");
-            nodeInfo.AddValueInfo("MessageTemplateMustBeGreaterThanOperand", typeof(string), true, false, "", "");
-            nodeInfo.AddValueInfo("MessageTemplateMustBeGreaterThanOrEqualToOperand", typeof(string), true, false, "", "");
-            nodeInfo.AddValueInfo("MessageTemplateMustBeLessThanOperand", typeof(string), true, false, "", "");
-            nodeInfo.AddValueInfo("MessageTemplateMustBeLessThanOrEqualToOperand", typeof(string), true, false, "", "");
-            nodeInfo.AddValueInfo("MessageTemplateMustNotBeEqualToOperand", typeof(string), true, false, "", "");
-            nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
-            nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
-            nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
-            nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(MessageTemplateDefaults.GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
-        }
-        public ModelMessageTemplateRuleValueComparison(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) { }
-        public string MessageTemplateMustBeEqualToOperand { get { return GetValue<string>("MessageTemplateMustBeEqualToOperand"); } set { SetValue<string>("MessageTemplateMustBeEqualToOperand", value); } }
-        public string MessageTemplateMustBeGreaterThanOperand { get { return GetValue<string>("MessageTemplateMustBeGreaterThanOperand"); } set { SetValue<string>("MessageTemplateMustBeGreaterThanOperand", value); } }
-        public string MessageTemplateMustBeGreaterThanOrEqualToOperand { get { return GetValue<string>("MessageTemplateMustBeGreaterThanOrEqualToOperand"); } set { SetValue<string>("MessageTemplateMustBeGreaterThanOrEqualToOperand", value); } }
-        public string MessageTemplateMustBeLessThanOperand { get { return GetValue<string>("MessageTemplateMustBeLessThanOperand"); } set { SetValue<string>("MessageTemplateMustBeLessThanOperand", value); } }
-        public string MessageTemplateMustBeLessThanOrEqualToOperand { get { return GetValue<string>("MessageTemplateMustBeLessThanOrEqualToOperand"); } set { SetValue<string>("MessageTemplateMustBeLessThanOrEqualToOperand", value); } }
-        public string MessageTemplateMustNotBeEqualToOperand { get { return GetValue<string>("MessageTemplateMustNotBeEqualToOperand"); } set { SetValue<string>("MessageTemplateMustNotBeEqualToOperand", value); } }
-        public string MessageTemplateTargetDoesNotSatisfyTargetCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value); } }
-        public string MessageTemplateSkipNullOrEmptyValues { get { return GetValue<string>("MessageTemplateSkipNullOrEmptyValues"); } set { SetValue<string>("MessageTemplateSkipNullOrEmptyValues", value); } }
-        public string MessageTemplateCollectionValidationMessageSuffix { get { return GetValue<string>("MessageTemplateCollectionValidationMessageSuffix"); } set { SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", value); } }
-        public string MessageTemplateTargetDoesNotSatisfyCollectionCriteria { get { return GetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria"); } set { SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", value); } }
-    }
     public class ModelMessageTemplateRuleStringComparison : ModelNode, IModelMessageTemplateRuleStringComparison
     {
         public static ModelNode Create(ModelNodeInfo nodeInfo, string nodeId) => new ModelMessageTemplateRuleStringComparison(nodeInfo, nodeId);

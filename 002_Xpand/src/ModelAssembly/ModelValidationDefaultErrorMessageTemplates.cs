@@ -4,6 +4,8 @@ using DevExpress.ExpressApp.Validation;
 using DevExpress.Persistent.Validation;
 using lit.Module.BusinessObjects;
 using lit.Module.Controllers;
+using ModelMessageTemplateRuleRange = DXApplication7.Module.BusinessObjects.ModelMessageTemplateRuleRange;
+using ModelMessageTemplateRuleValueComparison = DXApplication7.Module.BusinessObjects.ModelMessageTemplateRuleValueComparison;
 
 
 namespace ModelAssembly {

@@ -15,15 +15,6 @@ namespace DevExpress.ExpressApp.Model {
         public ModelTabbedGroup(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) {
         }
     }
-    /// <summary>A place in the layout for one view item, named by ViewItem.</summary>
-    public class ModelLayoutViewItem : ModelNode, IModelViewLayoutElement {
-        public ModelLayoutViewItem(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) {
-        }
-        public string ViewItem {
-            get { return GetValue<string>("ViewItem"); }
-            set { SetValue("ViewItem", value); }
-        }
-    }
     public class ModelSplitter : ModelNode, IModelViewLayoutElement {
         public ModelSplitter(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) {
         }

@@ -11,7 +11,7 @@ namespace DXApplication7.Module.BusinessObjects {
     /// property reads and writes a value by its string name, and each name must match a value info
     /// registered in InitializeNodeInfo.
     /// </summary>
-    public class ModelMessageTemplateRuleRange : ModelNode, IModelMessageTemplateRuleRange, IModelMessageTemplateRuleCollectionProperty, IModelMessageTemplateRuleBase, IModelNode {
+    public class ModelMessageTemplateRuleRange : ModelNode, IModelMessageTemplateRuleRange, IModelMessageTemplateRuleCollectionProperty, IModelMessageTemplateRuleBase, IModelNode, lit.Module.BusinessObjects.IModelMessageTemplateRuleRange {
         /// <summary>
         /// Factory the model system calls to build this node type from its node info and id.
         /// </summary>
@@ -146,7 +146,7 @@ namespace DXApplication7.Module.BusinessObjects {
     /// operator and the same four shared texts as the range node, with defaults taken from the same
     /// places.
     /// </summary>
-    public class ModelMessageTemplateRuleValueComparison : ModelNode, IModelMessageTemplateRuleValueComparison, IModelMessageTemplateRuleCollectionProperty, IModelMessageTemplateRuleBase, IModelNode {
+    public class ModelMessageTemplateRuleValueComparison : ModelNode, IModelMessageTemplateRuleValueComparison, IModelMessageTemplateRuleCollectionProperty, IModelMessageTemplateRuleBase, IModelNode, lit.Module.BusinessObjects.IModelMessageTemplateRuleValueComparison {
         public static ModelNode Create(ModelNodeInfo nodeInfo, string nodeId) {
             return new ModelMessageTemplateRuleValueComparison(nodeInfo, nodeId);
         }

@@ -17,7 +17,7 @@ namespace DevExpress.ExpressApp.Model
             // Each registration ties a child element name to its node class, always with
             // IModelViewLayout as the third argument, so a layout can hold any of these six kinds.
             nodeInfo.AddListChildInfo("LayoutGroup", typeof(ModelLayoutGroup), typeof(IModelViewLayout));
-            nodeInfo.AddListChildInfo("LayoutItem", typeof(ModelLayoutViewItem), typeof(IModelViewLayout));
+            nodeInfo.AddListChildInfo("LayoutItem", typeof(ModelLayoutItem), typeof(IModelViewLayout));
             nodeInfo.AddListChildInfo("SplitterItem", typeof(ModelSplitter), typeof(IModelViewLayout));
             nodeInfo.AddListChildInfo("SeparatorItem", typeof(ModelSeparator), typeof(IModelViewLayout));
             nodeInfo.AddListChildInfo("LabelItem", typeof(ModelLabel), typeof(IModelViewLayout));
