@@ -157,11 +157,12 @@ public class JobApprovalTests : IDisposable
         };
         roles.Link();
         JobApp.Action<SimpleAction>(window, "Save").DoExecute();
-        Assert.True(JobApp.Action<SimpleAction>(OpenRequest(JobApp.Start(Connection, "li"), false), "simpleActionApprovedSettlementRequestByCW").Enabled.ResultValue);
+        Func<bool> financeEnabledForLi = () => JobApp.Action<SimpleAction>(OpenRequest(JobApp.Start(Connection, "li"), false), "simpleActionApprovedSettlementRequestByCW").Enabled.ResultValue;
+        Assert.True(financeEnabledForLi());
 
         roles.Unlink(li.Roles.Single());
         JobApp.Action<SimpleAction>(window, "Save").DoExecute();
-        Assert.False(JobApp.Action<SimpleAction>(OpenRequest(JobApp.Start(Connection, "li"), false), "simpleActionApprovedSettlementRequestByCW").Enabled.ResultValue);
+        Assert.False(financeEnabledForLi());
         Assert.Equal(2, admin.CreateObjectSpace().GetObjects<SecuritySystemRole>().Count(r => r.Name == "财务" || r.Name == "CaiWuZongJian"));
     }
 }

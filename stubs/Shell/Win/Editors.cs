@@ -170,7 +170,7 @@ namespace DevExpress.ExpressApp.Win.Editors {
                 using (OpenFileDialog dialog = new OpenFileDialog()) if (dialog.ShowDialog(this) == DialogResult.OK) LoadFile(dialog.FileName);
             };
             save.Click += (s, e) => {
-                IFileData file = editor.PropertyValue as IFileData;
+                IFileData file = FileData;
                 if (file == null) return;
                 using (SaveFileDialog dialog = new SaveFileDialog { FileName = file.FileName }) if (dialog.ShowDialog(this) == DialogResult.OK) SaveFile(dialog.FileName);
             };
@@ -180,10 +180,11 @@ namespace DevExpress.ExpressApp.Win.Editors {
             Controls.Add(buttons);
         }
         public TextBox FileName { get; private set; }
+        private IFileData FileData { get { return editor.PropertyValue as IFileData; } }
 
         /// <summary>Loads the file into the property's file object (created in the view's object space when there is none).</summary>
         public void LoadFile(string path) {
-            IFileData file = editor.PropertyValue as IFileData;
+            IFileData file = FileData;
             if (file == null) {
                 file = (IFileData)editor.View.ObjectSpace.CreateObject(editor.MemberType);
                 editor.PropertyValue = file;
@@ -192,12 +193,12 @@ namespace DevExpress.ExpressApp.Win.Editors {
             editor.View.Refresh();
         }
         public void SaveFile(string path) {
-            IFileData file = editor.PropertyValue as IFileData;
+            IFileData file = FileData;
             if (file == null) return;
             using (FileStream stream = File.Create(path)) file.SaveToStream(stream);
         }
         public void ClearFile() {
-            IFileData file = editor.PropertyValue as IFileData;
+            IFileData file = FileData;
             if (file == null) return;
             file.Clear();
             editor.View.Refresh();
