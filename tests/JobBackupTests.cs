@@ -67,6 +67,6 @@ public class JobBackupTests : IDisposable
         Backup("", backupFolder);
 
         Assert.Equal("不能对当前数据库进行备份。请联系软件开发商。", lastMessage);
-        Assert.Empty(Directory.GetFiles(backupFolder));
+        Assert.False(Directory.Exists(backupFolder));
     }
 }

@@ -74,7 +74,8 @@ namespace Ralvator.Stage.Module.Win.Controllers
             }
 
             //判断备份的目录是否存在，如果不存在，应该创建该目录
-            if (!System.IO.Directory.Exists(config.DBBackupPath))
+            // Only an Access backup is written by this machine; a SQL Server backup path lies on the server.
+            if (session.ConnectionString.Contains("Microsoft.Jet.OLEDB") && !System.IO.Directory.Exists(config.DBBackupPath))
                 System.IO.Directory.CreateDirectory(config.DBBackupPath);
 
             //执行数据备份操作
