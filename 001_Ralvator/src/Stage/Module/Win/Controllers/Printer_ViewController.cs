@@ -365,7 +365,6 @@ namespace Ralvator.Stage.Module.Win.Controllers
                     }
                     else
                     {
-                        rp.Print();
                         if (printdocument.PrinterSettings.PrinterName != null)
                         {
                              rp.Print(printdocument.PrinterSettings.PrinterName);
