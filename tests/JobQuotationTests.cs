@@ -110,9 +110,14 @@ public class JobQuotationTests : IDisposable
         RentOutContract contract = (RentOutContract)window.View.CurrentObject;
         contract.Materials.Add(window.View.ObjectSpace.CreateObject<RentOutContractMaterial>());
 
-        windows.PopupHandler = popup => { var list = (ListView)popup.View; list.CurrentObject = Row(list, "年会报价"); return true; };
         var import = JobApp.Action<PopupWindowShowAction>(window, "popupPriceListOrderSelection");
         Assert.True(import.Enabled.ResultValue);
+        windows.PopupHandler = popup => { ((ListView)popup.View).CurrentObject = null; return true; };
+        import.ShowPopupWindow();
+        Assert.Null(contract.PriceListOrder);
+        Assert.Single(contract.Materials);
+
+        windows.PopupHandler = popup => { var list = (ListView)popup.View; list.CurrentObject = Row(list, "年会报价"); return true; };
         import.ShowPopupWindow();
 
         Assert.Equal("星光传媒", contract.Customer.Name);

@@ -83,6 +83,7 @@ namespace Ralvator.Stage.Module.Win.Controllers {
             ObjectSpace.SetModified(co);
 
             PriceListOrder pri = (PriceListOrder)e.PopupWindow.View.CurrentObject;
+            if (pri == null) return;
 
             co.Remark = pri.Name;
             // Existing rows are deleted from the last index down, so each deletion leaves the
