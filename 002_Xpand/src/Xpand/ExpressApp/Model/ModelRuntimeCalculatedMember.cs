@@ -325,7 +325,7 @@ namespace Xpand.ExpressApp.Model{
             set { SetValue<string>("ImageForFalse", value); }
         }
 
-        [Category("Behavior"), Editor("DevExpress.ExpressApp.Win.Core.ModelEditor.ImageGalleryModelEditorControl, DevExpress.ExpressApp.Win.v13.1", typeof(System.Drawing.Design.UITypeEditor)), DefaultValue(ImageSizeMode.Zoom)]
+        [Category("Behavior"), DefaultValue(ImageSizeMode.Zoom)]
         public ImageSizeMode ImageSizeMode{
             get { return GetValue<ImageSizeMode>("ImageSizeMode"); }
             set { SetValue<ImageSizeMode>("ImageSizeMode", value); }
