@@ -257,16 +257,14 @@ namespace DevExpress.ExpressApp.Model.Core {
 
 		/// <summary>
 		/// Finds the node a reference value names by Id: among the nodes its registered path leads to
-		/// (and their descendants); a list node whose path leads nowhere offers its own items; with no
-		/// path, classes come from BOModel, views from Views, anything else from the whole tree.
+		/// (and their descendants), none where it leads nowhere; with no path, classes come from
+		/// BOModel, views from Views, anything else from the whole tree.
 		/// </summary>
 		public static ModelNode ResolveReference(ModelNode node, string name, string id, Type type) {
 			if(node == null) return null;
 			ModelValueInfo info = node.NodeInfo.GetValueInfo(name);
 			IEnumerable<ModelNode> domain = info != null ? EvaluatePath(node, info.PersistentPath) : null;
-			if(domain == null && info != null && !string.IsNullOrEmpty(info.PersistentPath) && node is IModelListNode) {
-				domain = ((IModelListNode)node).Nodes;
-			}
+			if(domain == null && info != null && !string.IsNullOrEmpty(info.PersistentPath)) return null;
 			if(domain == null) {
 				ModelNode root = node.Root;
 				ModelNode start = null;

@@ -39,9 +39,9 @@ namespace lit.Module.Controllers {
         public static void InitializeNodeInfo(ModelNodeInfo nodeInfo) {
             nodeInfo.AddListChildInfo("CustomsG2BConfigurationNode", typeof(ModelCustomsG2BConfigurationNode), typeof(IModelCustomsG2BConfigurationNodes));
             nodeInfo.AddListChildInfo("Item", typeof(ModelCustomsG2BConfigurationNode), typeof(IModelCustomsG2BConfigurationNodes));
-            // ActiveConfiguration is a reference stored as a model path; the "this.Configurations"
+            // ActiveConfiguration is a reference stored as a model path; the "this"
             // domain limits its choices to this list's items.
-            nodeInfo.AddValueInfo("ActiveConfiguration", typeof(IModelCustomsG2BConfigurationNode), false, false, "this.Configurations", "");
+            nodeInfo.AddValueInfo("ActiveConfiguration", typeof(IModelCustomsG2BConfigurationNode), false, false, "this", "");
             // The persistent-path calculator gives the stored path form for the reference value.
             nodeInfo.AddDefaultValue("ActiveConfiguration", new ModelValuePersistentPathCalculator());
         }
