@@ -373,11 +373,11 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
             }
         }
         /// <summary>
-        /// Unique together with GCRecord like Code, so two live persons cannot share the same
-        /// Name1L1.
+        /// Indexed together with GCRecord like Code, but not unique, so two live persons may share
+        /// the same Name1L1.
         /// </summary>
         [Size(32)]
-        [Indexed(new string[] { "GCRecord" }, Unique = true)]
+        [Indexed(new string[] { "GCRecord" }, Unique = false)]
         public string Name1L1 {
             get {
                 return _Name1L1;
