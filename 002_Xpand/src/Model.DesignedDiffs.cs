@@ -489,11 +489,6 @@ public class ModelRuntimeNonPersistentMember : ModelNode, IModelRuntimeNonPersis
         }
     }
     
-    /// <summary>
-    /// The Editor attribute here names the image gallery for an enum value. The stored value is
-    /// still an ImageSizeMode, set through SetValue like the rest.
-    /// </summary>
-    [Editor("DevExpress.ExpressApp.Win.Core.ModelEditor.ImageGalleryModelEditorControl, DevExpress.ExpressApp.Win.v13.1", "System.Drawing.Design.UITypeEditor, System.Drawing, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [Category("Behavior")]
     [DefaultValue(ImageSizeMode.Zoom)]
     public ImageSizeMode ImageSizeMode {

@@ -457,7 +457,7 @@ public class ModelColumnUnbound : ModelNode, IModelColumnUnbound, IModelColumnWi
     {
         return ModelMember == null ? null : ModelMember.ImageForFalse;
     }
-    [DefaultValue(ImageSizeMode.Zoom), Editor("DevExpress.ExpressApp.Win.Core.ModelEditor.ImageGalleryModelEditorControl, DevExpress.ExpressApp.Win.v13.1", typeof(UITypeEditor)), Category("Behavior")]
+    [DefaultValue(ImageSizeMode.Zoom), Category("Behavior")]
     public ImageSizeMode ImageSizeMode {
         get { return GetValue<ImageSizeMode>("ImageSizeMode"); }
         set { SetValue("ImageSizeMode", value); }

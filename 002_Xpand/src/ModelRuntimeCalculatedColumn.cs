@@ -151,7 +151,6 @@ using Xpand.ExpressApp.Win.SystemModule.ToolTip;
 		[Category("Appearance")]
 		public string ImageForFalse{ get { return GetValue<string>("ImageForFalse"); } set { SetValue("ImageForFalse", value); } }
 		[Category("Behavior")]
-		[Editor("DevExpress.ExpressApp.Win.Core.ModelEditor.ImageGalleryModelEditorControl, DevExpress.ExpressApp.Win.v13.1", typeof(UITypeEditor))]
 		[DefaultValue(ImageSizeMode.Zoom)]
 		public ImageSizeMode ImageSizeMode{ get { return GetValue<ImageSizeMode>("ImageSizeMode"); } set { SetValue("ImageSizeMode", value); } }
 		[Localizable(true)]

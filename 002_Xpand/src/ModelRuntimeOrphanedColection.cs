@@ -293,7 +293,6 @@ public class ModelRuntimeOrphanedColection : ModelNode, Xpand.ExpressApp.Model.I
     }
     [Category("Behavior")]
     [DefaultValue(DevExpress.Persistent.Base.ImageSizeMode.Zoom)]
-    [Editor("DevExpress.ExpressApp.Win.Core.ModelEditor.ImageGalleryModelEditorControl, DevExpress.ExpressApp.Win.v13.1", "System.Drawing.Design.UITypeEditor, System.Drawing, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     public DevExpress.Persistent.Base.ImageSizeMode ImageSizeMode
     {
         get { return GetValue<DevExpress.Persistent.Base.ImageSizeMode>("ImageSizeMode"); }

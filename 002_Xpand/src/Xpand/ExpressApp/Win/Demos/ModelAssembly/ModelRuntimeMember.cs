@@ -282,7 +282,6 @@ namespace Xpand.ExpressApp.Win.Demos.ModelAssembly {
             set { SetValue<string>("ImageForFalse", value); }
         }
 
-        [Editor("DevExpress.ExpressApp.Win.Core.ModelEditor.ImageGalleryModelEditorControl, DevExpress.ExpressApp.Win.v13.1", "System.Drawing.Design.UITypeEditor, System.Drawing, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [DefaultValue(ImageSizeMode.Zoom)]
         [Category("Behavior")]
         public ImageSizeMode ImageSizeMode {
