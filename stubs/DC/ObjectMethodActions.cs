@@ -47,8 +47,8 @@ namespace DevExpress.ExpressApp.SystemModule {
                 ActionAttribute attribute = method.GetCustomAttribute<ActionAttribute>(true);
                 if (attribute != null && method.GetParameters().Length == 0) result[method] = attribute;
             }
-            foreach (System.Type face in type.GetInterfaces()) {
-                InterfaceMapping map = type.GetInterfaceMap(face);
+            foreach (System.Type interfaceType in type.GetInterfaces()) {
+                InterfaceMapping map = type.GetInterfaceMap(interfaceType);
                 for (int i = 0; i < map.InterfaceMethods.Length; i++) {
                     ActionAttribute attribute = map.InterfaceMethods[i].GetCustomAttribute<ActionAttribute>();
                     MethodInfo target = map.TargetMethods[i];

@@ -54,7 +54,7 @@ namespace DevExpress.ExpressApp.Model.Core {
 		public static IEnumerable<IModelView> Views(IModelNode node) {
 			IModelApplication application = node == null ? null : node.Application;
 			if(application == null || application.Views == null) return Enumerable.Empty<IModelView>();
-			return application.Views.Cast<IModelView>();
+			return application.Views;
 		}
 		/// <summary>The CLR property a model member or member view item stands for, if any.</summary>
 		public static PropertyInfo FindProperty(Type type, string name) {
@@ -333,7 +333,7 @@ namespace DevExpress.ExpressApp.Layout {
 		/// <summary>The items of the detail view the layout belongs to.</summary>
 		public static IModelList<IModelViewItem> Get_ViewItems(IModelNode node) {
 			IModelDetailView view = ModelTree.FindAncestor<IModelDetailView>(node);
-			return new CalculatedModelList<IModelViewItem>(view == null || view.Items == null ? Enumerable.Empty<IModelViewItem>() : view.Items.Cast<IModelViewItem>());
+			return new CalculatedModelList<IModelViewItem>(view == null || view.Items == null ? Enumerable.Empty<IModelViewItem>() : view.Items);
 		}
 	}
 

@@ -67,10 +67,10 @@ namespace DevExpress.Data.Filtering {
         internal static int? CompareValues(object a, object b) {
             if(a == null || b == null) return null;
             Coerce(ref a, ref b);
-            var ca = a as IComparable;
-            if(ca == null || a.GetType() != b.GetType()) return null;
+            var comparable = a as IComparable;
+            if(comparable == null || a.GetType() != b.GetType()) return null;
             if(a is string) return string.CompareOrdinal((string)a, (string)b);
-            return ca.CompareTo(b);
+            return comparable.CompareTo(b);
         }
         static object KeyOf(object o) {
             var pb = o as PersistentBase;
@@ -188,7 +188,7 @@ namespace DevExpress.Data.Filtering {
         public override object Evaluate(object obj) {
             object v = Operands[0].Evaluate(obj);
             if(OperatorType == FunctionOperatorType.IsNullOrEmpty) return v == null || v as string == "";
-            return Operands.Count > 1 ? v ?? Operands[1].Evaluate(obj) : (object)(v == null);
+            return Operands.Count > 1 ? v ?? Operands[1].Evaluate(obj) : (v == null);
         }
     }
 
@@ -292,8 +292,8 @@ namespace DevExpress.Data.Filtering {
                 string number = text.Substring(start, pos - start);
                 if(pos < text.Length && "mMdDfFlL".IndexOf(text[pos]) >= 0) pos++;
                 if(number.Contains(".")) return new OperandValue(decimal.Parse(number, CultureInfo.InvariantCulture));
-                long l = long.Parse(number, CultureInfo.InvariantCulture);
-                return new OperandValue(l >= int.MinValue && l <= int.MaxValue ? (object)(int)l : l);
+                long integer = long.Parse(number, CultureInfo.InvariantCulture);
+                return new OperandValue(integer >= int.MinValue && integer <= int.MaxValue ? (object)(int)integer : integer);
             }
             if(char.IsLetter(c) || c == '_' || c == '^') {
                 int start = pos;

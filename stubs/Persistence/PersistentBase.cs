@@ -20,16 +20,16 @@ namespace DevExpress.Persistent.Base {
             var bytes = value as byte[];
             if(bytes == null) return null;
             using(var ms = new MemoryStream()) {
-                using(var z = new DeflateStream(ms, CompressionMode.Compress, true)) z.Write(bytes, 0, bytes.Length);
+                using(var deflate = new DeflateStream(ms, CompressionMode.Compress, true)) deflate.Write(bytes, 0, bytes.Length);
                 return ms.ToArray();
             }
         }
         public override object ConvertFromStorageType(object value) {
             var bytes = value as byte[];
             if(bytes == null) return null;
-            using(var z = new DeflateStream(new MemoryStream(bytes), CompressionMode.Decompress))
+            using(var deflate = new DeflateStream(new MemoryStream(bytes), CompressionMode.Decompress))
             using(var ms = new MemoryStream()) {
-                z.CopyTo(ms);
+                deflate.CopyTo(ms);
                 return ms.ToArray();
             }
         }

@@ -33,10 +33,10 @@ namespace DevExpress.ExpressApp.Security.Strategy {
             return Hash(Convert.FromBase64String(StoredPassword.Substring(0, colon)), password) == StoredPassword.Substring(colon + 1);
         }
         static string Hash(byte[] salt, string password) {
-            byte[] text = Encoding.UTF8.GetBytes(password);
-            var data = new byte[salt.Length + text.Length];
+            byte[] passwordBytes = Encoding.UTF8.GetBytes(password);
+            var data = new byte[salt.Length + passwordBytes.Length];
             salt.CopyTo(data, 0);
-            text.CopyTo(data, salt.Length);
+            passwordBytes.CopyTo(data, salt.Length);
             using(var sha = SHA256.Create()) return Convert.ToBase64String(sha.ComputeHash(data));
         }
     }

@@ -131,8 +131,7 @@ namespace DevExpress.ExpressApp.Actions {
             CustomizePopupWindowParams?.Invoke(this, customize);
             if (customize.View == null) return;
             Window window = Application.CreatePopupWindow(customize.View, customize.DialogController);
-            string accept = AcceptButtonCaption ?? "OK", cancel = CancelButtonCaption ?? "Cancel";
-            if (!Application.ShowViewStrategy.ShowPopupWindow(window, accept, cancel)) { window.Close(); return; }
+            if (!Application.ShowViewStrategy.ShowPopupWindow(window, AcceptButtonCaption ?? "OK", CancelButtonCaption ?? "Cancel")) { window.Close(); return; }
             PopupWindowShowActionExecuteEventArgs args = new PopupWindowShowActionExecuteEventArgs(CurrentObject, SelectedObjects, window);
             Execute?.Invoke(this, args);
             DialogController dialog = window.GetController<DialogController>();

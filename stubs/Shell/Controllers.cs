@@ -43,9 +43,9 @@ namespace DevExpress.ExpressApp {
         protected virtual void OnDeactivated() { }
 
         internal void UpdateActivation() {
-            bool now = Active.ResultValue && Frame != null;
-            if (now && !activated) { activated = true; OnActivated(); }
-            else if (!now && activated) { activated = false; OnDeactivated(); }
+            bool shouldBeActive = Active.ResultValue && Frame != null;
+            if (shouldBeActive && !activated) { activated = true; OnActivated(); }
+            else if (!shouldBeActive && activated) { activated = false; OnDeactivated(); }
             foreach (ActionBase a in Actions) a.UpdateState();
         }
 

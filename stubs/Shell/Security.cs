@@ -46,12 +46,12 @@ namespace DevExpress.ExpressApp.Security {
         }
         public override object LogonParameters { get { return logonParameters; } }
         public override object Authenticate(IObjectSpace objectSpace) {
-            AuthenticationStandardLogonParameters p = (AuthenticationStandardLogonParameters)logonParameters;
-            string name = (p.UserName ?? "").Trim();
+            AuthenticationStandardLogonParameters parameters = (AuthenticationStandardLogonParameters)logonParameters;
+            string name = (parameters.UserName ?? "").Trim();
             if (name.Length == 0) throw new AuthenticationException("请输入用户名。");
             object user = objectSpace.FindObject(userType, new BinaryOperator("UserName", name));
-            Strategy.SecuritySystemUser su = user as Strategy.SecuritySystemUser;
-            if (su == null || !su.IsActive || !su.ComparePassword(p.Password ?? ""))
+            Strategy.SecuritySystemUser securityUser = user as Strategy.SecuritySystemUser;
+            if (securityUser == null || !securityUser.IsActive || !securityUser.ComparePassword(parameters.Password ?? ""))
                 throw new AuthenticationException("用户名或密码不正确。");
             return user;
         }

@@ -215,9 +215,9 @@ namespace DevExpress.ExpressApp {
         }
         public static Type ElementType(Type collectionType) {
             if (collectionType == null) return null;
-            Type g = collectionType.GetInterfaces().Concat(new[] { collectionType })
+            Type enumerableInterface = collectionType.GetInterfaces().Concat(new[] { collectionType })
                 .FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>));
-            return g == null ? typeof(object) : g.GetGenericArguments()[0];
+            return enumerableInterface == null ? typeof(object) : enumerableInterface.GetGenericArguments()[0];
         }
         /// <summary>The text of an object for grids and lookups: a file's name, its DefaultProperty, a name-like member, or ToString.</summary>
         public static string DisplayText(object value) {
@@ -227,8 +227,8 @@ namespace DevExpress.ExpressApp {
             if (value is DevExpress.Persistent.Base.IFileData) return ((DevExpress.Persistent.Base.IFileData)value).FileName;
             if (MemberHelper.IsCollection(value.GetType())) { int n = 0; foreach (object o in (IEnumerable)value) n++; return "(" + n + ")"; }
             Type t = value.GetType();
-            DefaultPropertyAttribute dp = (DefaultPropertyAttribute)Attribute.GetCustomAttribute(t, typeof(DefaultPropertyAttribute));
-            string[] names = dp != null ? new[] { dp.Name } : new[] { "Name", "FullName", "UserName", "Caption", "Title", "Code", "ReportName" };
+            DefaultPropertyAttribute defaultProperty = (DefaultPropertyAttribute)Attribute.GetCustomAttribute(t, typeof(DefaultPropertyAttribute));
+            string[] names = defaultProperty != null ? new[] { defaultProperty.Name } : new[] { "Name", "FullName", "UserName", "Caption", "Title", "Code", "ReportName" };
             foreach (string n in names) {
                 PropertyInfo p = FindProperty(t, n);
                 if (p != null) { object v = p.GetValue(value, null); if (v != null && !(v is IEnumerable && !(v is string))) return Convert.ToString(v); }

@@ -103,7 +103,7 @@ namespace DevExpress.ExpressApp.Win.Editors {
             if (c is ComboBox) {
                 ComboBox box = (ComboBox)c;
                 box.Items.Clear();
-                IEnumerable values = type.IsEnum ? (IEnumerable)Enum.GetValues(type) : (IEnumerable)View.ObjectSpace.GetObjects(type);
+                IEnumerable values = type.IsEnum ? Enum.GetValues(type) : View.ObjectSpace.GetObjects(type);
                 if (!type.IsEnum) box.Items.Add(new Choice());
                 foreach (object v in values) box.Items.Add(new Choice { Value = v });
                 box.SelectedItem = box.Items.Cast<Choice>().FirstOrDefault(i => Equals(i.Value, value));
@@ -247,8 +247,7 @@ namespace DevExpress.ExpressApp.Win.Editors {
 
         private void AddRow() {
             IObjectSpace os = editor.View.ObjectSpace;
-            Type element = MemberHelper.ElementType(editor.MemberType);
-            object item = os.CreateObject(element);
+            object item = os.CreateObject(MemberHelper.ElementType(editor.MemberType));
             IList list = editor.PropertyValue as IList;
             if (list != null) list.Add(item);
             Fill();
@@ -280,8 +279,7 @@ namespace DevExpress.ExpressApp.Win.Editors {
 
         private void DeleteRow() {
             if (grid.CurrentRow == null) return;
-            object item = grid.CurrentRow.Tag;
-            editor.View.ObjectSpace.Delete(item);
+            editor.View.ObjectSpace.Delete(grid.CurrentRow.Tag);
             Fill();
         }
 

@@ -50,8 +50,7 @@ namespace DevExpress.ExpressApp.Win.Templates {
             if (choice != null) {
                 ToolStripDropDownButton drop = new ToolStripDropDownButton(action.Caption) { Enabled = action.Enabled.ResultValue, ToolTipText = action.ToolTip };
                 foreach (ChoiceActionItem item in choice.Items) {
-                    ChoiceActionItem captured = item;
-                    drop.DropDownItems.Add(item.Caption, null, (s, e) => Run(action, () => choice.DoExecute(captured)));
+                    drop.DropDownItems.Add(item.Caption, null, (s, e) => Run(action, () => choice.DoExecute(item)));
                 }
                 return drop;
             }
@@ -168,12 +167,12 @@ namespace DevExpress.ExpressApp.Win.Templates {
         private void OnClosingForm(object sender, FormClosingEventArgs e) {
             View view = window.View;
             if (popup || view == null || view.ObjectSpace == null || !view.IsRoot || !view.ObjectSpace.IsModified) return;
-            DialogResult r = MessageBox.Show("是否保存所做的修改？", Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            if (r == DialogResult.Cancel) { e.Cancel = true; return; }
+            DialogResult answer = MessageBox.Show("是否保存所做的修改？", Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+            if (answer == DialogResult.Cancel) { e.Cancel = true; return; }
             try {
-                if (r == DialogResult.Yes) {
-                    ModificationsController save = window.GetController<ModificationsController>();
-                    if (save != null) save.Save(); else view.ObjectSpace.CommitChanges();
+                if (answer == DialogResult.Yes) {
+                    ModificationsController modifications = window.GetController<ModificationsController>();
+                    if (modifications != null) modifications.Save(); else view.ObjectSpace.CommitChanges();
                 }
                 else view.ObjectSpace.Rollback();
             }
