@@ -43,8 +43,7 @@ namespace Ralvator.Module.Win.Editors
         /// </summary>
         protected override void SetupRepositoryItem(RepositoryItem item)
         {
-            Session _historySession = ((XPObjectSpace)View.ObjectSpace).Session;
-            XPView _xpViewPriceListOrderHistoryStreet = new XPView(_historySession, typeof(PriceListOrder));
+            XPView _xpViewPriceListOrderHistoryStreet = new XPView(((XPObjectSpace)View.ObjectSpace).Session, typeof(PriceListOrder));
             // The two true flags make the view group and fetch distinct values, so a location used
             // by many orders appears once.
             _xpViewPriceListOrderHistoryStreet.Properties.Add(new ViewProperty("Location_History", DevExpress.Xpo.SortDirection.Ascending, "[Location]", true, true));

@@ -83,7 +83,7 @@ namespace Ralvator.Module.Win.Editors
         /// </summary>
         public int ImportFile(string path)
         {
-            List<IDictionary<string, object>> sheet = ((IEnumerable<object>)MiniExcel.Query(path, false, null, ExcelType.XLSX, "A1", null)).Cast<IDictionary<string, object>>().ToList();
+            List<IDictionary<string, object>> sheet = MiniExcel.Query(path, false, null, ExcelType.XLSX, "A1", null).Cast<IDictionary<string, object>>().ToList();
             // The header row names the columns: header text -> the column's key (A, B, ...).
             Dictionary<string, string> columnOf = new Dictionary<string, string>();
             if (sheet.Count > 0)

@@ -24,9 +24,9 @@ namespace Ralvator.Stage.Module.Win
             simpleAction.Enabled.SetItemValue("SimpleActionEnabled", enable);
         }
 
-        public static void SetPopupWindowShowActionEnabled(PopupWindowShowAction simpleAction, bool enable)
+        public static void SetPopupWindowShowActionEnabled(PopupWindowShowAction popupAction, bool enable)
         {
-            simpleAction.Enabled.SetItemValue("PopupWindowShowActionEnabled", enable);
+            popupAction.Enabled.SetItemValue("PopupWindowShowActionEnabled", enable);
         }
     }
 }

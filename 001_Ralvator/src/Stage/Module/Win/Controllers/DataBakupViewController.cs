@@ -98,7 +98,7 @@ namespace Ralvator.Stage.Module.Win.Controllers
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
             }
-            else if ((session.Connection as System.Data.Common.DbConnection) is SqlConnection)
+            else if (session.Connection is SqlConnection)
             {
                 //说明当前的数据库是SQLSERVER数据库
                 string dataBaseName = session.Connection.Database;

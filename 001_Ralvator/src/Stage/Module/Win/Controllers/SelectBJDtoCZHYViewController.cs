@@ -72,9 +72,7 @@ namespace Ralvator.Stage.Module.Win.Controllers {
             // referenced objects are brought into the view's space with GetObject before they are
             // assigned.
             IObjectSpace os = Application.CreateObjectSpace();
-            DevExpress.ExpressApp.ListView view =
-                Application.CreateListView("PriceListOrder_ListView", new CollectionSource(os, typeof(PriceListOrder)), true);
-            e.View = view;
+            e.View = Application.CreateListView("PriceListOrder_ListView", new CollectionSource(os, typeof(PriceListOrder)), true);
         }
 
         private void popupPriceListOrderSelection_Execute(object sender, PopupWindowShowActionExecuteEventArgs e) {

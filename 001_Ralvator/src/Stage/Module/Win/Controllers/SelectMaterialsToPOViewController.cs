@@ -63,11 +63,11 @@ namespace Ralvator.Stage.Module.Win.Controllers
                         {
                             // Selected objects come from the popup's own object space and must be
                             // brought into this view's space before they are put on a line here.
-                            Material mateiral = this.ObjectSpace.GetObject<Material>(material);
-                            if (mateiral != null)
+                            Material materialInView = this.ObjectSpace.GetObject<Material>(material);
+                            if (materialInView != null)
                             {
                                 PriceListOrderDetail detail = this.ObjectSpace.CreateObject<PriceListOrderDetail>();
-                                detail.Material = mateiral;
+                                detail.Material = materialInView;
                                 // A new line keeps its default quantity. Only repeat selections
                                 // add to it.
                                 priceListOrder.Details.Add(detail);
@@ -86,8 +86,7 @@ namespace Ralvator.Stage.Module.Win.Controllers
             IObjectSpace os = Application.CreateObjectSpace();
             // The third argument makes the popup list a root view, using the selection list view
             // model.
-            ListView lv = this.Application.CreateListView("Material_ListView_ForSelection", new CollectionSource(os, typeof(Material)), true);
-            e.View = lv;
+            e.View = this.Application.CreateListView("Material_ListView_ForSelection", new CollectionSource(os, typeof(Material)), true);
         }
     }
 }

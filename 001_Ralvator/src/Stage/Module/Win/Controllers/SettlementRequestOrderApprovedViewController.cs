@@ -111,8 +111,7 @@ namespace Ralvator.Stage.Module.Win.Controllers {
                 XtraMessageBox.Show("已撤销财务复核！");
             } else {
                 order.CaiWuApprovedDate = DateTime.Now;
-                Employee emp = ObjectSpace.GetObjectByKey<Employee>(SecuritySystem.CurrentUserId);
-                order.CaiWu = emp;
+                order.CaiWu = ObjectSpace.GetObjectByKey<Employee>(SecuritySystem.CurrentUserId);
                 ObjectSpace.CommitChanges();
                 CaiWuFuheSimpleActionSettlementRequest.Caption = "撤销财务复核";
                 CaiWuFuheSimpleActionSettlementRequest.ImageName = "UnApproved";
@@ -138,8 +137,7 @@ namespace Ralvator.Stage.Module.Win.Controllers {
                 XtraMessageBox.Show("已撤销总监复核！");
             } else {
                 order.ZongJianApprovedDate = DateTime.Now;
-                Employee emp = ObjectSpace.GetObjectByKey<Employee>(SecuritySystem.CurrentUserId);
-                order.ZongJian = emp;
+                order.ZongJian = ObjectSpace.GetObjectByKey<Employee>(SecuritySystem.CurrentUserId);
                 ObjectSpace.CommitChanges();
                 CaiWuZongJianFuheSimpleActionSettlementRequest.Caption = "撤销总监复核";
                 CaiWuZongJianFuheSimpleActionSettlementRequest.ImageName = "UnApproved";

@@ -40,40 +40,40 @@ namespace Ralvator.Stage.Module.Win.Controllers
             navUc.lb_date.Text = DateTime.Now.ToString("yyyy年MM月dd日") + "\r\n" + week;
             //绑定按钮事件
             //报价单
-            navUc.btn_PriceListOrder.Click += (e, g) =>{ ExecuteNavigationItem("PriceListOrder_ListView");};
+            navUc.btn_PriceListOrder.Click += (sender, args) =>{ ExecuteNavigationItem("PriceListOrder_ListView");};
             //合同清单
-            navUc.btn_RentOutContract.Click += (e, g) => {ExecuteNavigationItem("RentOutContract_ListView");};
+            navUc.btn_RentOutContract.Click += (sender, args) => {ExecuteNavigationItem("RentOutContract_ListView");};
             //活动出租单
-            navUc.btn_RentOutOrder.Click += (e, g) =>{ ExecuteNavigationItem("RentOutOrder_ListView");};
+            navUc.btn_RentOutOrder.Click += (sender, args) =>{ ExecuteNavigationItem("RentOutOrder_ListView");};
             //出租回收单
-            navUc.btn_RetrieveOrder.Click += (e, g) =>{ ExecuteNavigationItem("RetrieveOrder_ListView");};
+            navUc.btn_RetrieveOrder.Click += (sender, args) =>{ ExecuteNavigationItem("RetrieveOrder_ListView");};
             //收款单
-            navUc.btn_ReceiptOrder.Click += (e, g) =>{ ExecuteNavigationItem("ReceiptOrder_ListView");};
+            navUc.btn_ReceiptOrder.Click += (sender, args) =>{ ExecuteNavigationItem("ReceiptOrder_ListView");};
             //付款单
-            navUc.btn_PayOrder.Click += (e, g) =>{ ExecuteNavigationItem("PayOrder_ListView");};
+            navUc.btn_PayOrder.Click += (sender, args) =>{ ExecuteNavigationItem("PayOrder_ListView");};
             //活动结算单
-            navUc.btn_SettlementRequestOrder.Click += (e, g) => { ExecuteNavigationItem("SettlementRequestOrder_ListView"); };
+            navUc.btn_SettlementRequestOrder.Click += (sender, args) => { ExecuteNavigationItem("SettlementRequestOrder_ListView"); };
             //外包付款单
-            navUc.btn_SubcontractorPayOrder.Click += (e, g) => { ExecuteNavigationItem("SubcontractorPayOrder_ListView"); };
+            navUc.btn_SubcontractorPayOrder.Click += (sender, args) => { ExecuteNavigationItem("SubcontractorPayOrder_ListView"); };
             //入库单
-            navUc.btn_InStock.Click += (e, g) =>{ ExecuteNavigationItem("InStock_ListView");};
+            navUc.btn_InStock.Click += (sender, args) =>{ ExecuteNavigationItem("InStock_ListView");};
             //出库单
-            navUc.btn_OutStock.Click += (e, g) => { ExecuteNavigationItem("OutStock_ListView"); };
+            navUc.btn_OutStock.Click += (sender, args) => { ExecuteNavigationItem("OutStock_ListView"); };
 
             //客户
-            navUc.btn_Customer.Click += (e, g) =>{ ExecuteNavigationItem("Customer_ListView");};
+            navUc.btn_Customer.Click += (sender, args) =>{ ExecuteNavigationItem("Customer_ListView");};
             //供应商
-            navUc.btn_Supplier.Click += (e, g) =>{ ExecuteNavigationItem("Supplier_ListView");};
+            navUc.btn_Supplier.Click += (sender, args) =>{ ExecuteNavigationItem("Supplier_ListView");};
             //文档资料
-            navUc.btn_Doc.Click += (e, g) => { ExecuteNavigationItem("Doc_ListView"); };
+            navUc.btn_Doc.Click += (sender, args) => { ExecuteNavigationItem("Doc_ListView"); };
 
             //设备
-            navUc.btn_Material.Click += (e, g) =>{ ExecuteNavigationItem("Material_ListView");};
+            navUc.btn_Material.Click += (sender, args) =>{ ExecuteNavigationItem("Material_ListView");};
 
             //报表
-            navUc.btn_Report.Click += (e, g) => { ExecuteNavigationItem("ReportEx_ListView"); };
+            navUc.btn_Report.Click += (sender, args) => { ExecuteNavigationItem("ReportEx_ListView"); };
             //事件日历
-            navUc.btn_EventCalendar.Click += (e, g) =>{ ExecuteNavigationItem("Event_ListView");};
+            navUc.btn_EventCalendar.Click += (sender, args) =>{ ExecuteNavigationItem("Event_ListView");};
 
             // Takes the first Configuration found with no criteria; with none stored, the banner
             // keeps its designer image.
@@ -92,8 +92,7 @@ namespace Ralvator.Stage.Module.Win.Controllers
         public string GetChineseWeek()
         {
             string week = string.Empty;
-            DateTime dt = DateTime.Today;
-            switch (Convert.ToInt32(dt.DayOfWeek))
+            switch (Convert.ToInt32(DateTime.Today.DayOfWeek))
             {
                 case 0: week = "星期日"; break;
                 case 1: week = "星期一"; break;
@@ -136,13 +135,13 @@ namespace Ralvator.Stage.Module.Win.Controllers
         {
             // Searches only the second level of the navigation tree, so top-level items and deeper
             // ones are never found; the first match wins.
-            foreach (ChoiceActionItem item1 in Application.MainWindow.GetController<ShowNavigationItemController>().ShowNavigationItemAction.Items)
+            foreach (ChoiceActionItem groupItem in Application.MainWindow.GetController<ShowNavigationItemController>().ShowNavigationItemAction.Items)
             {
-                foreach (ChoiceActionItem item2 in item1.Items)
+                foreach (ChoiceActionItem item in groupItem.Items)
                 {
-                    if (item2.Id == navId)
+                    if (item.Id == navId)
                     {
-                        return item2;
+                        return item;
                     }
                 }
             }
