@@ -360,7 +360,7 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
         /// Delayed loading keeps the photo out of the main query; it is only fetched when Photo is
         /// first read.
         /// </summary>
-        [Size(-1)]
+        [Size(SizeAttribute.Unlimited)]
         [Delayed(null, null, true)]
         [ValueConverter(typeof(DevExpress.Xpo.Metadata.ImageValueConverter))]
         public System.Drawing.Image Photo {

@@ -272,9 +272,9 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
             set { OnChanging("WebPage", value); SetPropertyValue<string>("WebPage", ref _WebPage, value); }
         }
         /// <summary>
-        /// Size(-1) maps to an unlimited-length text column, unlike the 4000-character WebPage.
+        /// Unlimited size maps to an unlimited-length text column, unlike the 4000-character WebPage.
         /// </summary>
-        [DevExpress.Xpo.Size(-1)]
+        [DevExpress.Xpo.Size(DevExpress.Xpo.SizeAttribute.Unlimited)]
         public string Description {
             get { return _Description; }
             set { OnChanging("Description", value); SetPropertyValue<string>("Description", ref _Description, value); }
@@ -414,7 +414,7 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
         /// <summary>
         /// Notes use an unlimited-length column, so no length limit applies here.
         /// </summary>
-        [DevExpress.Xpo.Size(-1)]
+        [DevExpress.Xpo.Size(DevExpress.Xpo.SizeAttribute.Unlimited)]
         public string Notes {
             get { return _Notes; }
             set { OnChanging("Notes", value); SetPropertyValue<string>("Notes", ref _Notes, value); }
@@ -453,7 +453,7 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
             get { return _Name; }
             set { OnChanging("Name", value); SetPropertyValue<string>("Name", ref _Name, value); }
         }
-        [DevExpress.Xpo.Size(-1)]
+        [DevExpress.Xpo.Size(DevExpress.Xpo.SizeAttribute.Unlimited)]
         public string Description {
             get { return _Description; }
             set { OnChanging("Description", value); SetPropertyValue<string>("Description", ref _Description, value); }

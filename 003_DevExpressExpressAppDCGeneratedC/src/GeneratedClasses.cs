@@ -414,9 +414,9 @@ public class PersonLanguage : DCBaseObject, IPersonLanguage, IPersistentInterfac
     }
 
     /// <summary>
-    /// Size -1 maps to an unlimited-length text column, so notes have no length cap.
+    /// Unlimited size maps to an unlimited-length text column, so notes have no length cap.
     /// </summary>
-    [Size(-1)]
+    [Size(SizeAttribute.Unlimited)]
     public string Notes {
         get {
             return _Notes;
@@ -494,7 +494,7 @@ public class Award : DCBaseObject, IAward, IPersistentInterface<global::Bramelin
     /// <summary>
     /// Unlimited-length column. In contrast, Name is capped at 255 characters.
     /// </summary>
-    [Size(-1)]
+    [Size(SizeAttribute.Unlimited)]
     public string Description {
         get {
             return _Description;
@@ -679,7 +679,7 @@ public class PersonAward : DCBaseObject, IPersonAward, IPersistentInterface<glob
     /// <summary>
     /// Unlimited-length notes column.
     /// </summary>
-    [Size(-1)]
+    [Size(SizeAttribute.Unlimited)]
     public string Notes {
         get {
             return _Notes;

@@ -139,10 +139,10 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
     }
     private string _Comments;
     /// <summary>
-    /// Size(-1) maps Comments to an unlimited-length text column; Description keeps the default
+    /// Unlimited size maps Comments to an unlimited-length text column; Description keeps the default
     /// string size.
     /// </summary>
-    [Size(-1)]
+    [Size(SizeAttribute.Unlimited)]
     public string Comments {
       get { return _Comments; }
       set {

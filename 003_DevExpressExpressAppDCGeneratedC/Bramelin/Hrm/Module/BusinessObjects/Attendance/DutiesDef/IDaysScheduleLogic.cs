@@ -26,7 +26,7 @@ namespace Bramelin.Hrm.Module.BusinessObjects.Attendance.DutiesDef {
             if (schedule.IsWeeklyBased) {
                 start = start.AddDays(-(((int)start.DayOfWeek - (int)schedule.StartDayOfWeek + 7) % 7));
             }
-            int offset = (int)((targetDay.Date - start).Days % total);
+            int offset = (targetDay.Date - start).Days % total;
             if (offset < 0) {
                 offset += total;
             }
