@@ -255,7 +255,7 @@ public class ModelUploadControl : ModelNode, IModelUploadControl {
     public IModelUploadControlModelAdapters ModelAdapters {
         // Indexes the child node by name and casts it through object; the cast throws if that
         // child is not an IModelUploadControlModelAdapters.
-        get { return (IModelUploadControlModelAdapters)(object)this["ModelAdapters"]; }
+        get { return (IModelUploadControlModelAdapters)this["ModelAdapters"]; }
     }
     [Category("Activation")]
     [DefaultValue(true)]

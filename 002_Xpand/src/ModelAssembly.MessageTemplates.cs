@@ -31,25 +31,17 @@ public class ModelMessageTemplateMyRulePropertyValue : ModelNode, IModelMessageT
         nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
         // The calculator is evaluated when the value is read, not here, so the shared template is
         // looked up against the live model root each time.
-        ModelValueDefaultCalculator modelValueDefaultCalculator = GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue;
-        
         // The null fixed default leaves the calculator as the only source of the value when
         // nothing is stored on this node.
-        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue, null);
         nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-        modelValueDefaultCalculator = GetMessageTemplateCollectionValidationMessageSuffixDefaultValue;
-        
-        nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", GetMessageTemplateCollectionValidationMessageSuffixDefaultValue, null);
         // This one and the target-criteria template come from RuleBase, not
         // RuleCollectionProperty, matching the base interface they belong to.
         nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-        modelValueDefaultCalculator = GetMessageTemplateSkipNullOrEmptyValuesDefaultValue;
-        
-        nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", GetMessageTemplateSkipNullOrEmptyValuesDefaultValue, null);
         nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-        modelValueDefaultCalculator = GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue;
-        
-        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue, null);
     }
 
     /// <summary>
@@ -58,44 +50,44 @@ public class ModelMessageTemplateMyRulePropertyValue : ModelNode, IModelMessageT
     /// </summary>
     public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateMyRulePropertyValue)(object)node).GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue();
+        return ((ModelMessageTemplateMyRulePropertyValue)node).GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue();
     }
 
     private object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue()
     {
         // Assumes the root model implements IModelApplicationValidation and its
         // ErrorMessageTemplates implements the extender interface; the cast throws otherwise.
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria;
     }
 
     public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateMyRulePropertyValue)(object)node).GetMessageTemplateCollectionValidationMessageSuffixDefaultValue();
+        return ((ModelMessageTemplateMyRulePropertyValue)node).GetMessageTemplateCollectionValidationMessageSuffixDefaultValue();
     }
 
     private object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue()
     {
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix;
     }
 
     public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateMyRulePropertyValue)(object)node).GetMessageTemplateSkipNullOrEmptyValuesDefaultValue();
+        return ((ModelMessageTemplateMyRulePropertyValue)node).GetMessageTemplateSkipNullOrEmptyValuesDefaultValue();
     }
 
     private object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue()
     {
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues;
     }
 
     public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateMyRulePropertyValue)(object)node).GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue();
+        return ((ModelMessageTemplateMyRulePropertyValue)node).GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue();
     }
 
     private object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue()
     {
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
     }
 
     /// <summary>
@@ -123,7 +115,7 @@ public class ModelMessageTemplateMyRulePropertyValue : ModelNode, IModelMessageT
         set
         {
             // Storing a value here detaches this node from the shared template.
-            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", (string)value);
+            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", value);
         }
     }
 
@@ -139,7 +131,7 @@ public class ModelMessageTemplateMyRulePropertyValue : ModelNode, IModelMessageT
         }
         set
         {
-            base.SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", (string)value);
+            base.SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", value);
         }
     }
 
@@ -155,7 +147,7 @@ public class ModelMessageTemplateMyRulePropertyValue : ModelNode, IModelMessageT
         }
         set
         {
-            base.SetValue<string>("MessageTemplateSkipNullOrEmptyValues", (string)value);
+            base.SetValue<string>("MessageTemplateSkipNullOrEmptyValues", value);
         }
     }
 
@@ -171,7 +163,7 @@ public class ModelMessageTemplateMyRulePropertyValue : ModelNode, IModelMessageT
         }
         set
         {
-            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", (string)value);
+            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value);
         }
     }
 }

@@ -30,26 +30,18 @@ public class ModelMessageTemplateRuleNatIdFormat : ModelNode, IModelMessageTempl
         nodeInfo.AddValueInfo("MessageTemplateNatIdFormatError", typeof(string), true, false, "", "");
         // A fixed string rather than a calculator, because there is no shared template for this
         // rule; {TargetValue} is filled from the value being checked.
-        nodeInfo.AddDefaultValue("MessageTemplateNatIdFormatError", (object)"The \"{TargetValue}\" is not valid NatId.");
+        nodeInfo.AddDefaultValue("MessageTemplateNatIdFormatError", "The \"{TargetValue}\" is not valid NatId.");
         nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
         // The calculator is evaluated on read, so later edits to the shared template show through
         // here.
-        ModelValueDefaultCalculator modelValueDefaultCalculator = GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue;
-        
-        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue, null);
         nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-        modelValueDefaultCalculator = GetMessageTemplateCollectionValidationMessageSuffixDefaultValue;
-        
-        nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", GetMessageTemplateCollectionValidationMessageSuffixDefaultValue, null);
         // These two defaults come from RuleBase rather than RuleCollectionProperty.
         nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-        modelValueDefaultCalculator = GetMessageTemplateSkipNullOrEmptyValuesDefaultValue;
-        
-        nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", GetMessageTemplateSkipNullOrEmptyValuesDefaultValue, null);
         nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-        modelValueDefaultCalculator = GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue;
-        
-        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue, null);
     }
 
     /// <summary>
@@ -57,44 +49,44 @@ public class ModelMessageTemplateRuleNatIdFormat : ModelNode, IModelMessageTempl
     /// </summary>
     public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateRuleNatIdFormat)(object)node).GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue();
+        return ((ModelMessageTemplateRuleNatIdFormat)node).GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue();
     }
 
     private object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue()
     {
         // Assumes the root implements IModelApplicationValidation and its ErrorMessageTemplates
         // implements the extender interface; either cast throws otherwise.
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria;
     }
 
     public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateRuleNatIdFormat)(object)node).GetMessageTemplateCollectionValidationMessageSuffixDefaultValue();
+        return ((ModelMessageTemplateRuleNatIdFormat)node).GetMessageTemplateCollectionValidationMessageSuffixDefaultValue();
     }
 
     private object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue()
     {
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix;
     }
 
     public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateRuleNatIdFormat)(object)node).GetMessageTemplateSkipNullOrEmptyValuesDefaultValue();
+        return ((ModelMessageTemplateRuleNatIdFormat)node).GetMessageTemplateSkipNullOrEmptyValuesDefaultValue();
     }
 
     private object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue()
     {
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues;
     }
 
     public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateRuleNatIdFormat)(object)node).GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue();
+        return ((ModelMessageTemplateRuleNatIdFormat)node).GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue();
     }
 
     private object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue()
     {
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
     }
 
     /// <summary>
@@ -119,7 +111,7 @@ public class ModelMessageTemplateRuleNatIdFormat : ModelNode, IModelMessageTempl
         }
         set
         {
-            base.SetValue<string>("MessageTemplateNatIdFormatError", (string)value);
+            base.SetValue<string>("MessageTemplateNatIdFormatError", value);
         }
     }
 
@@ -140,7 +132,7 @@ public class ModelMessageTemplateRuleNatIdFormat : ModelNode, IModelMessageTempl
         set
         {
             // Once a value is stored it overrides the shared template for this node only.
-            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", (string)value);
+            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", value);
         }
     }
 
@@ -156,7 +148,7 @@ public class ModelMessageTemplateRuleNatIdFormat : ModelNode, IModelMessageTempl
         }
         set
         {
-            base.SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", (string)value);
+            base.SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", value);
         }
     }
 
@@ -172,7 +164,7 @@ public class ModelMessageTemplateRuleNatIdFormat : ModelNode, IModelMessageTempl
         }
         set
         {
-            base.SetValue<string>("MessageTemplateSkipNullOrEmptyValues", (string)value);
+            base.SetValue<string>("MessageTemplateSkipNullOrEmptyValues", value);
         }
     }
 
@@ -188,7 +180,7 @@ public class ModelMessageTemplateRuleNatIdFormat : ModelNode, IModelMessageTempl
         }
         set
         {
-            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", (string)value);
+            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value);
         }
     }
 }

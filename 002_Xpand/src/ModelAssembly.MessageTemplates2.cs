@@ -30,25 +30,17 @@ public class ModelMessageTemplateRuleExistsInTinDatabase : ModelNode, IModelMess
         nodeInfo.AddValueInfo("MessageTemplateExistsInTinDatabaseError", typeof(string), true, false, "", "");
         // Fixed text because there is no shared template for this rule; {TargetValue} is replaced
         // with the value that was looked up.
-        nodeInfo.AddDefaultValue("MessageTemplateExistsInTinDatabaseError", (object)"The \"{TargetValue}\" does not exists in TIN database.");
+        nodeInfo.AddDefaultValue("MessageTemplateExistsInTinDatabaseError", "The \"{TargetValue}\" does not exists in TIN database.");
         nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
         // Evaluated when the value is read, so it tracks the current shared template.
-        ModelValueDefaultCalculator modelValueDefaultCalculator = GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue;
-        
-        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue, null);
         nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-        modelValueDefaultCalculator = GetMessageTemplateCollectionValidationMessageSuffixDefaultValue;
-        
-        nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", GetMessageTemplateCollectionValidationMessageSuffixDefaultValue, null);
         // These two defaults come from RuleBase, not RuleCollectionProperty.
         nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-        modelValueDefaultCalculator = GetMessageTemplateSkipNullOrEmptyValuesDefaultValue;
-        
-        nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", GetMessageTemplateSkipNullOrEmptyValuesDefaultValue, null);
         nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-        modelValueDefaultCalculator = GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue;
-        
-        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", modelValueDefaultCalculator, (string)null);
+        nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue, null);
     }
 
     /// <summary>
@@ -56,44 +48,44 @@ public class ModelMessageTemplateRuleExistsInTinDatabase : ModelNode, IModelMess
     /// </summary>
     public static object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateRuleExistsInTinDatabase)(object)node).GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue();
+        return ((ModelMessageTemplateRuleExistsInTinDatabase)node).GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue();
     }
 
     private object GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue()
     {
         // Assumes the root implements IModelApplicationValidation and the templates node
         // implements the extender interface; the cast throws otherwise.
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateTargetDoesNotSatisfyCollectionCriteria;
     }
 
     public static object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateRuleExistsInTinDatabase)(object)node).GetMessageTemplateCollectionValidationMessageSuffixDefaultValue();
+        return ((ModelMessageTemplateRuleExistsInTinDatabase)node).GetMessageTemplateCollectionValidationMessageSuffixDefaultValue();
     }
 
     private object GetMessageTemplateCollectionValidationMessageSuffixDefaultValue()
     {
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleCollectionProperty.MessageTemplateCollectionValidationMessageSuffix;
     }
 
     public static object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateRuleExistsInTinDatabase)(object)node).GetMessageTemplateSkipNullOrEmptyValuesDefaultValue();
+        return ((ModelMessageTemplateRuleExistsInTinDatabase)node).GetMessageTemplateSkipNullOrEmptyValuesDefaultValue();
     }
 
     private object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue()
     {
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateSkipNullOrEmptyValues;
     }
 
     public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node)
     {
-        return ((ModelMessageTemplateRuleExistsInTinDatabase)(object)node).GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue();
+        return ((ModelMessageTemplateRuleExistsInTinDatabase)node).GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue();
     }
 
     private object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue()
     {
-        return ((IModelValidationDefaultErrorMessageTemplatesExtender)(object)((IModelApplicationValidation)(object)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
+        return ((IModelValidationDefaultErrorMessageTemplatesExtender)((IModelApplicationValidation)base.Root).Validation.ErrorMessageTemplates).RuleBase.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
     }
 
     /// <summary>
@@ -118,7 +110,7 @@ public class ModelMessageTemplateRuleExistsInTinDatabase : ModelNode, IModelMess
         }
         set
         {
-            base.SetValue<string>("MessageTemplateExistsInTinDatabaseError", (string)value);
+            base.SetValue<string>("MessageTemplateExistsInTinDatabaseError", value);
         }
     }
 
@@ -139,7 +131,7 @@ public class ModelMessageTemplateRuleExistsInTinDatabase : ModelNode, IModelMess
         set
         {
             // A stored value overrides the shared template for this node only.
-            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", (string)value);
+            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", value);
         }
     }
 
@@ -155,7 +147,7 @@ public class ModelMessageTemplateRuleExistsInTinDatabase : ModelNode, IModelMess
         }
         set
         {
-            base.SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", (string)value);
+            base.SetValue<string>("MessageTemplateCollectionValidationMessageSuffix", value);
         }
     }
 
@@ -175,7 +167,7 @@ public class ModelMessageTemplateRuleExistsInTinDatabase : ModelNode, IModelMess
         }
         set
         {
-            base.SetValue<string>("MessageTemplateSkipNullOrEmptyValues", (string)value);
+            base.SetValue<string>("MessageTemplateSkipNullOrEmptyValues", value);
         }
     }
 
@@ -191,7 +183,7 @@ public class ModelMessageTemplateRuleExistsInTinDatabase : ModelNode, IModelMess
         }
         set
         {
-            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", (string)value);
+            base.SetValue<string>("MessageTemplateTargetDoesNotSatisfyTargetCriteria", value);
         }
     }
 }

@@ -392,7 +392,7 @@ public class ModelListViewLinq : DevExpress.ExpressApp.Model.Core.ModelNode, Xpa
     // inherit from, so null is returned and the editor choice is left to whoever reads the value.
     public System.Type GetEditorTypeCalculator() {
         if ((this.ModelClass == null)) {
-            return (System.Type)(null);
+            return null;
         }
         else {
             return this.ModelClass.EditorType;
@@ -605,7 +605,7 @@ public class ModelListViewLinq : DevExpress.ExpressApp.Model.Core.ModelNode, Xpa
     // consumers must handle the null case.
     public FullTextSearchTargetPropertiesMode? GetFullTextSearchTargetPropertiesModeCalculator() {
         if ((this.ModelClass == null)) {
-            return ((FullTextSearchTargetPropertiesMode?)(null));
+            return null;
         }
         else {
             return ((Xpand.ExpressApp.SystemModule.IModelClassSearchMemberMode)(this.ModelClass)).FullTextSearchTargetPropertiesMode;
@@ -620,7 +620,7 @@ public class ModelListViewLinq : DevExpress.ExpressApp.Model.Core.ModelNode, Xpa
     // reads the setting.
     public ViewEditMode? GetViewEditModeCalculator() {
         if ((this.ModelClass == null)) {
-            return ((ViewEditMode?)(null));
+            return null;
         }
         else {
             return ((Xpand.ExpressApp.SystemModule.IModelClassEditMode)(this.ModelClass)).ViewEditMode;
@@ -729,7 +729,7 @@ public class ModelListViewLinq : DevExpress.ExpressApp.Model.Core.ModelNode, Xpa
     // Nullable toolbar flag: null leaves the toolbar decision open, while true or false forces it.
     public System.Nullable<bool> GetHideToolBarCalculator() {
         if ((this.ModelClass == null)) {
-            return ((bool?)(null));
+            return null;
         }
         else {
             return ((Xpand.ExpressApp.SystemModule.IModelClassHideViewToolBar)(this.ModelClass)).HideToolBar;

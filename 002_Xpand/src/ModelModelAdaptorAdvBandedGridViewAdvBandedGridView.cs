@@ -34,7 +34,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 				// name. Renaming a property without also changing its key string leaves the stored
 				// value under the old key, so saved settings would no longer load into the renamed
 				// property.
-				return (System.Nullable<System.Boolean>)GetValue<System.Nullable<System.Boolean>>("SkipMakeRowVisible");
+				return GetValue<System.Nullable<System.Boolean>>("SkipMakeRowVisible");
 			}
 			set {
 				SetValue<System.Nullable<System.Boolean>>("SkipMakeRowVisible", value);
@@ -65,7 +65,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the minimum band header panel height in rows.")]
 		public System.Nullable<System.Int32> MinBandPanelRowCount {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("MinBandPanelRowCount");
+				return GetValue<System.Nullable<System.Int32>>("MinBandPanelRowCount");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("MinBandPanelRowCount", value);
@@ -92,7 +92,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the band panel row height.")]
 		public System.Nullable<System.Int32> BandPanelRowHeight {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("BandPanelRowHeight");
+				return GetValue<System.Nullable<System.Int32>>("BandPanelRowHeight");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("BandPanelRowHeight", value);
@@ -125,7 +125,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the distance between master rows and Detail Sections, in pixels.")]
 		public System.Nullable<System.Int32> DetailVerticalIndent {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("DetailVerticalIndent");
+				return GetValue<System.Nullable<System.Int32>>("DetailVerticalIndent");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("DetailVerticalIndent", value);
@@ -134,7 +134,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the width of frozen panel separators.")]
 		public System.Nullable<System.Int32> FixedLineWidth {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("FixedLineWidth");
+				return GetValue<System.Nullable<System.Int32>>("FixedLineWidth");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("FixedLineWidth", value);
@@ -143,7 +143,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the width of the row indicator panel.")]
 		public System.Nullable<System.Int32> IndicatorWidth {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("IndicatorWidth");
+				return GetValue<System.Nullable<System.Int32>>("IndicatorWidth");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("IndicatorWidth", value);
@@ -152,7 +152,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the column header row height.")]
 		public System.Nullable<System.Int32> ColumnPanelRowHeight {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("ColumnPanelRowHeight");
+				return GetValue<System.Nullable<System.Int32>>("ColumnPanelRowHeight");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("ColumnPanelRowHeight", value);
@@ -161,7 +161,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the distance between rows.")]
 		public System.Nullable<System.Int32> RowSeparatorHeight {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("RowSeparatorHeight");
+				return GetValue<System.Nullable<System.Int32>>("RowSeparatorHeight");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("RowSeparatorHeight", value);
@@ -170,7 +170,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the height of the  view footer.")]
 		public System.Nullable<System.Int32> FooterPanelHeight {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("FooterPanelHeight");
+				return GetValue<System.Nullable<System.Int32>>("FooterPanelHeight");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("FooterPanelHeight", value);
@@ -179,7 +179,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets a value specifying when the horizontal scrollbar should be displayed. ")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility> HorzScrollVisibility {
 			get {
-				return (System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>)GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>>("HorzScrollVisibility");
+				return GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>>("HorzScrollVisibility");
 			}
 			set {
 				SetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>>("HorzScrollVisibility", value);
@@ -188,7 +188,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets a value specifying when the View's vertical scrollbar is visible.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility> VertScrollVisibility {
 			get {
-				return (System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>)GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>>("VertScrollVisibility");
+				return GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>>("VertScrollVisibility");
 			}
 			set {
 				SetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>>("VertScrollVisibility", value);
@@ -197,7 +197,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the height of cells within data rows.")]
 		public System.Nullable<System.Int32> RowHeight {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("RowHeight");
+				return GetValue<System.Nullable<System.Int32>>("RowHeight");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("RowHeight", value);
@@ -206,7 +206,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the height of group rows.")]
 		public System.Nullable<System.Int32> GroupRowHeight {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("GroupRowHeight");
+				return GetValue<System.Nullable<System.Int32>>("GroupRowHeight");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("GroupRowHeight", value);
@@ -220,7 +220,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the text pattern for group rows.")]
 		public System.String GroupFormat {
 			get {
-				return (System.String)GetValue<System.String>("GroupFormat");
+				return GetValue<System.String>("GroupFormat");
 			}
 			set {
 				SetValue<System.String>("GroupFormat", value);
@@ -230,7 +230,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Localizable(true)]
 		public System.String ChildGridLevelName {
 			get {
-				return (System.String)GetValue<System.String>("ChildGridLevelName");
+				return GetValue<System.String>("ChildGridLevelName");
 			}
 			set {
 				SetValue<System.String>("ChildGridLevelName", value);
@@ -241,7 +241,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Editor(@"DevExpress.XtraGrid.Design.GridColumnNameEditor, DevExpress.XtraGrid.v13.1.Design", typeof(UITypeEditor))]
 		public System.String VertScrollTipFieldName {
 			get {
-				return (System.String)GetValue<System.String>("VertScrollTipFieldName");
+				return GetValue<System.String>("VertScrollTipFieldName");
 			}
 			set {
 				SetValue<System.String>("VertScrollTipFieldName", value);
@@ -252,7 +252,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Localizable(true)]
 		public System.String PreviewFieldName {
 			get {
-				return (System.String)GetValue<System.String>("PreviewFieldName");
+				return GetValue<System.String>("PreviewFieldName");
 			}
 			set {
 				SetValue<System.String>("PreviewFieldName", value);
@@ -262,7 +262,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the text displayed within the group panel.")]
 		public System.String GroupPanelText {
 			get {
-				return (System.String)GetValue<System.String>("GroupPanelText");
+				return GetValue<System.String>("GroupPanelText");
 			}
 			set {
 				SetValue<System.String>("GroupPanelText", value);
@@ -272,7 +272,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Localizable(true)]
 		public System.String NewItemRowText {
 			get {
-				return (System.String)GetValue<System.String>("NewItemRowText");
+				return GetValue<System.String>("NewItemRowText");
 			}
 			set {
 				SetValue<System.String>("NewItemRowText", value);
@@ -281,7 +281,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the indent between group rows located at neighboring group levels.")]
 		public System.Nullable<System.Int32> LevelIndent {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("LevelIndent");
+				return GetValue<System.Nullable<System.Int32>>("LevelIndent");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("LevelIndent", value);
@@ -290,7 +290,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the horizontal offset of preview text.")]
 		public System.Nullable<System.Int32> PreviewIndent {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("PreviewIndent");
+				return GetValue<System.Nullable<System.Int32>>("PreviewIndent");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("PreviewIndent", value);
@@ -299,7 +299,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the number of text lines within preview sections.")]
 		public System.Nullable<System.Int32> PreviewLineCount {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("PreviewLineCount");
+				return GetValue<System.Nullable<System.Int32>>("PreviewLineCount");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("PreviewLineCount", value);
@@ -308,7 +308,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the number of data rows whose contents are processed to apply best fit to columns.")]
 		public System.Nullable<System.Int32> BestFitMaxRowCount {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("BestFitMaxRowCount");
+				return GetValue<System.Nullable<System.Int32>>("BestFitMaxRowCount");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("BestFitMaxRowCount", value);
@@ -317,7 +317,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the value indicating which detail level is processed by default.")]
 		public System.Nullable<System.Int32> DefaultRelationIndex {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("DefaultRelationIndex");
+				return GetValue<System.Nullable<System.Int32>>("DefaultRelationIndex");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("DefaultRelationIndex", value);
@@ -331,7 +331,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets a value specifying the behavior of the View's scrollbars.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Grid.ScrollStyleFlags> ScrollStyle {
 			get {
-				return (System.Nullable<DevExpress.XtraGrid.Views.Grid.ScrollStyleFlags>)GetValue<System.Nullable<DevExpress.XtraGrid.Views.Grid.ScrollStyleFlags>>("ScrollStyle");
+				return GetValue<System.Nullable<DevExpress.XtraGrid.Views.Grid.ScrollStyleFlags>>("ScrollStyle");
 			}
 			set {
 				SetValue<System.Nullable<DevExpress.XtraGrid.Views.Grid.ScrollStyleFlags>>("ScrollStyle", value);
@@ -340,7 +340,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets a value specifying how the focus rectangle is painted.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle> FocusRectStyle {
 			get {
-				return (System.Nullable<DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle>)GetValue<System.Nullable<DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle>>("FocusRectStyle");
+				return GetValue<System.Nullable<DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle>>("FocusRectStyle");
 			}
 			set {
 				SetValue<System.Nullable<DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle>>("FocusRectStyle", value);
@@ -349,7 +349,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the offset by which the View is scrolled horizontally when clicking scrollbar buttons.")]
 		public System.Nullable<System.Int32> HorzScrollStep {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("HorzScrollStep");
+				return GetValue<System.Nullable<System.Int32>>("HorzScrollStep");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("HorzScrollStep", value);
@@ -358,7 +358,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets whether the filtering functionality is enabled.")]
 		public System.Nullable<System.Boolean> ActiveFilterEnabled {
 			get {
-				return (System.Nullable<System.Boolean>)GetValue<System.Nullable<System.Boolean>>("ActiveFilterEnabled");
+				return GetValue<System.Nullable<System.Boolean>>("ActiveFilterEnabled");
 			}
 			set {
 				SetValue<System.Nullable<System.Boolean>>("ActiveFilterEnabled", value);
@@ -379,7 +379,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the height of the View Caption region.")]
 		public System.Nullable<System.Int32> ViewCaptionHeight {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("ViewCaptionHeight");
+				return GetValue<System.Nullable<System.Int32>>("ViewCaptionHeight");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("ViewCaptionHeight", value);
@@ -388,7 +388,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets a value specifying editor button display mode.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum> ShowButtonMode {
 			get {
-				return (System.Nullable<DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum>)GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum>>("ShowButtonMode");
+				return GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum>>("ShowButtonMode");
 			}
 			set {
 				SetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum>>("ShowButtonMode", value);
@@ -398,7 +398,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Localizable(true)]
 		public System.String ViewCaption {
 			get {
-				return (System.String)GetValue<System.String>("ViewCaption");
+				return GetValue<System.String>("ViewCaption");
 			}
 			set {
 				SetValue<System.String>("ViewCaption", value);
@@ -407,7 +407,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the border style for the current View.")]
 		public System.Nullable<DevExpress.XtraEditors.Controls.BorderStyles> BorderStyle {
 			get {
-				return (System.Nullable<DevExpress.XtraEditors.Controls.BorderStyles>)GetValue<System.Nullable<DevExpress.XtraEditors.Controls.BorderStyles>>("BorderStyle");
+				return GetValue<System.Nullable<DevExpress.XtraEditors.Controls.BorderStyles>>("BorderStyle");
 			}
 			set {
 				SetValue<System.Nullable<DevExpress.XtraEditors.Controls.BorderStyles>>("BorderStyle", value);
@@ -416,7 +416,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets a value specifying whether this View's clones have synchronized appearance and data representation settings.")]
 		public System.Nullable<System.Boolean> SynchronizeClones {
 			get {
-				return (System.Nullable<System.Boolean>)GetValue<System.Nullable<System.Boolean>>("SynchronizeClones");
+				return GetValue<System.Nullable<System.Boolean>>("SynchronizeClones");
 			}
 			set {
 				SetValue<System.Nullable<System.Boolean>>("SynchronizeClones", value);
@@ -426,7 +426,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the paint style name for the current View.")]
 		public System.String PaintStyleName {
 			get {
-				return (System.String)GetValue<System.String>("PaintStyleName");
+				return GetValue<System.String>("PaintStyleName");
 			}
 			set {
 				SetValue<System.String>("PaintStyleName", value);
@@ -435,7 +435,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the position of detail tabs within detail sections.")]
 		public System.Nullable<DevExpress.XtraTab.TabHeaderLocation> DetailTabHeaderLocation {
 			get {
-				return (System.Nullable<DevExpress.XtraTab.TabHeaderLocation>)GetValue<System.Nullable<DevExpress.XtraTab.TabHeaderLocation>>("DetailTabHeaderLocation");
+				return GetValue<System.Nullable<DevExpress.XtraTab.TabHeaderLocation>>("DetailTabHeaderLocation");
 			}
 			set {
 				SetValue<System.Nullable<DevExpress.XtraTab.TabHeaderLocation>>("DetailTabHeaderLocation", value);
@@ -444,7 +444,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[Description(@"Gets or sets the height of a View when it serves as a detail View.")]
 		public System.Nullable<System.Int32> DetailHeight {
 			get {
-				return (System.Nullable<System.Int32>)GetValue<System.Nullable<System.Int32>>("DetailHeight");
+				return GetValue<System.Nullable<System.Int32>>("DetailHeight");
 			}
 			set {
 				SetValue<System.Nullable<System.Int32>>("DetailHeight", value);
@@ -454,7 +454,7 @@ public class ModelModelAdaptorAdvBandedGridViewAdvBandedGridView : ModelNode, IM
 		[DefaultValue(true)]
 		public Boolean NodeEnabled {
 			get {
-				return (Boolean)GetValue<Boolean>("NodeEnabled");
+				return GetValue<Boolean>("NodeEnabled");
 			}
 			set {
 				SetValue<Boolean>("NodeEnabled", value);

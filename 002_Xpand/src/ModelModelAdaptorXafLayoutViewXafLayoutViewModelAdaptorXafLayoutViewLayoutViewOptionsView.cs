@@ -37,7 +37,7 @@ using DevExpress.ExpressApp.Model.Core;
 				// The key string must match the property name exactly. GetValue and SetValue find
 				// the stored value by this name, so renaming the property without also changing
 				// both strings splits reads and writes across two keys.
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("AllowHotTrackFields")));
+				return this.GetValue<System.Nullable<bool>>("AllowHotTrackFields");
 			}
 			set {
 				// Assigning null stores "no value" under this key. It does not store false.
@@ -50,7 +50,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the Header Panel is visible.")]
 		public System.Nullable<bool> ShowHeaderPanel {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("ShowHeaderPanel")));
+				return this.GetValue<System.Nullable<bool>>("ShowHeaderPanel");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("ShowHeaderPanel", value);
@@ -62,7 +62,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether only entire cards can be displayed at the same time, or allow cards to be partially displayed.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Layout.LayoutCardArrangeRule> CardArrangeRule {
 			get {
-				return ((System.Nullable<DevExpress.XtraGrid.Views.Layout.LayoutCardArrangeRule>)(this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.LayoutCardArrangeRule>>("CardArrangeRule")));
+				return this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.LayoutCardArrangeRule>>("CardArrangeRule");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.LayoutCardArrangeRule>>("CardArrangeRule", value);
@@ -78,7 +78,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets the threshold for partially displayed cards, in pixels.")]
 		public System.Nullable<int> PartialCardWrapThreshold {
 			get {
-				return ((System.Nullable<int>)(this.GetValue<System.Nullable<int>>("PartialCardWrapThreshold")));
+				return this.GetValue<System.Nullable<int>>("PartialCardWrapThreshold");
 			}
 			set {
 				this.SetValue<System.Nullable<int>>("PartialCardWrapThreshold", value);
@@ -90,7 +90,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether a card's caption bar is visible.")]
 		public System.Nullable<bool> ShowCardCaption {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("ShowCardCaption")));
+				return this.GetValue<System.Nullable<bool>>("ShowCardCaption");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("ShowCardCaption", value);
@@ -102,7 +102,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether a card's border is painted when the card caption is hidden.")]
 		public System.Nullable<bool> ShowCardBorderIfCaptionHidden {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("ShowCardBorderIfCaptionHidden")));
+				return this.GetValue<System.Nullable<bool>>("ShowCardBorderIfCaptionHidden");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("ShowCardBorderIfCaptionHidden", value);
@@ -114,7 +114,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets a value specifying whether card separators are displayed.")]
 		public System.Nullable<bool> ShowCardLines {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("ShowCardLines")));
+				return this.GetValue<System.Nullable<bool>>("ShowCardLines");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("ShowCardLines", value);
@@ -126,7 +126,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether borders are displayed for card fields.")]
 		public System.Nullable<bool> ShowCardFieldBorders {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("ShowCardFieldBorders")));
+				return this.GetValue<System.Nullable<bool>>("ShowCardFieldBorders");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("ShowCardFieldBorders", value);
@@ -138,7 +138,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether expand/collapse buttons are displayed within card captions.")]
 		public System.Nullable<bool> ShowCardExpandButton {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("ShowCardExpandButton")));
+				return this.GetValue<System.Nullable<bool>>("ShowCardExpandButton");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("ShowCardExpandButton", value);
@@ -154,7 +154,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the top, center or bottom of cards are aligned when they have different heights.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Layout.CardsAlignment> CardsAlignment {
 			get {
-				return ((System.Nullable<DevExpress.XtraGrid.Views.Layout.CardsAlignment>)(this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.CardsAlignment>>("CardsAlignment")));
+				return this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.CardsAlignment>>("CardsAlignment");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.CardsAlignment>>("CardsAlignment", value);
@@ -170,7 +170,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether cards are centered within the View, or aligned to its specific edge.")]
 		public System.Nullable<System.Drawing.ContentAlignment> ContentAlignment {
 			get {
-				return ((System.Nullable<System.Drawing.ContentAlignment>)(this.GetValue<System.Nullable<System.Drawing.ContentAlignment>>("ContentAlignment")));
+				return this.GetValue<System.Nullable<System.Drawing.ContentAlignment>>("ContentAlignment");
 			}
 			set {
 				this.SetValue<System.Nullable<System.Drawing.ContentAlignment>>("ContentAlignment", value);
@@ -182,7 +182,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets how the focus rectangle is painted around fields.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Layout.FocusRectStyle> FocusRectStyle {
 			get {
-				return ((System.Nullable<DevExpress.XtraGrid.Views.Layout.FocusRectStyle>)(this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.FocusRectStyle>>("FocusRectStyle")));
+				return this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.FocusRectStyle>>("FocusRectStyle");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.FocusRectStyle>>("FocusRectStyle", value);
@@ -198,7 +198,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets the card layout.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Layout.LayoutViewMode> ViewMode {
 			get {
-				return ((System.Nullable<DevExpress.XtraGrid.Views.Layout.LayoutViewMode>)(this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.LayoutViewMode>>("ViewMode")));
+				return this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.LayoutViewMode>>("ViewMode");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.LayoutViewMode>>("ViewMode", value);
@@ -210,7 +210,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets a value specifying whether hints are displayed for card fields with truncated content. ")]
 		public System.Nullable<bool> ShowFieldHints {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("ShowFieldHints")));
+				return this.GetValue<System.Nullable<bool>>("ShowFieldHints");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("ShowFieldHints", value);
@@ -222,7 +222,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the View Caption is displayed above the View.")]
 		public System.Nullable<bool> ShowViewCaption {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("ShowViewCaption")));
+				return this.GetValue<System.Nullable<bool>>("ShowViewCaption");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("ShowViewCaption", value);
@@ -234,7 +234,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets a value which specifies when the Filter Panel is shown.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode> ShowFilterPanelMode {
 			get {
-				return ((System.Nullable<DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode>)(this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode>>("ShowFilterPanelMode")));
+				return this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode>>("ShowFilterPanelMode");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ShowFilterPanelMode>>("ShowFilterPanelMode", value);
@@ -246,7 +246,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets animation mode, which identifies cells within which animation is enabled.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Base.GridAnimationType> AnimationType {
 			get {
-				return ((System.Nullable<DevExpress.XtraGrid.Views.Base.GridAnimationType>)(this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.GridAnimationType>>("AnimationType")));
+				return this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.GridAnimationType>>("AnimationType");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.GridAnimationType>>("AnimationType", value);
@@ -302,7 +302,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets a value specifying whether the TAB/SHIFT+TAB key combinations move focus within the Layout View, or to the next/previous control in tab order.")]
 		public System.Nullable<bool> UseTabKey {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("UseTabKey")));
+				return this.GetValue<System.Nullable<bool>>("UseTabKey");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("UseTabKey", value);
@@ -314,7 +314,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets a value specifying when the scrollbar should be displayed. ")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility> ScrollVisibility {
 			get {
-				return ((System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>)(this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>>("ScrollVisibility")));
+				return this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>>("ScrollVisibility");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.XtraGrid.Views.Base.ScrollVisibility>>("ScrollVisibility", value);
@@ -326,7 +326,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets a value specifying whether adding a new record  focuses the new card.")]
 		public System.Nullable<bool> AutoFocusNewCard {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("AutoFocusNewCard")));
+				return this.GetValue<System.Nullable<bool>>("AutoFocusNewCard");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("AutoFocusNewCard", value);
@@ -338,7 +338,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the top visible card is automatically focused when scrolling the View.")]
 		public System.Nullable<bool> AutoFocusCardOnScrolling {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("AutoFocusCardOnScrolling")));
+				return this.GetValue<System.Nullable<bool>>("AutoFocusCardOnScrolling");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("AutoFocusCardOnScrolling", value);
@@ -350,7 +350,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether cards can be collapsed.")]
 		public System.Nullable<bool> AllowExpandCollapse {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("AllowExpandCollapse")));
+				return this.GetValue<System.Nullable<bool>>("AllowExpandCollapse");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("AllowExpandCollapse", value);
@@ -362,7 +362,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the card panning feature can be enabled.")]
 		public System.Nullable<bool> AllowPanCards {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("AllowPanCards")));
+				return this.GetValue<System.Nullable<bool>>("AllowPanCards");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("AllowPanCards", value);
@@ -374,7 +374,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether an end-user can customize the card layout at runtime via the Customization Form.")]
 		public System.Nullable<bool> AllowRuntimeCustomization {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("AllowRuntimeCustomization")));
+				return this.GetValue<System.Nullable<bool>>("AllowRuntimeCustomization");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("AllowRuntimeCustomization", value);
@@ -390,7 +390,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the view mode can be changed via the LayoutViewOptionsView.ViewMode property.")]
 		public System.Nullable<bool> AllowSwitchViewModes {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("AllowSwitchViewModes")));
+				return this.GetValue<System.Nullable<bool>>("AllowSwitchViewModes");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("AllowSwitchViewModes", value);
@@ -406,7 +406,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the grid caches data for a row that is about to be saved to a data source. ")]
 		public System.Nullable<DevExpress.Data.CacheRowValuesMode> CacheValuesOnRowUpdating {
 			get {
-				return ((System.Nullable<DevExpress.Data.CacheRowValuesMode>)(this.GetValue<System.Nullable<DevExpress.Data.CacheRowValuesMode>>("CacheValuesOnRowUpdating")));
+				return this.GetValue<System.Nullable<DevExpress.Data.CacheRowValuesMode>>("CacheValuesOnRowUpdating");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.Data.CacheRowValuesMode>>("CacheValuesOnRowUpdating", value);
@@ -418,7 +418,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether pressing the TAB key moves focus to the next control in the tab order, if moving focus via the TAB key within the View is prohibited (or cannot be performed).")]
 		public System.Nullable<bool> FocusLeaveOnTab {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("FocusLeaveOnTab")));
+				return this.GetValue<System.Nullable<bool>>("FocusLeaveOnTab");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("FocusLeaveOnTab", value);
@@ -435,7 +435,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the Data Navigator\'s Delete button is enabled for the current View.")]
 		public System.Nullable<DevExpress.Utils.DefaultBoolean> AllowDeleteRows {
 			get {
-				return ((System.Nullable<DevExpress.Utils.DefaultBoolean>)(this.GetValue<System.Nullable<DevExpress.Utils.DefaultBoolean>>("AllowDeleteRows")));
+				return this.GetValue<System.Nullable<DevExpress.Utils.DefaultBoolean>>("AllowDeleteRows");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.Utils.DefaultBoolean>>("AllowDeleteRows", value);
@@ -450,7 +450,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the Data Navigator\'s Append button is enabled for the current View.")]
 		public System.Nullable<DevExpress.Utils.DefaultBoolean> AllowAddRows {
 			get {
-				return ((System.Nullable<DevExpress.Utils.DefaultBoolean>)(this.GetValue<System.Nullable<DevExpress.Utils.DefaultBoolean>>("AllowAddRows")));
+				return this.GetValue<System.Nullable<DevExpress.Utils.DefaultBoolean>>("AllowAddRows");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.Utils.DefaultBoolean>>("AllowAddRows", value);
@@ -462,7 +462,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets a value which specifies how a cell editor is activated by the mouse.")]
 		public System.Nullable<DevExpress.Utils.EditorShowMode> EditorShowMode {
 			get {
-				return ((System.Nullable<DevExpress.Utils.EditorShowMode>)(this.GetValue<System.Nullable<DevExpress.Utils.EditorShowMode>>("EditorShowMode")));
+				return this.GetValue<System.Nullable<DevExpress.Utils.EditorShowMode>>("EditorShowMode");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.Utils.EditorShowMode>>("EditorShowMode", value);
@@ -474,7 +474,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether a row\'s position is immediately updated according to the current sorting, grouping and filtering settings after the row\'s data has been modified.")]
 		public System.Nullable<bool> ImmediateUpdateRowPosition {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("ImmediateUpdateRowPosition")));
+				return this.GetValue<System.Nullable<bool>>("ImmediateUpdateRowPosition");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("ImmediateUpdateRowPosition", value);
@@ -486,7 +486,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the currently focused row retains focus when data is sorted, grouped or filtered or when records are added to/removed from the underlying data source.")]
 		public System.Nullable<bool> KeepFocusedRowOnUpdate {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("KeepFocusedRowOnUpdate")));
+				return this.GetValue<System.Nullable<bool>>("KeepFocusedRowOnUpdate");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("KeepFocusedRowOnUpdate", value);
@@ -498,7 +498,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether activating a cell editor using the ENTER or F2 keys leads to the entire editor\'s content being selected.")]
 		public System.Nullable<bool> AutoSelectAllInEditor {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("AutoSelectAllInEditor")));
+				return this.GetValue<System.Nullable<bool>>("AutoSelectAllInEditor");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("AutoSelectAllInEditor", value);
@@ -510,7 +510,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether columns should be created automatically for all fields in the underlying data source when the View doesn\'t contain any columns.")]
 		public System.Nullable<bool> AutoPopulateColumns {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("AutoPopulateColumns")));
+				return this.GetValue<System.Nullable<bool>>("AutoPopulateColumns");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("AutoPopulateColumns", value);
@@ -526,7 +526,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether end-users are allowed to invoke cell editors.")]
 		public System.Nullable<bool> Editable {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("Editable")));
+				return this.GetValue<System.Nullable<bool>>("Editable");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("Editable", value);
@@ -541,7 +541,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the current View is read-only.")]
 		public System.Nullable<bool> ReadOnly {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("ReadOnly")));
+				return this.GetValue<System.Nullable<bool>>("ReadOnly");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("ReadOnly", value);
@@ -589,7 +589,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets the alignment mode for fields\' text labels.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Layout.FieldTextAlignMode> AlignMode {
 			get {
-				return ((System.Nullable<DevExpress.XtraGrid.Views.Layout.FieldTextAlignMode>)(this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.FieldTextAlignMode>>("AlignMode")));
+				return this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.FieldTextAlignMode>>("AlignMode");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.FieldTextAlignMode>>("AlignMode", value);
@@ -605,7 +605,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets the default distance between card fields\' text labels and corresponding edit boxes.")]
 		public System.Nullable<int> TextToControlDistance {
 			get {
-				return ((System.Nullable<int>)(this.GetValue<System.Nullable<int>>("TextToControlDistance")));
+				return this.GetValue<System.Nullable<int>>("TextToControlDistance");
 			}
 			set {
 				this.SetValue<System.Nullable<int>>("TextToControlDistance", value);
@@ -655,7 +655,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets the scroll bar\'s orientation in multi column display mode.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Layout.ScrollBarOrientation> MultiColumnScrollBarOrientation {
 			get {
-				return ((System.Nullable<DevExpress.XtraGrid.Views.Layout.ScrollBarOrientation>)(this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.ScrollBarOrientation>>("MultiColumnScrollBarOrientation")));
+				return this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.ScrollBarOrientation>>("MultiColumnScrollBarOrientation");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.ScrollBarOrientation>>("MultiColumnScrollBarOrientation", value);
@@ -667,7 +667,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets the scroll bar\'s orientation in multi row display mode.")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Layout.ScrollBarOrientation> MultiRowScrollBarOrientation {
 			get {
-				return ((System.Nullable<DevExpress.XtraGrid.Views.Layout.ScrollBarOrientation>)(this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.ScrollBarOrientation>>("MultiRowScrollBarOrientation")));
+				return this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.ScrollBarOrientation>>("MultiRowScrollBarOrientation");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.ScrollBarOrientation>>("MultiRowScrollBarOrientation", value);
@@ -683,7 +683,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether cards are stretched horizontally to fully fill the View\'s width. This option is in effect when cards are arranged in columns (in Column and MultiColumn view modes).")]
 		public System.Nullable<bool> StretchCardToViewWidth {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("StretchCardToViewWidth")));
+				return this.GetValue<System.Nullable<bool>>("StretchCardToViewWidth");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("StretchCardToViewWidth", value);
@@ -695,7 +695,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether cards are stretched vertically to fully fill the View\'s height. This option is in effect when cards are arranged in rows (in Row and MultiRow view modes).")]
 		public System.Nullable<bool> StretchCardToViewHeight {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("StretchCardToViewHeight")));
+				return this.GetValue<System.Nullable<bool>>("StretchCardToViewHeight");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("StretchCardToViewHeight", value);
@@ -711,7 +711,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets the maximum number of rows displayed in the View. This option is in effect when multiple rows are allowed to be displayed (in Column, MultiColumn and MultiRow view modes).")]
 		public System.Nullable<int> MaxCardRows {
 			get {
-				return ((System.Nullable<int>)(this.GetValue<System.Nullable<int>>("MaxCardRows")));
+				return this.GetValue<System.Nullable<int>>("MaxCardRows");
 			}
 			set {
 				this.SetValue<System.Nullable<int>>("MaxCardRows", value);
@@ -726,7 +726,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets the maximum number of columns displayed in the View. This option is in effect when multiple columns are allowed to be displayed (in Row, MultiRow and MultiColumn view modes).")]
 		public System.Nullable<int> MaxCardColumns {
 			get {
-				return ((System.Nullable<int>)(this.GetValue<System.Nullable<int>>("MaxCardColumns")));
+				return this.GetValue<System.Nullable<int>>("MaxCardColumns");
 			}
 			set {
 				this.SetValue<System.Nullable<int>>("MaxCardColumns", value);
@@ -777,7 +777,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the currently visible card is stretched horizontally to fully fill the View\'s width. This option is in effect in Single Record view mode.")]
 		public System.Nullable<bool> StretchCardToViewWidth {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("StretchCardToViewWidth")));
+				return this.GetValue<System.Nullable<bool>>("StretchCardToViewWidth");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("StretchCardToViewWidth", value);
@@ -789,7 +789,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets whether the currently visible card is stretched vertically to fully fill the View\'s height. This option is in effect in Single Record view mode.")]
 		public System.Nullable<bool> StretchCardToViewHeight {
 			get {
-				return ((System.Nullable<bool>)(this.GetValue<System.Nullable<bool>>("StretchCardToViewHeight")));
+				return this.GetValue<System.Nullable<bool>>("StretchCardToViewHeight");
 			}
 			set {
 				this.SetValue<System.Nullable<bool>>("StretchCardToViewHeight", value);
@@ -805,7 +805,7 @@ using DevExpress.ExpressApp.Model.Core;
         [System.ComponentModel.Description("Gets or sets the card\'s alignment within the View when the card is stretched to fully fill the View\'s width or height. This option is in effect when the LayoutViewOptionsSingleRecordMode.StretchCardToViewHeight or LayoutViewOptionsSingleRecordMode.StretchCardToViewWidth property is enabled (not both).")]
 		public System.Nullable<DevExpress.XtraGrid.Views.Layout.CardsAlignment> CardAlignment {
 			get {
-				return ((System.Nullable<DevExpress.XtraGrid.Views.Layout.CardsAlignment>)(this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.CardsAlignment>>("CardAlignment")));
+				return this.GetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.CardsAlignment>>("CardAlignment");
 			}
 			set {
 				this.SetValue<System.Nullable<DevExpress.XtraGrid.Views.Layout.CardsAlignment>>("CardAlignment", value);

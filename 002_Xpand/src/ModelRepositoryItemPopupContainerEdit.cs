@@ -65,7 +65,7 @@ public class ModelRepositoryItemPopupContainerEdit : ModelNode, IModelRepository
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject AppearanceDropDown {
         // The child node is looked up by its id in the indexer, and that id must match the string
         // here. There is no setter because the child belongs to this node and is edited in place.
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)(object)this["AppearanceDropDown"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)this["AppearanceDropDown"]; }
     }
     [Description("Gets or sets whether the popup window's shadow is displayed.")]
     public Boolean? ShowPopupShadow {
@@ -234,27 +234,27 @@ public class ModelRepositoryItemPopupContainerEdit : ModelNode, IModelRepository
     }
     [Description("Provides access to the formatting settings applied to the editor's display text.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo DisplayFormat {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo)(object)this["DisplayFormat"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo)this["DisplayFormat"]; }
     }
     [Description("Provides access to the settings used to format the edit value, when the editor is about to switch to edit mode.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo EditFormat {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo)(object)this["EditFormat"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo)this["EditFormat"]; }
     }
     [Description("Gets the appearance settings used to paint the current editor when it's focused.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject AppearanceFocused {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)(object)this["AppearanceFocused"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)this["AppearanceFocused"]; }
     }
     [Description("Gets the appearance settings used to paint the read-only editor.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject AppearanceReadOnly {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)(object)this["AppearanceReadOnly"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)this["AppearanceReadOnly"]; }
     }
     [Description("Gets the appearance settings used to paint the editor when it's enabled.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject Appearance {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)(object)this["Appearance"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)this["Appearance"]; }
     }
     [Description("Gets the appearance settings used to paint the editor when it's disabled.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject AppearanceDisabled {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)(object)this["AppearanceDisabled"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)this["AppearanceDisabled"]; }
     }
     public ModelRepositoryItemPopupContainerEdit(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) {
     }

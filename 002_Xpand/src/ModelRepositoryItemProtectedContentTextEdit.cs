@@ -191,12 +191,12 @@ public class ModelRepositoryItemProtectedContentTextEdit : ModelNode, IModelRepo
     /// </summary>
     [Description("Provides access to the formatting settings applied to the editor's display text.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo DisplayFormat {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo)(object)base["DisplayFormat"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo)base["DisplayFormat"]; }
     }
 
     [Description("Provides access to the settings used to format the edit value, when the editor is about to switch to edit mode.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo EditFormat {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo)(object)base["EditFormat"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemFormatInfo)base["EditFormat"]; }
     }
 
     /// <summary>
@@ -205,22 +205,22 @@ public class ModelRepositoryItemProtectedContentTextEdit : ModelNode, IModelRepo
     /// </summary>
     [Description("Gets the appearance settings used to paint the current editor when it's focused.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject AppearanceFocused {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)(object)base["AppearanceFocused"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)base["AppearanceFocused"]; }
     }
 
     [Description("Gets the appearance settings used to paint the read-only editor.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject AppearanceReadOnly {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)(object)base["AppearanceReadOnly"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)base["AppearanceReadOnly"]; }
     }
 
     [Description("Gets the appearance settings used to paint the editor when it's enabled.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject Appearance {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)(object)base["Appearance"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)base["Appearance"]; }
     }
 
     [Description("Gets the appearance settings used to paint the editor when it's disabled.")]
     public IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject AppearanceDisabled {
-        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)(object)base["AppearanceDisabled"]; }
+        get { return (IModelModelAdaptorRepositoryItemRepositoryItemTextEditModelAdaptorRepositoryItemAppearanceObject)base["AppearanceDisabled"]; }
     }
 
     /// <summary>

@@ -25,7 +25,7 @@ public class ModelRuleMemberPermissionsCriteria : ModelNode, IModelRuleMemberPer
 		nodeInfo.AddValueInfo("Name", typeof(string), true, false, "", "");
 		// The name is calculated from the rule's other settings by the shared logic helper, so it
 		// changes with them until it is set explicitly.
-		nodeInfo.AddDefaultValue("Name", new ModelValueDefaultCalculator(GetNameDefaultValue), (string)null);
+		nodeInfo.AddDefaultValue("Name", new ModelValueDefaultCalculator(GetNameDefaultValue), null);
 		nodeInfo.AddValueInfo("CustomMessageTemplate", typeof(string), true, false, "", "");
 		nodeInfo.AddValueInfo("TargetType", typeof(Type), false, false, "", "DevExpress.Persistent.Validation.RuleBasePropertiesTargetTypeConverter, DevExpress.Persistent.Base.v23.2, Version=23.2.6.0, Culture=neutral, PublicKeyToken=b88d1754d700e49a");
 		nodeInfo.AddValueInfo("ResultType", typeof(ValidationResultType), false, false, "", "");
@@ -38,9 +38,9 @@ public class ModelRuleMemberPermissionsCriteria : ModelNode, IModelRuleMemberPer
 		// cleared.
 		nodeInfo.AddDefaultValue("SkipNullOrEmptyValues", true);
 		nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-		nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), (string)null);
+		nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
 		nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-		nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), (string)null);
+		nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
 		nodeInfo.AddValueInfo("TargetCriteria", typeof(string), false, false, "", "");
 	}
 	/// <summary>

@@ -31,9 +31,9 @@ public class ModelRuleNavigationPermission : ModelNode, IModelRuleNavigationPerm
 		// The third argument marks the value as localizable, matching the Localizable attribute on
 		// the property; the two must agree.
 		nodeInfo.AddValueInfo("MessageTemplateNavigationPermission", typeof(string), true, false, "", "");
-		nodeInfo.AddDefaultValue("MessageTemplateNavigationPermission", new ModelValueDefaultCalculator(GetMessageTemplateNavigationPermissionDefaultValue), (string)null);
+		nodeInfo.AddDefaultValue("MessageTemplateNavigationPermission", new ModelValueDefaultCalculator(GetMessageTemplateNavigationPermissionDefaultValue), null);
 		nodeInfo.AddValueInfo("Name", typeof(string), true, false, "", "");
-		nodeInfo.AddDefaultValue("Name", new ModelValueDefaultCalculator(GetNameDefaultValue), (string)null);
+		nodeInfo.AddDefaultValue("Name", new ModelValueDefaultCalculator(GetNameDefaultValue), null);
 		nodeInfo.AddValueInfo("CustomMessageTemplate", typeof(string), true, false, "", "");
 		// The converter is named by assembly-qualified string, so it must match the one on the
 		// TargetType property and resolve against the loaded library version.
@@ -50,9 +50,9 @@ public class ModelRuleNavigationPermission : ModelNode, IModelRuleNavigationPerm
 		// node turns this off.
 		nodeInfo.AddDefaultValue("SkipNullOrEmptyValues", true);
 		nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-		nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), (string)null);
+		nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
 		nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-		nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), (string)null);
+		nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
 		nodeInfo.AddValueInfo("TargetCriteria", typeof(string), false, false, "", "");
 	}
 	/// <summary>
@@ -85,15 +85,13 @@ public class ModelRuleNavigationPermission : ModelNode, IModelRuleNavigationPerm
 	private object GetMessageTemplateSkipNullOrEmptyValuesDefaultValue() {
 		// Defaults come from the navigation-permission template node, not the general rule-base
 		// node, so this rule can carry its own wording.
-		IModelMessageTemplateRuleBase templates = DefaultErrorMessageTemplates.RuleNavigationPermission;
-		return templates.MessageTemplateSkipNullOrEmptyValues;
+		return DefaultErrorMessageTemplates.RuleNavigationPermission.MessageTemplateSkipNullOrEmptyValues;
 	}
 	public static object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue(ModelNode node) {
 		return ((ModelRuleNavigationPermission)node).GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue();
 	}
 	private object GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue() {
-		IModelMessageTemplateRuleBase templates = DefaultErrorMessageTemplates.RuleNavigationPermission;
-		return templates.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
+		return DefaultErrorMessageTemplates.RuleNavigationPermission.MessageTemplateTargetDoesNotSatisfyTargetCriteria;
 	}
 	/// <summary>
 	/// The default text has two placeholders: {0} lists the hidden navigation items, {1} lists the

@@ -437,13 +437,13 @@ public class ModelRuntimeOrphanedColection : ModelNode, Xpand.ExpressApp.Model.I
     /// other member interfaces.
     /// </summary>
     public DevExpress.ExpressApp.Model.IModelClass GetModelClassCalculator() {
-        return ModelMemberLogic.Get_ModelClass((IModelMember)this);
+        return ModelMemberLogic.Get_ModelClass(this);
     }
     public static object GetStaticModelClassCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetModelClassCalculator();
     }
     public IEnumerable<System.Type> GetPropertyEditorsTypeCalculator() {
-        return ModelModelMemberEditorTypeLogic.Get_PropertyEditorsType((IModelMember)this);
+        return ModelModelMemberEditorTypeLogic.Get_PropertyEditorsType(this);
     }
     public static object GetStaticPropertyEditorsTypeCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetPropertyEditorsTypeCalculator();
@@ -458,7 +458,7 @@ public class ModelRuntimeOrphanedColection : ModelNode, Xpand.ExpressApp.Model.I
         return ((ModelRuntimeOrphanedColection)node).GetMemberInfoCalculator();
     }
     public System.Type GetPropertyEditorTypeCalculator() {
-        return ModelModelMemberEditorTypeLogic.Get_PropertyEditorType((IModelMember)this);
+        return ModelModelMemberEditorTypeLogic.Get_PropertyEditorType(this);
     }
     public static object GetStaticPropertyEditorTypeCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetPropertyEditorTypeCalculator();
@@ -468,19 +468,19 @@ public class ModelRuntimeOrphanedColection : ModelNode, Xpand.ExpressApp.Model.I
     /// calculator computes for.
     /// </summary>
     public int GetSizeCalculator() {
-        return ModelMemberLogic.Get_Size((IModelMember)this);
+        return ModelMemberLogic.Get_Size(this);
     }
     public static object GetStaticSizeCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetSizeCalculator();
     }
     public DevExpress.ExpressApp.Model.AllowAdd GetAllowAddCalculator() {
-        return ModelMemberLogic.Get_AllowAdd((IModelMember)this);
+        return ModelMemberLogic.Get_AllowAdd(this);
     }
     public static object GetStaticAllowAddCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetAllowAddCalculator();
     }
     public string GetDataSourceCriteriaPropertyCalculator() {
-        return ModelMemberLogic.Get_DataSourceCriteriaProperty((IModelMember)this);
+        return ModelMemberLogic.Get_DataSourceCriteriaProperty(this);
     }
     public static object GetStaticDataSourceCriteriaPropertyCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetDataSourceCriteriaPropertyCalculator();
@@ -489,91 +489,91 @@ public class ModelRuntimeOrphanedColection : ModelNode, Xpand.ExpressApp.Model.I
     /// The result is bool?, so the calculator can return null.
     /// </summary>
     public bool? GetIsVisibleInDetailViewCalculator() {
-        return ModelMemberLogic.Get_IsVisibleInDetailView((IModelMember)this);
+        return ModelMemberLogic.Get_IsVisibleInDetailView(this);
     }
     public static object GetStaticIsVisibleInDetailViewCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetIsVisibleInDetailViewCalculator();
     }
     public bool? GetIsVisibleInLookupListViewCalculator() {
-        return ModelMemberLogic.Get_IsVisibleInLookupListView((IModelMember)this);
+        return ModelMemberLogic.Get_IsVisibleInLookupListView(this);
     }
     public static object GetStaticIsVisibleInLookupListViewCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetIsVisibleInLookupListViewCalculator();
     }
     public bool? GetIsVisibleInListViewCalculator() {
-        return ModelMemberLogic.Get_IsVisibleInListView((IModelMember)this);
+        return ModelMemberLogic.Get_IsVisibleInListView(this);
     }
     public static object GetStaticIsVisibleInListViewCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetIsVisibleInListViewCalculator();
     }
     public string GetEditMaskCalculator() {
-        return ModelMemberLogic.Get_EditMask((IModelMember)this);
+        return ModelMemberLogic.Get_EditMask(this);
     }
     public static object GetStaticEditMaskCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetEditMaskCalculator();
     }
     public DevExpress.ExpressApp.Editors.EditMaskType GetEditMaskTypeCalculator() {
-        return ModelMemberLogic.Get_EditMaskType((IModelMember)this);
+        return ModelMemberLogic.Get_EditMaskType(this);
     }
     public static object GetStaticEditMaskTypeCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetEditMaskTypeCalculator();
     }
     public bool GetIsPasswordCalculator() {
-        return ModelMemberLogic.Get_IsPassword((IModelMember)this);
+        return ModelMemberLogic.Get_IsPassword(this);
     }
     public static object GetStaticIsPasswordCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetIsPasswordCalculator();
     }
     public string GetDisplayFormatCalculator() {
-        return ModelMemberLogic.Get_DisplayFormat((IModelMember)this);
+        return ModelMemberLogic.Get_DisplayFormat(this);
     }
     public static object GetStaticDisplayFormatCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetDisplayFormatCalculator();
     }
     public int GetRowCountCalculator() {
-        return ModelMemberLogic.Get_RowCount((IModelMember)this);
+        return ModelMemberLogic.Get_RowCount(this);
     }
     public static object GetStaticRowCountCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetRowCountCalculator();
     }
     public bool GetAllowEditCalculator() {
-        return ModelMemberLogic.Get_AllowEdit((IModelMember)this);
+        return ModelMemberLogic.Get_AllowEdit(this);
     }
     public static object GetStaticAllowEditCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetAllowEditCalculator();
     }
     public string GetLookupPropertyCalculator() {
-        return ModelMemberLogic.Get_LookupProperty((IModelMember)this);
+        return ModelMemberLogic.Get_LookupProperty(this);
     }
     public static object GetStaticLookupPropertyCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetLookupPropertyCalculator();
     }
     public string GetDataSourceCriteriaCalculator() {
-        return ModelMemberLogic.Get_DataSourceCriteria((IModelMember)this);
+        return ModelMemberLogic.Get_DataSourceCriteria(this);
     }
     public static object GetStaticDataSourceCriteriaCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetDataSourceCriteriaCalculator();
     }
     public string GetCaptionForTrueCalculator() {
-        return ModelMemberLogic.Get_CaptionForTrue((IModelMember)this);
+        return ModelMemberLogic.Get_CaptionForTrue(this);
     }
     public static object GetStaticCaptionForTrueCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetCaptionForTrueCalculator();
     }
     public string GetCaptionForFalseCalculator() {
-        return ModelMemberLogic.Get_CaptionForFalse((IModelMember)this);
+        return ModelMemberLogic.Get_CaptionForFalse(this);
     }
     public static object GetStaticCaptionForFalseCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetCaptionForFalseCalculator();
     }
     public DevExpress.Persistent.Base.LookupEditorMode GetLookupEditorModeCalculator() {
-        return ModelMemberLogic.Get_LookupEditorMode((IModelMember)this);
+        return ModelMemberLogic.Get_LookupEditorMode(this);
     }
     public static object GetStaticLookupEditorModeCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetLookupEditorModeCalculator();
     }
     public bool GetImmediatePostDataCalculator() {
-        return ModelMemberLogic.Get_ImmediatePostData((IModelMember)this);
+        return ModelMemberLogic.Get_ImmediatePostData(this);
     }
     public static object GetStaticImmediatePostDataCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetImmediatePostDataCalculator();
@@ -583,7 +583,7 @@ public class ModelRuntimeOrphanedColection : ModelNode, Xpand.ExpressApp.Model.I
     /// other calculators.
     /// </summary>
     public int? GetIndexCalculator() {
-        return ModelMemberLogic.Get_Index((IModelMember)this);
+        return ModelMemberLogic.Get_Index(this);
     }
     public static object GetStaticIndexCalculator(ModelNode node) {
         return ((ModelRuntimeOrphanedColection)node).GetIndexCalculator();

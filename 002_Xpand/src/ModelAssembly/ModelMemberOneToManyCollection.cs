@@ -100,7 +100,7 @@ namespace ModelAssembly
         /// different interface would send the call to different logic.
         /// </summary>
         public DevExpress.ExpressApp.Model.IModelList<Xpand.Persistent.Base.General.Model.IModelMemberDataStoreForeignKeyCreated> GetAssociatedMembersCalculator() {
-            return Xpand.Persistent.Base.RuntimeMembers.Model.Collections.ModelMemberOneToManyDomainLogic.Get_AssociatedMembers(((Xpand.Persistent.Base.RuntimeMembers.Model.Collections.IModelMemberOneToManyCollection)(this)));
+            return Xpand.Persistent.Base.RuntimeMembers.Model.Collections.ModelMemberOneToManyDomainLogic.Get_AssociatedMembers(this);
         }
 
         public static object GetStaticAssociatedMembersCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -124,7 +124,7 @@ namespace ModelAssembly
         /// Default association name from the one-to-many logic, used when none has been stored.
         /// </summary>
         public string GetAssociationNameCalculator() {
-            return Xpand.Persistent.Base.RuntimeMembers.Model.Collections.ModelMemberOneToManyDomainLogic.Get_AssociationName(((Xpand.Persistent.Base.RuntimeMembers.Model.Collections.IModelMemberOneToManyCollection)(this)));
+            return Xpand.Persistent.Base.RuntimeMembers.Model.Collections.ModelMemberOneToManyDomainLogic.Get_AssociationName(this);
         }
 
         public static object GetStaticAssociationNameCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -153,7 +153,7 @@ namespace ModelAssembly
         /// interface's logic.
         /// </summary>
         public DevExpress.ExpressApp.Model.IModelList<DevExpress.ExpressApp.Model.IModelClass> GetCollectionTypesCalculator() {
-            return Xpand.Persistent.Base.RuntimeMembers.Model.Collections.ModelMemberCollectionDomainLogic.Get_CollectionTypes(((Xpand.Persistent.Base.RuntimeMembers.Model.Collections.IModelMemberColection)(this)));
+            return Xpand.Persistent.Base.RuntimeMembers.Model.Collections.ModelMemberCollectionDomainLogic.Get_CollectionTypes(this);
         }
 
         public static object GetStaticCollectionTypesCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -179,7 +179,7 @@ namespace ModelAssembly
         /// derive a value.
         /// </summary>
         public System.Type GetTypeCalculator() {
-            return Xpand.Persistent.Base.RuntimeMembers.Model.Collections.ModelMemberCollectionDomainLogic.Get_Type(((Xpand.Persistent.Base.RuntimeMembers.Model.Collections.IModelMemberColection)(this)));
+            return Xpand.Persistent.Base.RuntimeMembers.Model.Collections.ModelMemberCollectionDomainLogic.Get_Type(this);
         }
 
         public static object GetStaticTypeCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -244,7 +244,7 @@ namespace ModelAssembly
             set {
                 // The cast to IModelMemberEx picks the eXpand overload that handles the calculated
                 // flag.
-                Xpand.Persistent.Base.RuntimeMembers.Model.ModelMemberExDomainLogic.Set_IsCalculated(((Xpand.Persistent.Base.RuntimeMembers.Model.IModelMemberEx)(this)), value);
+                Xpand.Persistent.Base.RuntimeMembers.Model.ModelMemberExDomainLogic.Set_IsCalculated(this, value);
             }
         }
 
@@ -259,7 +259,7 @@ namespace ModelAssembly
         }
 
         public DevExpress.ExpressApp.Model.IModelClass GetModelClassCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_ModelClass(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_ModelClass(this);
         }
 
         public static object GetStaticModelClassCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -281,7 +281,7 @@ namespace ModelAssembly
         /// in how it locates the member.
         /// </summary>
         public DevExpress.ExpressApp.DC.IMemberInfo GetMemberInfoCalculator() {
-            return Xpand.Persistent.Base.RuntimeMembers.Model.Collections.ModelMemberOneToManyDomainLogic.Get_MemberInfo(((Xpand.Persistent.Base.RuntimeMembers.Model.Collections.IModelMemberOneToManyCollection)(this)));
+            return Xpand.Persistent.Base.RuntimeMembers.Model.Collections.ModelMemberOneToManyDomainLogic.Get_MemberInfo(this);
         }
 
         public static object GetStaticMemberInfoCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -312,7 +312,7 @@ namespace ModelAssembly
         /// Default size from the member logic when none is stored.
         /// </summary>
         public int GetSizeCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_Size(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_Size(this);
         }
 
         public static object GetStaticSizeCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -334,7 +334,7 @@ namespace ModelAssembly
         /// AllowAdd is derived by the member logic from the member.
         /// </summary>
         public DevExpress.ExpressApp.Model.AllowAdd GetAllowAddCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_AllowAdd(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_AllowAdd(this);
         }
 
         public static object GetStaticAllowAddCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -365,7 +365,7 @@ namespace ModelAssembly
         /// Default for DataSourceCriteriaProperty, which is derived by the logic when not set.
         /// </summary>
         public string GetDataSourceCriteriaPropertyCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_DataSourceCriteriaProperty(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_DataSourceCriteriaProperty(this);
         }
 
         public static object GetStaticDataSourceCriteriaPropertyCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -388,7 +388,7 @@ namespace ModelAssembly
         /// Default detail view visibility computed from the member.
         /// </summary>
         public Nullable<bool> GetIsVisibleInDetailViewCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_IsVisibleInDetailView(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_IsVisibleInDetailView(this);
         }
 
         public static object GetStaticIsVisibleInDetailViewCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -411,7 +411,7 @@ namespace ModelAssembly
         /// Default lookup list view visibility computed from the member.
         /// </summary>
         public Nullable<bool> GetIsVisibleInLookupListViewCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_IsVisibleInLookupListView(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_IsVisibleInLookupListView(this);
         }
 
         public static object GetStaticIsVisibleInLookupListViewCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -433,7 +433,7 @@ namespace ModelAssembly
         /// Default list view visibility computed from the member.
         /// </summary>
         public Nullable<bool> GetIsVisibleInListViewCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_IsVisibleInListView(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_IsVisibleInListView(this);
         }
 
         public static object GetStaticIsVisibleInListViewCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -519,7 +519,7 @@ namespace ModelAssembly
         /// Null allowance is decided by ModelMemberLogic from the member's own metadata.
         /// </summary>
         public bool GetAllowNullCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_AllowNull(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_AllowNull(this);
         }
 
         public static object GetStaticAllowNullCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -549,7 +549,7 @@ namespace ModelAssembly
         /// Default mask when none is set, derived from the member by ModelMemberLogic.
         /// </summary>
         public string GetEditMaskCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_EditMask(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_EditMask(this);
         }
 
         public static object GetStaticEditMaskCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -570,7 +570,7 @@ namespace ModelAssembly
         /// Default mask type; it goes together with the calculated EditMask.
         /// </summary>
         public DevExpress.ExpressApp.Editors.EditMaskType GetEditMaskTypeCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_EditMaskType(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_EditMaskType(this);
         }
 
         public static object GetStaticEditMaskTypeCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -591,7 +591,7 @@ namespace ModelAssembly
         /// Default password flag derived from the member.
         /// </summary>
         public bool GetIsPasswordCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_IsPassword(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_IsPassword(this);
         }
 
         public static object GetStaticIsPasswordCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -613,7 +613,7 @@ namespace ModelAssembly
         /// Default display format when the node does not set one.
         /// </summary>
         public string GetDisplayFormatCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_DisplayFormat(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_DisplayFormat(this);
         }
 
         public static object GetStaticDisplayFormatCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -639,7 +639,7 @@ namespace ModelAssembly
         /// ModelMemberLogic used by most other calculators in this class.
         /// </summary>
         public string GetCaptionCalculator() {
-            return Xpand.Persistent.Base.RuntimeMembers.Model.ModelMemberExDomainLogic.Get_Caption(((Xpand.Persistent.Base.RuntimeMembers.Model.IModelMemberEx)(this)));
+            return Xpand.Persistent.Base.RuntimeMembers.Model.ModelMemberExDomainLogic.Get_Caption(this);
         }
 
         public static object GetStaticCaptionCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -660,7 +660,7 @@ namespace ModelAssembly
         /// Default row count from the member logic when none is stored.
         /// </summary>
         public int GetRowCountCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_RowCount(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_RowCount(this);
         }
 
         public static object GetStaticRowCountCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -681,7 +681,7 @@ namespace ModelAssembly
         /// Default editability when AllowEdit is not set explicitly.
         /// </summary>
         public bool GetAllowEditCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_AllowEdit(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_AllowEdit(this);
         }
 
         public static object GetStaticAllowEditCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -702,7 +702,7 @@ namespace ModelAssembly
         /// Default lookup property, chosen by the member logic.
         /// </summary>
         public string GetLookupPropertyCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_LookupProperty(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_LookupProperty(this);
         }
 
         public static object GetStaticLookupPropertyCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -751,7 +751,7 @@ namespace ModelAssembly
         /// Default data source criteria used when no criteria text is stored.
         /// </summary>
         public string GetDataSourceCriteriaCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_DataSourceCriteria(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_DataSourceCriteria(this);
         }
 
         public static object GetStaticDataSourceCriteriaCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -784,7 +784,7 @@ namespace ModelAssembly
         /// Default caption shown for a true value.
         /// </summary>
         public string GetCaptionForTrueCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_CaptionForTrue(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_CaptionForTrue(this);
         }
 
         public static object GetStaticCaptionForTrueCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -795,7 +795,7 @@ namespace ModelAssembly
         /// Default caption shown for a false value.
         /// </summary>
         public string GetCaptionForFalseCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_CaptionForFalse(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_CaptionForFalse(this);
         }
 
         public static object GetStaticCaptionForFalseCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -869,7 +869,7 @@ namespace ModelAssembly
         /// Default lookup editor mode from the member logic.
         /// </summary>
         public DevExpress.Persistent.Base.LookupEditorMode GetLookupEditorModeCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_LookupEditorMode(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_LookupEditorMode(this);
         }
 
         public static object GetStaticLookupEditorModeCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -890,7 +890,7 @@ namespace ModelAssembly
         /// Default for whether edits are posted immediately.
         /// </summary>
         public bool GetImmediatePostDataCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_ImmediatePostData(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_ImmediatePostData(this);
         }
 
         public static object GetStaticImmediatePostDataCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -908,7 +908,7 @@ namespace ModelAssembly
         }
 
         public System.Collections.Generic.IEnumerable<System.Type> GetPropertyEditorTypesCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_PropertyEditorTypes(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_PropertyEditorTypes(this);
         }
 
         public static object GetStaticPropertyEditorTypesCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -934,7 +934,7 @@ namespace ModelAssembly
         /// set.
         /// </summary>
         public System.Type GetPropertyEditorTypeCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_PropertyEditorType(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_PropertyEditorType(this);
         }
 
         public static object GetStaticPropertyEditorTypeCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -955,7 +955,7 @@ namespace ModelAssembly
         /// Default for whether the editor offers a clear action.
         /// </summary>
         public bool GetAllowClearCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_AllowClear(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_AllowClear(this);
         }
 
         public static object GetStaticAllowClearCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -1030,7 +1030,7 @@ namespace ModelAssembly
         /// IModelMember cast.
         /// </summary>
         public bool GetIsVisibleInAnalysisCalculator() {
-            return DevExpress.ExpressApp.PivotChart.ModelMemberPivotChartVisibilityLogic.Get_IsVisibleInAnalysis(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.PivotChart.ModelMemberPivotChartVisibilityLogic.Get_IsVisibleInAnalysis(this);
         }
 
         public static object GetStaticIsVisibleInAnalysisCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -1059,7 +1059,7 @@ namespace ModelAssembly
         /// must already be initialized before this runs.
         /// </summary>
         public string GetPathToHereCalculator() {
-            return logic_Xpand_Persistent_Base_General_Model_ModelNodePathDomainLogic.Get_PathToHere(((Xpand.Persistent.Base.General.Model.IModelNodePath)(this)));
+            return logic_Xpand_Persistent_Base_General_Model_ModelNodePathDomainLogic.Get_PathToHere(this);
         }
 
         public static object GetStaticPathToHereCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {
@@ -1070,7 +1070,7 @@ namespace ModelAssembly
         /// Default index from the member logic. Null means no index has been calculated.
         /// </summary>
         public Nullable<int> GetIndexCalculator() {
-            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_Index(((DevExpress.ExpressApp.Model.IModelMember)(this)));
+            return DevExpress.ExpressApp.Model.DomainLogics.ModelMemberLogic.Get_Index(this);
         }
 
         public static object GetStaticIndexCalculator(DevExpress.ExpressApp.Model.Core.ModelNode node) {

@@ -31,18 +31,18 @@ namespace DXApplication7.Module.BusinessObjects {
             // This literal must stay equal to the DefaultValue attribute on the property and the
             // interface. Placeholders in braces, such as {MinimumValue}, are filled in at
             // validation time, so renaming one breaks the message.
-            nodeInfo.AddDefaultValue("MessageTemplateMustBeInRange", (object)@"""{TargetPropertyName}"" must be within the ""{MinimumValue}"" and ""{MaximumValue}"" range, boundaries are included.");
+            nodeInfo.AddDefaultValue("MessageTemplateMustBeInRange", @"""{TargetPropertyName}"" must be within the ""{MinimumValue}"" and ""{MaximumValue}"" range, boundaries are included.");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
             // The default for this text is computed when read rather than stored, so a change to
             // the shared collection-property template shows up here unless this node has its own
             // value. The null passed last leaves no fixed fallback text.
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), (string)null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), (string)null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), (string)null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), (string)null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
         }
 
         /// <summary>
@@ -160,27 +160,27 @@ namespace DXApplication7.Module.BusinessObjects {
             nodeInfo.AddValueInfo("MessageTemplateMustBeEqualToOperand", typeof(string), true, false, "", "");
             // {RightOperand} is the value compared against, and {TargetPropertyName} is the
             // property being checked. Both are substituted when the message is built.
-            nodeInfo.AddDefaultValue("MessageTemplateMustBeEqualToOperand", (object)@"""{TargetPropertyName}"" must be equal to ""{RightOperand}"".");
+            nodeInfo.AddDefaultValue("MessageTemplateMustBeEqualToOperand", @"""{TargetPropertyName}"" must be equal to ""{RightOperand}"".");
             nodeInfo.AddValueInfo("MessageTemplateMustBeGreaterThanOperand", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateMustBeGreaterThanOperand", (object)@"""{TargetPropertyName}"" must be greater than ""{RightOperand}"".");
+            nodeInfo.AddDefaultValue("MessageTemplateMustBeGreaterThanOperand", @"""{TargetPropertyName}"" must be greater than ""{RightOperand}"".");
             nodeInfo.AddValueInfo("MessageTemplateMustBeGreaterThanOrEqualToOperand", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateMustBeGreaterThanOrEqualToOperand", (object)@"""{TargetPropertyName}"" must be greater than or equal to ""{RightOperand}"".");
+            nodeInfo.AddDefaultValue("MessageTemplateMustBeGreaterThanOrEqualToOperand", @"""{TargetPropertyName}"" must be greater than or equal to ""{RightOperand}"".");
             nodeInfo.AddValueInfo("MessageTemplateMustBeLessThanOperand", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateMustBeLessThanOperand", (object)@"""{TargetPropertyName}"" must be less than ""{RightOperand}"".");
+            nodeInfo.AddDefaultValue("MessageTemplateMustBeLessThanOperand", @"""{TargetPropertyName}"" must be less than ""{RightOperand}"".");
             nodeInfo.AddValueInfo("MessageTemplateMustBeLessThanOrEqualToOperand", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateMustBeLessThanOrEqualToOperand", (object)@"""{TargetPropertyName}"" must be less than or equal to ""{RightOperand}"".");
+            nodeInfo.AddDefaultValue("MessageTemplateMustBeLessThanOrEqualToOperand", @"""{TargetPropertyName}"" must be less than or equal to ""{RightOperand}"".");
             nodeInfo.AddValueInfo("MessageTemplateMustNotBeEqualToOperand", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateMustNotBeEqualToOperand", (object)@"""{TargetPropertyName}"" must not be equal to ""{RightOperand}"".");
+            nodeInfo.AddDefaultValue("MessageTemplateMustNotBeEqualToOperand", @"""{TargetPropertyName}"" must not be equal to ""{RightOperand}"".");
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", typeof(string), true, false, "", "");
             // Calculated when read, as on the range node. If the shared collection criteria
             // template is changed, both rule nodes follow it unless they have their own value.
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), (string)null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyCollectionCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyCollectionCriteriaDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateCollectionValidationMessageSuffix", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), (string)null);
+            nodeInfo.AddDefaultValue("MessageTemplateCollectionValidationMessageSuffix", new ModelValueDefaultCalculator(GetMessageTemplateCollectionValidationMessageSuffixDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateSkipNullOrEmptyValues", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), (string)null);
+            nodeInfo.AddDefaultValue("MessageTemplateSkipNullOrEmptyValues", new ModelValueDefaultCalculator(GetMessageTemplateSkipNullOrEmptyValuesDefaultValue), null);
             nodeInfo.AddValueInfo("MessageTemplateTargetDoesNotSatisfyTargetCriteria", typeof(string), true, false, "", "");
-            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), (string)null);
+            nodeInfo.AddDefaultValue("MessageTemplateTargetDoesNotSatisfyTargetCriteria", new ModelValueDefaultCalculator(GetMessageTemplateTargetDoesNotSatisfyTargetCriteriaDefaultValue), null);
         }
 
         /// <summary>

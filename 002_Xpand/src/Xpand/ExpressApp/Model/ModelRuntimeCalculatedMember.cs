@@ -87,7 +87,7 @@ namespace Xpand.ExpressApp.Model{
         /// an IModelMember.
         /// </summary>
         public Type GetPropertyEditorTypeCalculator() {
-            return ModelModelMemberEditorTypeLogic.Get_PropertyEditorType((IModelMember) this);
+            return ModelModelMemberEditorTypeLogic.Get_PropertyEditorType(this);
         }
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace Xpand.ExpressApp.Model{
         /// GetPropertyEditorTypeCalculator.
         /// </summary>
         public System.Collections.Generic.IEnumerable<Type> GetPropertyEditorsTypeCalculator(){
-            return ModelModelMemberEditorTypeLogic.Get_PropertyEditorsType((IModelMember) this);
+            return ModelModelMemberEditorTypeLogic.Get_PropertyEditorsType(this);
         }
         /// <summary>
         /// Read-only. The value comes back as an IMemberInfo from the node.
@@ -117,7 +117,7 @@ namespace Xpand.ExpressApp.Model{
         /// rules rather than the standard member rules.
         /// </summary>
         public IMemberInfo GetMemberInfoCalculator() {
-            return ModelRuntimeMemberDomainLogic.Get_MemberInfo((IModelRuntimeMember) this);
+            return ModelRuntimeMemberDomainLogic.Get_MemberInfo(this);
         }
         #endregion
 
@@ -482,7 +482,7 @@ namespace Xpand.ExpressApp.Model{
         /// member.
         /// </summary>
         public Type GetTypeCalculator(){
-            return ModelMemberLogic.Get_Type((IModelMember) this);
+            return ModelMemberLogic.Get_Type(this);
         }
 
         public static object GetStaticModelClassCalculator(ModelNode node){
@@ -490,7 +490,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public IModelClass GetModelClassCalculator(){
-            return ModelMemberLogic.Get_ModelClass((IModelMember) this);
+            return ModelMemberLogic.Get_ModelClass(this);
         }
 
         public static object GetStaticPropertyEditorsTypeCalculator(ModelNode node){
@@ -506,11 +506,11 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public int GetSizeCalculator(){
-            return ModelMemberLogic.Get_Size((IModelMember) this);
+            return ModelMemberLogic.Get_Size(this);
         }
 
         public AllowAdd GetAllowAddCalculator(){
-            return ModelMemberLogic.Get_AllowAdd((IModelMember) this);
+            return ModelMemberLogic.Get_AllowAdd(this);
         }
 
         public static object GetStaticAllowAddCalculator(ModelNode node){
@@ -522,7 +522,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public string GetDataSourceCriteriaPropertyCalculator(){
-            return ModelMemberLogic.Get_DataSourceCriteriaProperty((IModelMember) this);
+            return ModelMemberLogic.Get_DataSourceCriteriaProperty(this);
         }
 
         public static object GetStaticIsVisibleInDetailViewCalculator(ModelNode node){
@@ -530,7 +530,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public bool? GetIsVisibleInDetailViewCalculator(){
-            return ModelMemberLogic.Get_IsVisibleInDetailView((IModelMember) this);
+            return ModelMemberLogic.Get_IsVisibleInDetailView(this);
         }
 
         public static object GetStaticIsVisibleInLookupListViewCalculator(ModelNode node){
@@ -538,7 +538,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public bool? GetIsVisibleInLookupListViewCalculator(){
-            return ModelMemberLogic.Get_IsVisibleInLookupListView((IModelMember) this);
+            return ModelMemberLogic.Get_IsVisibleInLookupListView(this);
         }
 
         public static object GetStaticIsVisibleInListViewCalculator(ModelNode node){
@@ -546,7 +546,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public bool? GetIsVisibleInListViewCalculator(){
-            return ModelMemberLogic.Get_IsVisibleInListView((IModelMember) this);
+            return ModelMemberLogic.Get_IsVisibleInListView(this);
         }
 
         public static object GetStaticEditMaskCalculator(ModelNode node){
@@ -554,7 +554,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public string GetEditMaskCalculator(){
-            return ModelMemberLogic.Get_EditMask((IModelMember) this);
+            return ModelMemberLogic.Get_EditMask(this);
         }
 
         public static object GetStaticEditMaskTypeCalculator(ModelNode node){
@@ -562,7 +562,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public EditMaskType GetEditMaskTypeCalculator(){
-            return ModelMemberLogic.Get_EditMaskType((IModelMember) this);
+            return ModelMemberLogic.Get_EditMaskType(this);
         }
 
         public static object GetStaticIsPasswordCalculator(ModelNode node){
@@ -570,7 +570,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public bool GetIsPasswordCalculator(){
-            return ModelMemberLogic.Get_IsPassword((IModelMember) this);
+            return ModelMemberLogic.Get_IsPassword(this);
         }
 
         public static object GetStaticDisplayFormatCalculator(ModelNode node){
@@ -578,7 +578,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public string GetDisplayFormatCalculator(){
-            return ModelMemberLogic.Get_DisplayFormat((IModelMember) this);
+            return ModelMemberLogic.Get_DisplayFormat(this);
         }
 
         public static object GetStaticRowCountCalculator(ModelNode node){
@@ -586,7 +586,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public int GetRowCountCalculator(){
-            return ModelMemberLogic.Get_RowCount((IModelMember) this);
+            return ModelMemberLogic.Get_RowCount(this);
         }
 
         public static object GetStaticAllowEditCalculator(ModelNode node){
@@ -594,7 +594,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public bool GetAllowEditCalculator(){
-            return ModelMemberLogic.Get_AllowEdit((IModelMember) this);
+            return ModelMemberLogic.Get_AllowEdit(this);
         }
 
         public static object GetStaticLookupPropertyCalculator(ModelNode node){
@@ -602,7 +602,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public string GetLookupPropertyCalculator(){
-            return ModelMemberLogic.Get_LookupProperty((IModelMember) this);
+            return ModelMemberLogic.Get_LookupProperty(this);
         }
 
         public static object GetStaticDataSourceCriteriaCalculator(ModelNode node){
@@ -610,7 +610,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public string GetDataSourceCriteriaCalculator(){
-            return ModelMemberLogic.Get_DataSourceCriteria((IModelMember) this);
+            return ModelMemberLogic.Get_DataSourceCriteria(this);
         }
 
         public static object GetStaticCaptionForTrueCalculator(ModelNode node){
@@ -618,7 +618,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public string GetCaptionForTrueCalculator(){
-            return ModelMemberLogic.Get_CaptionForTrue((IModelMember) this);
+            return ModelMemberLogic.Get_CaptionForTrue(this);
         }
 
         public static object GetStaticCaptionForFalseCalculator(ModelNode node){
@@ -626,7 +626,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public string GetCaptionForFalseCalculator(){
-            return ModelMemberLogic.Get_CaptionForFalse((IModelMember) this);
+            return ModelMemberLogic.Get_CaptionForFalse(this);
         }
 
         public static object GetStaticLookupEditorModeCalculator(ModelNode node){
@@ -634,7 +634,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public LookupEditorMode GetLookupEditorModeCalculator(){
-            return ModelMemberLogic.Get_LookupEditorMode((IModelMember) this);
+            return ModelMemberLogic.Get_LookupEditorMode(this);
         }
 
         public static object GetStaticImmediatePostDataCalculator(ModelNode node){
@@ -642,7 +642,7 @@ namespace Xpand.ExpressApp.Model{
         }
 
         public bool GetImmediatePostDataCalculator(){
-            return ModelMemberLogic.Get_ImmediatePostData((IModelMember) this);
+            return ModelMemberLogic.Get_ImmediatePostData(this);
         }
 
         public static object GetStaticIndexCalculator(ModelNode node){
@@ -653,7 +653,7 @@ namespace Xpand.ExpressApp.Model{
         /// Returns a nullable int. A null result is passed back unchanged as the index.
         /// </summary>
         public int? GetIndexCalculator(){
-            return ModelMemberLogic.Get_Index((IModelMember) this);
+            return ModelMemberLogic.Get_Index(this);
         }
     }
 }

@@ -63,7 +63,7 @@ namespace Xpand.ExpressApp.WizardUI.Win {
         readonly ModelNodePathDomainLogic logic_Xpand_Persistent_Base_General_Model_ModelNodePathDomainLogic = new ModelNodePathDomainLogic();
 
         public string GetPathToHereCalculator() {
-            return logic_Xpand_Persistent_Base_General_Model_ModelNodePathDomainLogic.Get_PathToHere((IModelNodePath)this);
+            return logic_Xpand_Persistent_Base_General_Model_ModelNodePathDomainLogic.Get_PathToHere(this);
         }
 
         public static object GetStaticPathToHereCalculator(ModelNode node) {

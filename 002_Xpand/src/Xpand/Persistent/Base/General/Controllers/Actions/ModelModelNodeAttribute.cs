@@ -31,7 +31,7 @@ namespace Xpand.Persistent.Base.General.Controllers.Actions {
         readonly ModelNodePathDomainLogic logic_Xpand_Persistent_Base_General_Model_ModelNodePathDomainLogic = new ModelNodePathDomainLogic();
 
         public string GetPathToHereCalculator() {
-            return logic_Xpand_Persistent_Base_General_Model_ModelNodePathDomainLogic.Get_PathToHere((IModelNodePath)this);
+            return logic_Xpand_Persistent_Base_General_Model_ModelNodePathDomainLogic.Get_PathToHere(this);
         }
 
         /// <summary>

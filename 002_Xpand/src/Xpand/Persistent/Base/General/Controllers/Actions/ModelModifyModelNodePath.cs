@@ -49,7 +49,7 @@ namespace Xpand.Persistent.Base.General.Controllers.Actions {
         }
 
         public string GetPathToHereCalculator() {
-            return logic_Xpand_Persistent_Base_General_Model_ModelNodePathDomainLogic.Get_PathToHere((IModelNodePath)this);
+            return logic_Xpand_Persistent_Base_General_Model_ModelNodePathDomainLogic.Get_PathToHere(this);
         }
 
         public static object GetStaticPathToHereCalculator(ModelNode node) {
