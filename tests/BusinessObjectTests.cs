@@ -11,7 +11,7 @@ using Ralvator.Stage.Module.BusinessObjects.Info;
 using Xunit;
 
 /// <summary>
-/// The rules of part 001's business objects that the quotation, contract and receipt jobs rest on,
+/// The rules of Ralvator's business objects that the quotation, contract and receipt jobs rest on,
 /// in object spaces over a data file like the program's.
 /// </summary>
 public class BusinessObjectTests : IDisposable {

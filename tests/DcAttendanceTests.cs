@@ -8,7 +8,7 @@ using DevExpress.ExpressApp.DC.GeneratedClasses;
 using Xunit;
 
 /// <summary>
-/// Part 003's duties, shift schedules and attendance calculation, through the generated classes in
+/// DcGenerated's duties, shift schedules and attendance calculation, through the generated classes in
 /// an object space over a data file.
 /// </summary>
 public class DcAttendanceTests : IDisposable {

@@ -12,7 +12,7 @@ using DevExpress.ExpressApp.Xpo;
 using Xunit;
 
 /// <summary>
-/// Part 003's record, file, person and leave jobs, through the generated classes in an object space
+/// DcGenerated's record, file, person and leave jobs, through the generated classes in an object space
 /// over a data file, read back from the file by a new provider.
 /// </summary>
 public class DcTests : IDisposable {

@@ -26,7 +26,7 @@ public class ModelNodeGroupOrder
     public int Lines { get { return 0; } }
 }
 
-// Part 002's node groups in the program's model: each is reached below
+// Xpand's node groups in the program's model: each is reached below
 // the root ModelAssembly.ModelApplication, set from an .xafml file, and read back with the defaults
 // and calculated values of what the file leaves unset.
 public class ModelNodeGroupTests

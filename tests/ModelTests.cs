@@ -14,7 +14,7 @@ using ModelAssembly;
 using WinModule.Controllers;
 using Xunit;
 
-// Part 002's application model: the root ModelAssembly.ModelApplication and the node
+// Xpand's application model: the root ModelAssembly.ModelApplication and the node
 // groups below it, built by the model core and read from .xafml differences.
 public class ModelTests
 {
