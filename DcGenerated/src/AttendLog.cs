@@ -150,7 +150,7 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
         /// work that holds the log; the calculation itself lives in IAttendLogLogic.
         /// </summary>
         public virtual void Calculate() {
-            Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendLogLogic.Calculate(((Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendLog)(this)), DevExpress.ExpressApp.Xpo.XPObjectSpace.FindObjectSpaceByObject(this));
+            Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendLogLogic.Calculate(this, DevExpress.ExpressApp.Xpo.XPObjectSpace.FindObjectSpaceByObject(this));
         }
         #endregion
 

@@ -107,7 +107,7 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
         /// to IAttendancePeriodLogic; the work happens in that shared logic.
         /// </summary>
         public virtual void AddPersons() {
-            Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendancePeriodLogic.AddPersons(((Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendancePeriod)(this)), DevExpress.ExpressApp.Xpo.XPObjectSpace.FindObjectSpaceByObject(this));
+            Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendancePeriodLogic.AddPersons(this, DevExpress.ExpressApp.Xpo.XPObjectSpace.FindObjectSpaceByObject(this));
         }
 
         /// <summary>
@@ -115,11 +115,11 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
         /// periods that were added but not yet committed.
         /// </summary>
         public virtual void CreateLogs() {
-            Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendancePeriodLogic.CreateLogs(((Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendancePeriod)(this)), DevExpress.ExpressApp.Xpo.XPObjectSpace.FindObjectSpaceByObject(this));
+            Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendancePeriodLogic.CreateLogs(this, DevExpress.ExpressApp.Xpo.XPObjectSpace.FindObjectSpaceByObject(this));
         }
 
         public virtual void Calculate() {
-            Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendancePeriodLogic.Calculate(((Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendancePeriod)(this)), DevExpress.ExpressApp.Xpo.XPObjectSpace.FindObjectSpaceByObject(this));
+            Bramelin.Hrm.Module.BusinessObjects.Attendance.IAttendancePeriodLogic.Calculate(this, DevExpress.ExpressApp.Xpo.XPObjectSpace.FindObjectSpaceByObject(this));
         }
         #endregion
 

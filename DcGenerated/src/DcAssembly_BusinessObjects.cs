@@ -379,7 +379,7 @@ namespace DevExpress.ExpressApp.DC.GeneratedClasses {
                 // stored in _Score and the logic reads it from the object, not from newValue.
                 // While the object is loading from the database, OnChanged returns early, so
                 // stored scores never trigger the logic.
-                Bramelin.Hrm.Module.BusinessObjects.Personnel.IPersonSkillLogic.AfterChange_Score((Bramelin.Hrm.Module.BusinessObjects.Personnel.IPersonSkill)this);
+                Bramelin.Hrm.Module.BusinessObjects.Personnel.IPersonSkillLogic.AfterChange_Score(this);
             }
         }
         /// <summary>

@@ -59,7 +59,7 @@ public class DutyPeriod : DevExpress.ExpressApp.DC.DCBaseObject, Bramelin.Hrm.Mo
         // A change to the stored Alias_Schedule column is re-raised as a change of Schedule,
         // unwrapping old and new data holders to their IShiftSchedule instances; the early return
         // means the after-change hook sees only the Schedule name, never Alias_Schedule.
-        if (propertyName == @"Alias_Schedule") { ((DevExpress.ExpressApp.DC.ClassGeneration.IPropertyChangeNotificationReceiver)this).PropertyChanged(@"Schedule", oldValue == null ? null : ((Bramelin.Hrm.Module.BusinessObjects.Attendance.DutiesDef.IShiftSchedule)((DevExpress.Xpo.Helpers.IPersistentInterfaceData<Bramelin.Hrm.Module.BusinessObjects.Attendance.DutiesDef.IShiftSchedule>)oldValue).Instance), newValue == null ? null : ((Bramelin.Hrm.Module.BusinessObjects.Attendance.DutiesDef.IShiftSchedule)((DevExpress.Xpo.Helpers.IPersistentInterfaceData<Bramelin.Hrm.Module.BusinessObjects.Attendance.DutiesDef.IShiftSchedule>)newValue).Instance));; return; }
+        if (propertyName == @"Alias_Schedule") { ((DevExpress.ExpressApp.DC.ClassGeneration.IPropertyChangeNotificationReceiver)this).PropertyChanged(@"Schedule", oldValue == null ? null : ((DevExpress.Xpo.Helpers.IPersistentInterfaceData<Bramelin.Hrm.Module.BusinessObjects.Attendance.DutiesDef.IShiftSchedule>)oldValue).Instance, newValue == null ? null : ((DevExpress.Xpo.Helpers.IPersistentInterfaceData<Bramelin.Hrm.Module.BusinessObjects.Attendance.DutiesDef.IShiftSchedule>)newValue).Instance);; return; }
         InvokeAfterChangeLogic(propertyName, oldValue, newValue);
     }
     protected virtual void InvokeAfterChangeLogic(string propertyName, object oldValue, object newValue) { }
