@@ -6,6 +6,7 @@ using DevExpress.ExpressApp;
 using DevExpress.ExpressApp.Model;
 using DevExpress.ExpressApp.Model.Core;
 using DevExpress.Persistent.Validation;
+using DevExpress.Utils;
 using DevExpress.XtraLayout;
 using eXpand.ModelMapper;
 using ModelAssembly;
@@ -169,7 +170,7 @@ public class ModelNodeGroupTests
     public void ColumnsFallBackToTheirMemberAndLayoutItemsToTheView()
     {
         ModelApplication application = Load("<Application><Views>" +
-            "<ListView Id=\"" + ListViewId + "\"><Columns><ColumnUnbound Id=\"Secret\" PropertyName=\"Pin\" /></Columns></ListView>" +
+            "<ListView Id=\"" + ListViewId + "\"><Columns><ColumnUnbound Id=\"Secret\" PropertyName=\"Pin\" /><ColumnUnbound Id=\"Total\" UnboundExpression=\"[Amount] * 2\" /></Columns></ListView>" +
             "<DetailView Id=\"" + DetailViewId + "\"><Layout><LayoutGroup Id=\"Main\"><LayoutItem Id=\"Number\" /></LayoutGroup><LayoutItem Id=\"Pin\" /></Layout></DetailView>" +
             "</Views></Application>");
         ModelColumnUnbound column = (ModelColumnUnbound)ListViewOf(application).Columns["Secret"];
@@ -177,6 +178,8 @@ public class ModelNodeGroupTests
         Assert.True(column.IsPassword);
         Assert.Equal(100, column.MaxLength);
         Assert.Same(ListViewOf(application), column.ParentView);
+        // A column with no member bound shows no tooltip icon.
+        Assert.Equal(ToolTipIconType.None, ((ModelColumnUnbound)ListViewOf(application).Columns["Total"]).ToolTipIconType);
         // The columns list orders by Index, which the unbound column calculates: enumerating must not recurse.
         Assert.Contains(column, ListViewOf(application).Columns.Cast<ModelNode>());
         ModelDetailView detailView = DetailViewOf(application);

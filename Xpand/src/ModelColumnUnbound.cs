@@ -708,9 +708,7 @@ public class ModelColumnUnbound : ModelNode, IModelColumnUnbound, IModelColumnWi
 
     public ToolTipIconType GetToolTipIconTypeCalculator()
     {
-        // With no member bound the icon falls back to Application, which is not the None named in
-        // the DefaultValue attribute on the property.
-        return ModelMember == null ? ToolTipIconType.Application : ((IModelToolTipOptions)ModelMember).ToolTipIconType;
+        return ModelMember == null ? ToolTipIconType.None : ((IModelToolTipOptions)ModelMember).ToolTipIconType;
     }
 
     /// <summary>
